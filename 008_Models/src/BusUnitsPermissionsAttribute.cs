@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// Marker attribute with no members; it has effect only where code looks for it.
+    /// </summary>
+    public class BusUnitsPermissionsAttribute : System.Attribute
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Models
+{
+    /// <summary>
+    /// Marker with no members; it checks nothing itself.
+    /// </summary>
+    public class EmailFormatAttribute : System.Attribute
+    {
+        public EmailFormatAttribute()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Models.QuickBooks
+{
+    /// <summary>
+    /// Adds no members; every filter it uses comes from QueryListBaseModel.
+    /// </summary>
+    public class EmployeeQueryModel : QueryListBaseModel
+    {
+    }
+}

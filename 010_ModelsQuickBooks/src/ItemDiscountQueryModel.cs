@@ -1,0 +1,9 @@
+namespace Models.QuickBooks
+{
+    /// <summary>
+    /// Adds no members; every filter it uses comes from QueryListBaseModel.
+    /// </summary>
+    public class ItemDiscountQueryModel : QueryListBaseModel
+    {
+    }
+}

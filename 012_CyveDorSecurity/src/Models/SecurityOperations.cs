@@ -1,0 +1,17 @@
+using System;
+
+namespace CyveDor.Security.Models
+{
+	/// <summary>
+	/// A flags enum; HiddenEncrypted is 3, so HasFlag(Hidden) matches both Hidden and
+	/// HiddenEncrypted.
+	/// </summary>
+	[Flags]
+	public enum SecurityOperations
+	{
+		NoSecurity = 0,
+		Encrypted = 1,
+		Hidden = 1 << 1,
+		HiddenEncrypted = Encrypted | Hidden
+	}
+}

@@ -1,0 +1,20 @@
+using RENBEDOR.Mobile.Tech.ViewModels;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace RENBEDOR.Mobile.Tech.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class DispatchListView : RenbedorContentPage, Navigation.IContentPage
+    {
+        /// <summary>
+        /// Bindings come from an externally assigned BindingContext; this constructor sets none.
+        /// </summary>
+        public DispatchListView()
+        {
+            // Builds the XAML-declared controls, including DispatchCollection, before any binding
+            // applies.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using RENBEDOR.Mobile.Tech.Utilities;
+using Microsoft.AppCenter.Crashes;
+using SolveTia.Models;
+using RENBEDOR.Mobile.Tech.Models;
+using RENBEDOR.Mobile.Tech.Attributes;
+using RENBEDOR.Mobile.Tech.ViewModels;
+using SolveTia;
+using Xamarin.Forms;
+using Xamarin.Forms.GoogleMaps;
+
+namespace RENBEDOR.Mobile.Tech.Views
+{
+	public partial class ManageScheduleDispatchMapView : ViewBase
+	{
+        /// <summary>
+        /// Pin store keyed by string; it starts empty in the constructor.
+        /// </summary>
+        private Dictionary<string, CustomPin> pins;
+        public ManageScheduleDispatchMapView ()
+		{
+			InitializeComponent ();
+            this.pins = new Dictionary<string, CustomPin>();
+
+            this.map.UiSettings.ZoomControlsEnabled = true;
+        }
+
+        #region overrides
+        /// <summary>
+        /// Each appearance runs the view model's load command, which also handles the
+        /// close-on-appear request; without a bound view model nothing loads.
+        /// </summary>
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+
+            var vm = this.BindingContext as ManageScheduleDispatchMapViewModel;
+
+            if (vm != null)
+            {
+                vm.OnAppearCommand.Execute(null);
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,14 @@
+using RENBEDOR.Mobile.Tech.Navigation;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using SkiaSharp;
+using RENBEDOR.SignatureControl;
+using RENBEDOR.Support;
+
+namespace RENBEDOR.Mobile.Tech.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class QuoteEditDetailsView : RENBEDOR.Mobile.Tech.Views.RenbedorContentPage, IContentPage
+    {
+    }
+}
