@@ -43,7 +43,7 @@ namespace SolveTia
         {
             get
             {
-                return "https://gateway-sb.alverix.net";
+                return Environment.GetEnvironmentVariable("ALVERIX_GATEWAY_URL") ?? "https://gateway-sb.alverix.net";
             }
         }
 

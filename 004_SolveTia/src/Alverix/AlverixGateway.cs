@@ -24,7 +24,7 @@ namespace SolveTia.Alverix
             // A key ending in "0591" selects the sandbox server; every other key goes to the live
             // server. A null key throws here.
             var isTestApiKey = apiKey.EndsWith("0591");
-            var urL = isTestApiKey ? "https://gateway-sb.alverix.net" : "https://gateway.alverix.net";
+            var urL = Environment.GetEnvironmentVariable("ALVERIX_GATEWAY_URL") ?? (isTestApiKey ? "https://gateway-sb.alverix.net" : "https://gateway.alverix.net");
             _httpClient.BaseAddress = new Uri(urL);
  
             _httpClient.DefaultRequestHeaders.Accept.Clear();

@@ -1,4 +1,3 @@
-using SolveTia.DataModels.Models;
 using System;
 using SolveTia.Models;
 
@@ -75,7 +74,7 @@ namespace SolveTia.Controllers
         {
             foreach (DispatchScheduleColumnModel column in model.Columns)
             {
-                if (column.ColumnType == ColumnType.Actual)
+                if (column.ColumnType == DispatchScheduleColumnModel.ColumnTypeEnum.Column)
                 {
                     // we don't allow overlaps in the planned bit
                     // this is due to the nature of the dispatch schedule

@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using SolveTia.Exceptions;
 using System;
 using System.Collections.Generic;
