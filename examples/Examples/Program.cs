@@ -9,6 +9,7 @@ namespace Examples
 		{
 			SecurityExample.Run();
 			ConfigurationExample.Run();
+			SearchExample.Run();
 		}
 	}
 }

@@ -15,7 +15,7 @@ namespace CyveDor.Search.Item.Core.Controllers.Parsers
             List<Token> retTokens = new List<Token>();
             foreach (var thistok in tokens)
             {
-                if(thistok.TokenType == Token.eTokenType.String && isUnit.Check(thistok.value))
+                if(thistok.TokenType == Token.eTokenType.Simple && isUnit.Check(thistok.value))
                 {
                     thistok.type = "UNIT";
                 }

@@ -98,29 +98,29 @@ namespace CyveDor.Search.Item.Core.Controllers.Parsers
                     else if (Helpers.isMatch(tokens, new[] { "STRING", "STRING" }))
                     {
                         string morethan = tokens[0].value.ToLower() + " " + tokens[1].value.ToLower();
-                        // The two strings are taken only when they read "or more" or "and above",
-                        // but a range up to decimal.MaxValue is built either way.
+                        // Only "or more" or "and above" makes a range up to decimal.MaxValue;
+                        // other words leave the measurement as it is.
                         if (morethan == "or more" || morethan == "and above")
                         {
                             source.Add(tokens.First());
                             tokens.RemoveAt(0);
                             source.Add(tokens.First());
                             tokens.RemoveAt(0);
+                            // A following UNIT token, or a string the unit lookup recognises, sets the
+                            // unit of the upper bound; otherwise that unit is null.
+                            Unit overThisUnit = Helpers.isMatch(tokens, new[] { "UNIT" }) ? kb.Find(tokens.First().value)
+                                : Helpers.isMatch(tokens, new[] { "STRING" }) ? kb.Find(tokens.First().value)
+                                : null;
+                            if (overThisUnit != null)
+                            {
+                                source.Add(tokens.First());
+                                tokens.RemoveAt(0);
+                            }
+                            var m2 = new Token(new Measurement(decimal.MaxValue, overThisUnit, ""));
+                            var src2 = new List<Token>();
+                            src2.Add(new Token(source.First(), m2, source));
+                            source = src2;
                         }
-                        // A following UNIT token, or a string the unit lookup recognises, sets the
-                        // unit of the upper bound; otherwise that unit is null.
-                        Unit overThisUnit = Helpers.isMatch(tokens, new[] { "UNIT" }) ? tokens.First().valueUnit
-                            : Helpers.isMatch(tokens, new[] { "STRING" }) ? kb.Find(tokens.First().value)
-                            : null;
-                        if (overThisUnit != null)
-                        {
-                            source.Add(tokens.First());
-                            tokens.RemoveAt(0);
-                        }
-                        var m2 = new Token(new Measurement(decimal.MaxValue, overThisUnit, ""));
-                        var src2 = new List<Token>();
-                        src2.Add(new Token(source.First(), m2, source));
-                        source = src2;
                     }
                     retTokens.AddRange(source);
                 }
