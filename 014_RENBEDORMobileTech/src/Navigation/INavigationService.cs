@@ -44,6 +44,11 @@ namespace RENBEDOR.Mobile.Tech.Navigation
         Task ClosePopupAsync();
 
         /// <summary>
+        /// Closes the page shown over the current one.
+        /// </summary>
+        Task ClosePopOver();
+
+        /// <summary>
         /// Returns the key the current page was registered under in Configure.
         /// </summary>
         string GetCurrentPageKey();
