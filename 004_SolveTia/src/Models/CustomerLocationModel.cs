@@ -51,4 +51,13 @@ namespace SolveTia.Models
         public CustomerModel Customer { get; set; }
         public CreditRatingModel CreditRating { get; set; }
     }
+
+    /// <summary>
+    /// A row of a customer search.
+    /// </summary>
+    public class CustomerLocationListModel
+    {
+        public string CustNo { get; set; }
+        public string LocNo { get; set; }
+    }
 }
