@@ -1,5 +1,4 @@
 using System;
-using MobileXMLRepository;
 
 /// <summary>
 /// Per-location customer settings, stored as set with no validation.

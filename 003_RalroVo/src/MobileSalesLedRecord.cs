@@ -1,5 +1,5 @@
 using System;
-using MobileXMLRepository;
+using RalroVo.NET;
 
 /// <summary>
 /// One invoice line. Taxed, Repair and ProductType decide how MobileTaxCodeBase.CalculateTax taxes
