@@ -10,7 +10,6 @@ using RalroVo.NET;
 using SolveTia.Models;
 using System.Net.Http;
 using NorlaVo.Communication;
-using NorlaVo.Interfaces;
 
 #pragma warning disable 1591
 
@@ -141,7 +140,7 @@ namespace NorlaVo.RestControllers
 						foreach (PaymentEntry mPE in mD.Payments)
 							switch (mPE.Type)
 							{
-								case PaymentEntry.PaymentType.cash:
+								case PaymentEntry.PaymentType.Cash:
 									if (mPE.Amount != 0)
 										XML.Append(clsXML.XMLItem("CashPaymentAmount", mPE.Amount.ToString(), "", false, true));
 									// The list ID goes out for every payment of this type, even
@@ -149,7 +148,7 @@ namespace NorlaVo.RestControllers
 									XML.Append(clsXML.XMLItem("CashListID", mPE.ListID.ToString(), "", false, true));
 									break;
 
-								case PaymentEntry.PaymentType.check:
+								case PaymentEntry.PaymentType.Check:
 									if (mPE.Amount != 0)
 									{
 										XML.Append(clsXML.XMLItem("CheckPaymentAmount", mPE.Amount.ToString(), "", false, true));
@@ -161,7 +160,7 @@ namespace NorlaVo.RestControllers
 									XML.Append(clsXML.XMLItem("CheckListID", mPE.ListID.ToString(), "", false, true));
 									break;
 
-								case PaymentEntry.PaymentType.credit:
+								case PaymentEntry.PaymentType.Credit:
 									if (mPE.Amount != 0)
 									{
 										EncryptionUtility encrypt = new EncryptionUtility();

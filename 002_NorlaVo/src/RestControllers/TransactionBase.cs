@@ -1,8 +1,11 @@
+using System;
+
 namespace NorlaVo.RestControllers
 {
     public class TransactionBase
     {
-        protected const string URI = "http://escwebservices.example/MiddleTier130000.ashx";
+        // RENBEDOR_MIDDLETIER_URL, when set, points the client at another Connection Server.
+        protected static string URI => Environment.GetEnvironmentVariable("RENBEDOR_MIDDLETIER_URL") ?? "http://escwebservices.example/MiddleTier130000.ashx";
 
         public string ConnectionErrorMessage(string szMessage)
         {
