@@ -134,7 +134,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
         /// </summary>
         private async Task SignAcceptance()
         {
-                await IoCContainer.Resolve<INavigationService>().NavigateToAsync(nameof(Views.InvoiceAcceptSignatureView), _dispatchID);
+                await IoCContainer.Resolve<INavigationService>().NavigateToAsync("InvoiceAcceptSignatureView", _dispatchID);
         }
 
 

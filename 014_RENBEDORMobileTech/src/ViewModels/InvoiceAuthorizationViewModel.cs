@@ -192,7 +192,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 
         private async Task SignAuthorization()
         {
-                    await IoCContainer.Resolve<INavigationService>().NavigateToAsync(nameof(Views.InvoiceAuthSignatureView), _dispatchID, _quoteID);
+                    await IoCContainer.Resolve<INavigationService>().NavigateToAsync("InvoiceAuthSignatureView", _dispatchID, _quoteID);
         }
 
 
