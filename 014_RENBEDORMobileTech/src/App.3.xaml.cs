@@ -22,7 +22,7 @@ namespace RENBEDOR.Mobile.Tech
             // StyleId already set is kept.
             var nameScope = new NameScope();
             NameScope.SetNameScope(grid, nameScope);
-            nameScope.RegisterName("navigationTab", navigationTab);
+            ((INameScope)nameScope).RegisterName("navigationTab", navigationTab);
             if (navigationTab.StyleId == null)
                 navigationTab.StyleId = "navigationTab";
 

@@ -28,8 +28,8 @@ namespace RENBEDOR.Mobile.Tech
             Xamarin.Forms.Application.Current.UserAppTheme = OSAppTheme.Light;
 #pragma warning restore CS0618 // Type or member is obsolete
             // On iOS, named font sizes ignore the accessibility text-size setting.
-            SetEnableAccessibilityScalingForNamedFontSizes(Xamarin.Forms.Application.Current
-                .On<Xamarin.Forms.PlatformConfiguration.iOS>(), false);
+            Xamarin.Forms.Application.Current
+                .On<Xamarin.Forms.PlatformConfiguration.iOS>().SetEnableAccessibilityScalingForNamedFontSizes(false);
 
             Globals.ApplicationType = Globals.AppType.Tech;
             InitializeComponent();
@@ -136,10 +136,10 @@ namespace RENBEDOR.Mobile.Tech
                     "ios=YOUR_IOS_APP_SECRET;android=YOUR_ANDROID_APP_SECRET",
                     typeof(Analytics), typeof(Crashes));
 
-                await AndroidPermissions.RequestPermissions(
+                await AndroidPermissions.RequestPermissions(new[] {
                     Plugin.Permissions.Abstractions.Permission.Camera,
                     Plugin.Permissions.Abstractions.Permission.LocationWhenInUse
-                );
+                });
 
                 // Storage is requested only after camera and location finish. Restoring state
                 // depends on this result alone; a denial skips restoration silently.

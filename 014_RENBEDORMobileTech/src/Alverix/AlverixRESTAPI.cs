@@ -14,8 +14,8 @@ namespace RENBEDOR.Mobile.Tech.Alverix
     public class AlverixRestAPI
     {
         private static readonly string api_key_test = "YOUR_TEST_API_KEY";
-        private static readonly string url_dev = "https://gateway-sb.alverix.net";
-        private static readonly string url_prod = "https://gateway.alverix.net";
+        private static readonly string url_dev = Environment.GetEnvironmentVariable("ALVERIX_GATEWAY_URL") ?? "https://gateway-sb.alverix.net";
+        private static readonly string url_prod = Environment.GetEnvironmentVariable("ALVERIX_GATEWAY_URL") ?? "https://gateway.alverix.net";
         private static readonly string sale_endpoint = "/rest/v2/transactions/sale/";
         private static readonly string emv_sale_endpoint = "/rest/v2/mobile/transactions/sale";
         private static readonly string transaction_endpoint = "/rest/v2/transactions";

@@ -2,7 +2,7 @@ using SolveTia.Models;
 using Xamarin.Essentials;
 using RENBEDOR.Mobile.Tech.Models;
 using System.Threading.Tasks;
-using RENBEDOR.Mobile.Tech.Models.AlverixDevice;
+using static RENBEDOR.Mobile.Tech.Models.AlverixDevice;
 
 namespace RENBEDOR.Mobile.Tech.Controllers
 {

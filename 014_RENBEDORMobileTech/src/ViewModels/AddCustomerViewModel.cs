@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Input;
-using RENBEDOR.Mobile.Tech.Constants;
 using RENBEDOR.Mobile.Tech.Helpers;
 using RENBEDOR.Mobile.Tech.Messages;
 using RENBEDOR.Mobile.Tech.Models;

@@ -1,5 +1,4 @@
 using RalroVo.NET;
-using RENBEDOR.Mobile.Tech.Constants;
 using RENBEDOR.Mobile.Tech.Helpers;
 using RENBEDOR.Mobile.Tech.Messages;
 using RENBEDOR.Mobile.Tech.Utilities;

@@ -2,7 +2,6 @@ using System;
 using RENBEDOR.Mobile.Tech.Utilities;
 using System.Windows.Input;
 using System.Threading.Tasks;
-using RENBEDOR.Mobile.Tech.Constants;
 using RENBEDOR.Mobile.Tech.Models;
 
 namespace RENBEDOR.Mobile.Tech.ViewModels

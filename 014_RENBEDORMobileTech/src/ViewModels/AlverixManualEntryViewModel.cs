@@ -16,7 +16,6 @@ using RENBEDOR.Mobile.Tech.Views;
 using NorlaVo.RestControllers;
 using RalroVo.NET;
 using SolveTia;
-using SolveTia.EnterpriseManagers;
 
 using Xamarin.Forms;
 

@@ -5,7 +5,6 @@ using RENBEDOR.Mobile.Tech.Controllers;
 using SolveTia.Models;
 using RENBEDOR.Mobile.Tech.Models;
 using System.Threading.Tasks;
-using RENBEDOR.Mobile.Tech.Constants;
 using RENBEDOR.Mobile.Tech.Messages;
 using RENBEDOR.Mobile.Tech.Navigation;
 using RENBEDOR.Mobile.Tech.Views;

@@ -7,7 +7,6 @@ using RENBEDOR.Mobile.Tech.Utilities;
 using RalroVo.NET;
 using Microsoft.AppCenter.Crashes;
 using Xamarin.Forms;
-using NorlaVo.Utils;
 
 namespace RENBEDOR.Mobile.Tech.ViewModels
 {

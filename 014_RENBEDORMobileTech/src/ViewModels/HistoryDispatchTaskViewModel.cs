@@ -6,16 +6,13 @@ using System.Windows.Input;
 using RENBEDOR.Mobile.Tech.Utilities;
 using NorlaVo.RestControllers;
 using RENBEDOR.Mobile.Tech.Controllers;
-using SolveTia.Utilities;
 using Xamarin.Forms;
 using RENBEDOR.Mobile.Tech.Navigation;
 using RENBEDOR.Mobile.Tech.Resx;
 using RalroVo.NET;
 using NorlaVo;
 using SolveTia;
-using NorlaVo.Models;
 using Microsoft.AppCenter.Crashes;
-using RalroVo.NET.Drivers;
 
 namespace RENBEDOR.Mobile.Tech.ViewModels
 {

@@ -5,7 +5,6 @@ using RENBEDOR.Mobile.Tech.Utilities;
 using NorlaVo.RestControllers;
 using RalroVo.NET;
 using SolveTia.Models;
-using SolveTia.Utilities;
 using Microsoft.AppCenter.Crashes;
 using System;
 using System.Threading.Tasks;

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using RENBEDOR.Mobile.Tech.Services;
 using Xamarin.Forms;
 using RENBEDOR.Mobile.Tech.Models;
-using RENBEDOR.Mobile.Tech.Models.Messages;
 using Xamarin.Essentials;
 
 namespace RENBEDOR.Mobile.Tech.ViewModels

@@ -1,5 +1,4 @@
 using RENBEDOR.Mobile.Tech.Helpers;
-using RENBEDOR.Mobile.Tech.Resources;
 using RENBEDOR.Mobile.Tech.Utilities;
 using GarviLio.Core;
 using RalroVo.NET;

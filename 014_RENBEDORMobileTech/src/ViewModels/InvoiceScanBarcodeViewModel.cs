@@ -1,12 +1,10 @@
 using RENBEDOR.Mobile.Tech.Helpers;
 using RENBEDOR.Mobile.Tech.Messages;
 using RENBEDOR.Mobile.Tech.Navigation;
-using RENBEDOR.Mobile.Tech.Resources;
 using RENBEDOR.Mobile.Tech.Utilities;
 using NorlaVo.RestControllers;
 using GarviLio.Core;
 using RalroVo.NET;
-using RalroVo.NET.Api;
 using SolveTia.Models;
 using Microsoft.AppCenter.Crashes;
 using System;

@@ -7,7 +7,6 @@ using RENBEDOR.Mobile.Tech.Messages;
 using RENBEDOR.Mobile.Tech.Utilities;
 using NorlaVo.RestControllers;
 using RalroVo;
-using RalroVo.Types;
 using SolveTia.Models;
 using Microsoft.AppCenter.Crashes;
 using Xamarin.Essentials;

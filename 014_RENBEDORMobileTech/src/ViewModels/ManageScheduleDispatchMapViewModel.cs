@@ -13,7 +13,6 @@ using RENBEDOR.Mobile.Tech.Messages;
 using RENBEDOR.Mobile.Tech.Models;
 using System.Threading.Tasks;
 using Xamarin.Forms.GoogleMaps;
-using RENBEDOR.Mobile.Tech.Attributes;
 
 
 namespace RENBEDOR.Mobile.Tech.ViewModels

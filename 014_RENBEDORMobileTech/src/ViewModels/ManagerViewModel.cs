@@ -22,7 +22,6 @@ using RENBEDOR.Mobile.Tech.Services;
 using RENBEDOR.Mobile.Tech.Controllers;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
-using SolveTia.Helpers;
 using SolveTia;
 using RENBEDOR.Mobile.Tech.Messages;
 using RENBEDOR.Mobile.Tech.Views;

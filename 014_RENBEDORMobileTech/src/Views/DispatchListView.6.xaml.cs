@@ -1,9 +1,7 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using RENBEDOR.Mobile.Tech.Navigation;
-using RENBEDOR.Mobile.Tech.Data;
 using Xamarin.Essentials;
-using RENBEDOR.Support;
 
 namespace RENBEDOR.Mobile.Tech.Views {
     public partial class DispatchListView : RenbedorContentPage, IContentPage {

@@ -1,11 +1,9 @@
 using Xamarin.Forms;
 using RENBEDOR.Mobile.Tech.ViewModels;
 using Xamarin.Forms.Xaml;
-using RENBEDOR.Mobile.Tech.Extensions;
 using RENBEDOR.Mobile.Tech.CustomControls;
 using RENBEDOR.Mobile.Tech.Navigation;
 using StackLayout = Xamarin.Forms.StackLayout;
-using RENBEDOR.Util;
 using Grid = Xamarin.Forms.Grid;
 
 namespace RENBEDOR.Mobile.Tech.Views

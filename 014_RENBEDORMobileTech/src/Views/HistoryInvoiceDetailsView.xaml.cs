@@ -2,7 +2,6 @@ using Autofac;
 using RENBEDOR.Mobile.Tech.Converters;
 using RENBEDOR.Mobile.Tech.Models;
 using RENBEDOR.Mobile.Tech.Navigation;
-using RENBEDOR.Mobile.Tech.Util;
 using RENBEDOR.Mobile.Tech.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

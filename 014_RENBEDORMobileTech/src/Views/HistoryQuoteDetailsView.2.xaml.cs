@@ -3,17 +3,9 @@ using Xamarin.Forms.Xaml;
 using Autofac;
 using System.Transactions;
 using Xamarin.Essentials;
-using RENBEDOR.Mobile.Tech.Support;
 using RENBEDOR.Mobile.Tech.ViewModels;
-using RENBEDOR.Mobile.Tech.ExceptionManagement;
 using RENBEDOR.Mobile.Tech.Navigation;
-using RENBEDOR.Mobile.Tech.GoogleAnalytics;
-using RENBEDOR.Mobile.Tech.Resources;
-using RENBEDOR.Mobile.Tech.Broadcasters;
-using RENBEDOR.Mobile.Tech.Database.Services;
-using RENBEDOR.Mobile.Tech.CustomComponents;
 using RENBEDOR.Mobile.Tech.CustomControls;
-using RENBEDOR.Mobile.Tech.Models.Sales;
 
 
 namespace RENBEDOR.Mobile.Tech.Views

@@ -1,8 +1,6 @@
 using RENBEDOR.Mobile.Tech.Helpers;
 using Xamarin.Essentials;
 using Autofac;
-using RENBEDOR.MobileSM.DataLayer;
-using RENBEDOR.POS.Shared;
 using RENBEDOR.Mobile.Tech.Models;
 using RENBEDOR.Mobile.Tech.Navigation;
 using Xamarin.Forms.Xaml;

@@ -1,14 +1,8 @@
 using RENBEDOR.Mobile.Tech.Behaviors;
 using RENBEDOR.Mobile.Tech.Controllers;
-using RENBEDOR.Mobile.Tech.CustomControls.SignaturePad;
-using RENBEDOR.Mobile.Tech.Managers;
 using RENBEDOR.Mobile.Tech.Models;
-using RENBEDOR.Mobile.Tech.Models.Tickets;
 using RENBEDOR.Mobile.Tech.Navigation;
-using RENBEDOR.Mobile.Tech.Printing;
 using RENBEDOR.Mobile.Tech.Services;
-using RENBEDOR.Mobile.Tech.Services.PriceCalculation;
-using RENBEDOR.Mobile.Tech.Services.TicketItemCalc;
 using SkiaSharp;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

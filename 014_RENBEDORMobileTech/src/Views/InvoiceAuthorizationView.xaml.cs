@@ -1,15 +1,6 @@
-using RENBEDOR.Mobile.Support;
-using RENBEDOR.Mobile.Technician;
-using RENBEDOR.Mobile.Technician.BarcodeASN;
-using RENBEDOR.Mobile.Technician.ExportedModels;
-using RENBEDOR.Mobile.Technician.FormsUtility;
-using RENBEDOR.Mobile.Technician.MobilePrinting;
-using RENBEDOR.Mobile.Tech.Context;
 using RENBEDOR.Mobile.Tech.CustomControls;
-using RENBEDOR.Mobile.Tech.Data;
 using RENBEDOR.Mobile.Tech.Navigation;
 using RENBEDOR.Mobile.Tech.ViewModels;
-using RENBEDOR.Support;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,11 +1,9 @@
 using RENBEDOR.Mobile.Tech.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using RENBEDOR.Mobile.Tech.BaseClasses;
 using Autofac;
 using RENBEDOR.Mobile.Tech.CustomControls;
 using RENBEDOR.Mobile.Tech;
-using RENBEDOR.Mobile.Tech.Resources;
 using RENBEDOR.Mobile.Tech.Behaviors;
 
 namespace RENBEDOR.Mobile.Tech.Views

@@ -3,7 +3,6 @@ using RENBEDOR.Mobile.Tech.Utilities;
 using Microsoft.AppCenter.Crashes;
 using SolveTia.Models;
 using RENBEDOR.Mobile.Tech.Models;
-using RENBEDOR.Mobile.Tech.Attributes;
 using RENBEDOR.Mobile.Tech.ViewModels;
 using SolveTia;
 using Xamarin.Forms;

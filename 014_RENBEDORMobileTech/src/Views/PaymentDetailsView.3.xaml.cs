@@ -1,5 +1,3 @@
-using RENBEDOR.Mobile.Tech.Core;
-using RENBEDOR.Mobile.Tech.Core.Model;
 using RENBEDOR.Mobile.Tech.Navigation;
 using Xamarin.Forms;
 

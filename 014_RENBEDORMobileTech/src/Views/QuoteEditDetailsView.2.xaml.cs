@@ -7,9 +7,7 @@ using SkiaSharp.Views.Forms;
 using SkiaSharp;
 
 using RENBEDOR.Mobile.Tech.Services;
-using RENBEDOR.Mobile.Tech.Resources;
 using RENBEDOR.Mobile.Tech.Helpers;
-using RalroVo.NET.Helpers;
 using RENBEDOR.Mobile.Tech.Navigation;
 
 namespace RENBEDOR.Mobile.Tech.Views

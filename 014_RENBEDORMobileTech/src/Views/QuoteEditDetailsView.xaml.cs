@@ -2,8 +2,6 @@ using RENBEDOR.Mobile.Tech.Navigation;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SkiaSharp;
-using RENBEDOR.SignatureControl;
-using RENBEDOR.Support;
 
 namespace RENBEDOR.Mobile.Tech.Views
 {
