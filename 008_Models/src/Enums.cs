@@ -69,7 +69,9 @@ namespace Models
 
             EmptyItem = 8,
 
-            BundleItem = 9
+            BundleItem = 9,
+
+            Surcharge = 10
         }
 
         public enum eDiscountRule

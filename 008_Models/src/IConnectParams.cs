@@ -36,7 +36,9 @@ namespace Models
         None,
         Added,
         Modified,
-        Deleted
+        Deleted,
+        New,
+        Unknown
     }
 
     public interface ISupportOperationState

@@ -1,5 +1,5 @@
 using System;
-using Models.Enums;
+using static Models.Enums;
 
 namespace Models
 {

@@ -503,6 +503,8 @@ namespace Models
     {
       TimeEntries = 0,
       ItemCostOnly = 1,
+      ServiceCallDetail = 2,
+      InvoiceItems = 3,
     }
 
     /// <summary>

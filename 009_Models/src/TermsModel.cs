@@ -1,4 +1,3 @@
-using CyveDor.Url;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using CyveDor.Notes;
-using CyveDor.Security.Permissions;
 
 namespace Models
 {

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using CyveDor.Notes;
-using CyveDor.Security.Permissions;
-using CyveDor.Url;
 
 namespace Models
 {

@@ -1,4 +1,3 @@
-using CyveDor.Model.Core;
 using CyveDor.Security.Models;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,5 @@
 using System;
-using Enums;
-using CyveDor.Models.Boundary.Interface;
+using static Models.Enums;
 using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
 using System.ComponentModel;

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using CyveDor.NameEntity.Core.Collections;
-using CyveDor.NameEntity.Core.Models;
 
 namespace Models
 {

@@ -315,7 +315,8 @@ public class ConfigurationModel
         ProductionStaging,
         EarlyAdopterRelease,
         EarlyAdopterStaging,
-        QA
+        QA,
+        Production = Production1Release
     }
 
     /// <summary>

@@ -10,6 +10,7 @@ namespace Examples
 			SecurityExample.Run();
 			ConfigurationExample.Run();
 			SearchExample.Run();
+			ModelsExample.Run();
 		}
 	}
 }

@@ -12,6 +12,9 @@ namespace CyveDor.Security.Models
 		NoSecurity = 0,
 		Encrypted = 1,
 		Hidden = 1 << 1,
-		HiddenEncrypted = Encrypted | Hidden
+		HiddenEncrypted = Encrypted | Hidden,
+		Encrypt = 1 << 2,
+		Decrypt = 1 << 3,
+		Hash = 1 << 4
 	}
 }

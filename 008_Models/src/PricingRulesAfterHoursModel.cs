@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// After-hours pricing rules of IPricingRules.AfterHoursRules.
+    /// </summary>
+    public class PricingRulesAfterHoursModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// A commission on a dispatch's invoice or quote.
+    /// </summary>
+    public class DispatchCommissionModel
+    {
+    }
+}

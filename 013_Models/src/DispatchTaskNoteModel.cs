@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// A note on a dispatch task.
+    /// </summary>
+    public class DispatchTaskNoteModel
+    {
+    }
+}

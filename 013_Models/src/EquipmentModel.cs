@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// A piece of customer equipment.
+    /// </summary>
+    public class EquipmentModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// An assembly item of an invoice document.
+    /// </summary>
+    public class InvoiceAssemblyItemModel
+    {
+    }
+}

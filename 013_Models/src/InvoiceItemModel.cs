@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// A line of an invoice document.
+    /// </summary>
+    public class InvoiceItemModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Models
+{
+    /// <summary>
+    /// The tax item of an invoice line.
+    /// </summary>
+    public class TaxItemComboModel
+    {
+    }
+}
