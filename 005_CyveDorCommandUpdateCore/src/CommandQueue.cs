@@ -603,11 +603,11 @@ namespace CyveDor.CommandUpdate.Core
                     }
                     else
                     {
-                        (existing as ModifyCustomerContactCommand).FullName = (command as ModifyCustomerContactCommand).FullName;
-                        (existing as ModifyCustomerContactCommand).EmailName = (command as ModifyCustomerContactCommand).EmailName;
-                        (existing as ModifyCustomerContactCommand).Email = (command as ModifyCustomerContactCommand).Email;
-                        (existing as ModifyCustomerContactCommand).Name = (command as ModifyCustomerContactCommand).Name;
-                        (existing as ModifyCustomerContactCommand).Phone = (command as ModifyCustomerContactCommand).Phone;
+                        (existing as AddCustomerContactCommand).FullName = (command as ModifyCustomerContactCommand).FullName;
+                        (existing as AddCustomerContactCommand).EmailName = (command as ModifyCustomerContactCommand).EmailName;
+                        (existing as AddCustomerContactCommand).Email = (command as ModifyCustomerContactCommand).Email;
+                        (existing as AddCustomerContactCommand).Name = (command as ModifyCustomerContactCommand).Name;
+                        (existing as AddCustomerContactCommand).Phone = (command as ModifyCustomerContactCommand).Phone;
                     }
                 }
                 else

@@ -1,5 +1,5 @@
 using CyveDor.CommandUpdate.Core.Commands;
-using CyveDor.CommandUpdate.Core.Models;
+using Models;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

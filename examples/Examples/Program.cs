@@ -11,6 +11,7 @@ namespace Examples
 			ConfigurationExample.Run();
 			SearchExample.Run();
 			ModelsExample.Run();
+			CommandUpdateExample.Run();
 		}
 	}
 }

@@ -1,4 +1,4 @@
-using CyveDor.CommandUpdate.Core.Models;
+using Models;
 using System.Collections.Generic;
 
 namespace CyveDor.CommandUpdate.Core.CommandResponse

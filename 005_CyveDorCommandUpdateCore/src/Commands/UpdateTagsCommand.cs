@@ -1,4 +1,4 @@
-using CyveDor.CommandUpdate.Core.Models;
+using Models;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,0 +1,17 @@
+using Models;
+using System;
+
+namespace CyveDor.CommandUpdate.Core.Commands
+{
+	/// <summary>
+	/// Adds a part request; the request is injected before transmit.
+	/// </summary>
+	public class AddPartRequestCommand : CommandBase, ICommandUpdate, ICommandIncludeWOID
+	{
+		public Guid WorkOrderID { get; set; }
+		public Guid AssignmentID { get; set; }
+		public DateTime WorkOrderLastModified { get; set; }
+		public Guid RequestID { get; set; }
+		public DispatchPartRequestModel Request { get; set; }
+	}
+}

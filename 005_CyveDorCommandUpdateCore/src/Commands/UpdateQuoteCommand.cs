@@ -1,0 +1,17 @@
+using Models;
+using System;
+using System.Collections.Generic;
+
+namespace CyveDor.CommandUpdate.Core.Commands
+{
+	/// <summary>
+	/// Sends the quote lines of one assignment; they are injected before transmit.
+	/// </summary>
+	public class UpdateQuoteCommand : CommandBase, ICommandUpdate, ICommandIncludeWOID
+	{
+		public Guid WorkOrderID { get; set; }
+		public Guid AssignmentID { get; set; }
+		public DateTime WorkOrderLastModified { get; set; }
+		public List<DispatchTaskItemModel> Items { get; set; }
+	}
+}
