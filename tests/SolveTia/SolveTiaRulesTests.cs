@@ -12,15 +12,15 @@ namespace RENBEDOR.Mobile.Tech.Tests.SolveTia
             new DispatchScheduleItemModel { StartDateTime = new DateTime(2024, 7, 3, h1, m1, 0), EndDateTime = new DateTime(2024, 7, 3, h2, m2, 0) };
 
         [Fact]
-        public void Board_layout_splits_overlapping_items_of_schedule_columns_only()
+        public void Board_layout_splits_overlapping_items_of_technician_columns_only()
         {
             var a = Item(9, 0, 10, 0); var b = Item(9, 30, 10, 30); var listed = Item(9, 0, 10, 0);
             var model = new DispatchScheduleModel
             {
                 Columns =
                 {
-                    new DispatchScheduleColumnModel { ColumnType = DispatchScheduleColumnModel.ColumnTypeEnum.Column, Items = { a, b } },
-                    new DispatchScheduleColumnModel { ColumnType = DispatchScheduleColumnModel.ColumnTypeEnum.Assigned, Items = { listed } }
+                    new DispatchScheduleColumnModel { ColumnType = DispatchScheduleColumnModel.ColumnTypeEnum.Assigned, Items = { a, b } },
+                    new DispatchScheduleColumnModel { ColumnType = DispatchScheduleColumnModel.ColumnTypeEnum.Unassigned, Items = { listed } }
                 }
             };
 

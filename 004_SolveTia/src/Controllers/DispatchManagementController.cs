@@ -74,7 +74,7 @@ namespace SolveTia.Controllers
         {
             foreach (DispatchScheduleColumnModel column in model.Columns)
             {
-                if (column.ColumnType == DispatchScheduleColumnModel.ColumnTypeEnum.Column)
+                if (column.ColumnType == DispatchScheduleColumnModel.ColumnTypeEnum.Actual)
                 {
                     // we don't allow overlaps in the planned bit
                     // this is due to the nature of the dispatch schedule

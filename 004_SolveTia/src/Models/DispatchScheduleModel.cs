@@ -15,12 +15,17 @@ namespace SolveTia.Models
 
     public class DispatchScheduleColumnModel
     {
+        /// <summary>
+        /// A technician's column stands under four names (Assigned, Technician, Column, Actual);
+        /// Unassigned is the column of dispatches with no technician.
+        /// </summary>
         public enum ColumnTypeEnum
         {
-            Technician,
-            Column,
             Assigned,
-            Unassigned
+            Unassigned,
+            Technician = Assigned,
+            Column = Assigned,
+            Actual = Assigned
         }
 
         public string ID { get; set; }
@@ -31,31 +36,32 @@ namespace SolveTia.Models
     }
 
     /// <summary>
-    /// One entry of a board column: ID is the dispatch number and EntryID its line. Rect and
-    /// PriorityPaneHeight are laid out on the device; Rect X and Width are percentages of the
-    /// column width.
+    /// One entry of a board column: ID is the dispatch number and EntryID its line, or a date
+    /// header the device inserts. Rect and PriorityPaneHeight are laid out on the device; Rect X
+    /// and Width are percentages of the column width. The item kinds and status icons each
+    /// stand under two names.
     /// </summary>
     public class DispatchScheduleItemModel
     {
         public enum ItemTypeEnum
         {
-            Item,
+            Dispatch,
             Date,
-            DateTimeSlot,
-            Dispatch
+            Item = Dispatch,
+            DateTimeSlot = Date
         }
 
         public enum StatusIconEnum
         {
             Unknown,
-            Car,
-            Construction,
-            HistoryClock,
-            ThumbUp,
             Traveling,
             Working,
             OffJob,
-            Complete
+            Complete,
+            Car = Traveling,
+            Construction = Working,
+            HistoryClock = OffJob,
+            ThumbUp = Complete
         }
 
         public string ID { get; set; }
