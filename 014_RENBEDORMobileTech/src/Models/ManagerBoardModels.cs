@@ -45,3 +45,11 @@ namespace RENBEDOR.Mobile.Tech.Models
         public DateTime TimeStamp { get; set; }
     }
 }
+
+namespace RENBEDOR.Mobile.Tech.Models
+{
+    /// <summary>A pin the schedule map keeps by key.</summary>
+    public class CustomPin : Xamarin.Forms.GoogleMaps.Pin
+    {
+    }
+}

@@ -1,3 +1,4 @@
+using Autofac;
 using RENBEDOR.Mobile.Tech.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -8,13 +9,14 @@ namespace RENBEDOR.Mobile.Tech.Views
     public partial class DispatchListView : RenbedorContentPage, Navigation.IContentPage
     {
         /// <summary>
-        /// Bindings come from an externally assigned BindingContext; this constructor sets none.
+        /// Binds the app's one DispatchListViewModel.
         /// </summary>
         public DispatchListView()
         {
             // Builds the XAML-declared controls, including DispatchCollection, before any binding
             // applies.
             InitializeComponent();
+            BindingContext = App.Container.Resolve<DispatchListViewModel>();
         }
     }
 }

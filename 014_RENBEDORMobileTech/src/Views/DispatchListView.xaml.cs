@@ -69,7 +69,7 @@ namespace RENBEDOR.Mobile.Tech.Views
             sendTextItem.SetBinding(MenuItem.CommandProperty, new Binding("SendTextCommand"));
             sendTextItem.IconImageSource = new FontImageSource
             {
-                FontFamily = (string)Application.Current.Resources["MaterialFontFamily"],
+                FontFamily = (OnPlatform<string>)Application.Current.Resources["MaterialFontFamily"],
                 Glyph = "\uF6A1"
             };
             ToolbarItems.Add(sendTextItem);

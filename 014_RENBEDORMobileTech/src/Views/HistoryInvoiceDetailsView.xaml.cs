@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RENBEDOR.Mobile.Tech.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class HistoryInvoiceDetailsView : RenbedorContentPage, IContentPage
     {
         #region IContentPage

@@ -8,7 +8,6 @@ using Xamarin.Forms;
 
 namespace RENBEDOR.Mobile.Tech.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class HistoryQuoteDetailsView : RenbedorContentPage, IContentPage
     {
         private DataTemplate CreatePartsHeaderTemplate()

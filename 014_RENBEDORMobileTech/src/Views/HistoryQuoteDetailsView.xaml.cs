@@ -8,7 +8,6 @@ using RENBEDOR.Mobile.Tech.Models;
 
 namespace RENBEDOR.Mobile.Tech.Views
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class HistoryQuoteDetailsView : RenbedorContentPage, IContentPage
     {
         private HistoryQuoteDetailsViewModel viewModel;

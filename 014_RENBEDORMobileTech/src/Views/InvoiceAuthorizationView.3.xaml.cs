@@ -12,43 +12,6 @@ namespace RENBEDOR.Mobile.Tech.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class InvoiceAuthorizationView : RenbedorContentPage, IContentPage
     {
-        public InvoiceAuthorizationView()
-        {
-            InitializeComponent();
-            // One scroll view serves as the accessibility parent for both the page and the
-            // signature pad.
-            ParentAccesibilityView = invoiceSignature.AccessibilityContainer = MainScrollView;
-        }
-
-        public override bool InterceptBackButton => true;
-
-        /// <summary>
-        /// Leaving asks for confirmation only while the invoice is not yet accepted.
-        /// </summary>
-        public override bool ConfirmNavigation() => !IsInvoiceAccepted;
-
-        public bool SaveSignature()
-        {
-            return invoiceSignature.SaveSignature();
-        }
-
-        protected override bool OnBackButtonPressed()
-        {
-            var behavior = new AlertBehavior();
-            behavior.ShowNoYesAlert(
-                GetStringFromKey("sa_msg_body_si_acepta_pdd"),
-                () =>
-                {
-                    // Null-conditional, so a missing Templates.View makes the yes answer do
-                    // nothing.
-                    Templates.View?.GoBack();
-                });
-
-            // Returning true consumes the back press. The page goes back only when the user
-            // answers yes in the alert.
-            return true;
-        }
-
         private DataTemplate CreateInvoiceItemTemplate()
         {
             return new DataTemplate(() =>

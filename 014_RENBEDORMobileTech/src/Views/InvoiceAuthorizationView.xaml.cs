@@ -9,7 +9,6 @@ namespace RENBEDOR.Mobile.Tech.Views
     /// <summary>
     /// Interaction logic for InvoiceAuthorizationView.xaml
     /// </summary>
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class InvoiceAuthorizationView : RenbedorContentPage, IContentPage
     {
         /// <summary>

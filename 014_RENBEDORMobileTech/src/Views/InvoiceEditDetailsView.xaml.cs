@@ -6,7 +6,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class InvoiceEditDetailsView : RenbedorContentPage, Navigation.IContentPage
 {
     /// <summary>

@@ -10,7 +10,7 @@ using Autofac;
 namespace RENBEDOR.Mobile.Tech.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class InvoiceItemDetailsView : RENBEDOR.Mobile.Tech.Views.RenbedorContentPage, IContentPage
+    public partial class InvoiceItemDetailsView : RenbedorContentPage, IContentPage
     {
         /// <summary>
         /// Shared grey text color for every editable field so inputs look consistent.

@@ -7,7 +7,6 @@ using RENBEDOR.Mobile.Tech.CustomControls;
 
 namespace RENBEDOR.Mobile.Tech.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class InvoiceItemDetailsView : RenbedorContentPage, Navigation.IContentPage
     {
         InvoiceItemDetailsViewModel viewModel;

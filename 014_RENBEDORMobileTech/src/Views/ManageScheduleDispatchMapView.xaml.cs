@@ -10,7 +10,7 @@ using Xamarin.Forms.GoogleMaps;
 
 namespace RENBEDOR.Mobile.Tech.Views
 {
-	public partial class ManageScheduleDispatchMapView : ViewBase
+	public partial class ManageScheduleDispatchMapView : RenbedorContentPage
 	{
         /// <summary>
         /// Pin store keyed by string; it starts empty in the constructor.
@@ -24,22 +24,5 @@ namespace RENBEDOR.Mobile.Tech.Views
             this.map.UiSettings.ZoomControlsEnabled = true;
         }
 
-        #region overrides
-        /// <summary>
-        /// Each appearance runs the view model's load command, which also handles the
-        /// close-on-appear request; without a bound view model nothing loads.
-        /// </summary>
-        protected override void OnAppearing()
-        {
-            base.OnAppearing();
-
-            var vm = this.BindingContext as ManageScheduleDispatchMapViewModel;
-
-            if (vm != null)
-            {
-                vm.OnAppearCommand.Execute(null);
-            }
-        }
-        #endregion
     }
 }

@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RENBEDOR.Mobile.Tech.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PaymentDetailsView : RenbedorContentPage, IContentPage
     {
         #region declarations
@@ -19,7 +18,7 @@ namespace RENBEDOR.Mobile.Tech.Views
         /// The layout is produced as a control template; every page that applies it gets its own
         /// copy built by BuildPaymentDetailsLayout.
         /// </summary>
-        private static ControlTemplate CreatePaymentDetailsTemplate()
+        private static ControlTemplate CreateCreditManualTemplate()
         {
             return new ControlTemplate(BuildPaymentDetailsLayout);
         }

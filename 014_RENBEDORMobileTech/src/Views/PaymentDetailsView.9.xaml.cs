@@ -3,7 +3,7 @@ using Xamarin.Forms.Internals;
 
 namespace RENBEDOR.Mobile.Tech.Views {
 
-    public partial class PaymentDetailsView : global::RENBEDOR.Mobile.Tech.Views.RenbedorContentPage, global::RENBEDOR.Mobile.Tech.Navigation.IContentPage {
+    public partial class PaymentDetailsView : global::RENBEDOR.Mobile.Tech.RenbedorContentPage, global::RENBEDOR.Mobile.Tech.Navigation.IContentPage {
 
         private sealed partial class PaymentDetailsTemplate {
 

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RENBEDOR.Mobile.Tech.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class QuoteEditDetailsView : RenbedorContentPage, IContentPage
     {
         public QuoteEditDetailsView()

@@ -5,8 +5,7 @@ using SkiaSharp;
 
 namespace RENBEDOR.Mobile.Tech.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class QuoteEditDetailsView : RENBEDOR.Mobile.Tech.Views.RenbedorContentPage, IContentPage
+    public partial class QuoteEditDetailsView : RenbedorContentPage, IContentPage
     {
     }
 }

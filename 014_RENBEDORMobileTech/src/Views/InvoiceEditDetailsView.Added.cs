@@ -1,0 +1,46 @@
+using RENBEDOR.Mobile.Tech.Models;
+using RENBEDOR.Mobile.Tech.Navigation;
+using RENBEDOR.Mobile.Tech.ViewModels;
+using Xamarin.Forms;
+
+namespace RENBEDOR.Mobile.Tech.Views
+{
+    // The constructors the page's callers use, and the state it saves when the app sleeps.
+    public partial class InvoiceEditDetailsView : RenbedorContentPage, IContentPage
+    {
+        private InvoiceEditDetailsViewModel viewModel;
+
+        public InvoiceEditDetailsView(ViewParameters parameters)
+        {
+            InitializeComponent();
+            viewModel = new InvoiceEditDetailsViewModel();
+            viewModel.Init(parameters.DispatchId);
+            viewModel.Start();
+            BindingContext = viewModel;
+            AddToolbarItems();
+        }
+
+        public InvoiceEditDetailsView(SaveStateBundle bundle) : base(bundle)
+        {
+            InitializeComponent();
+            viewModel = new InvoiceEditDetailsViewModel();
+            viewModel.ReloadFromBundle(bundle);
+            BindingContext = viewModel;
+            AddToolbarItems();
+        }
+
+        public SaveStateBundle OnSleep()
+        {
+            var bundle = new SaveStateBundle { PageKey = "InvoiceEditDetailsView" };
+            viewModel.SaveStateToBundle(bundle);
+            return bundle;
+        }
+
+        private void AddToolbarItems()
+        {
+            ToolbarItems.Add(new ToolbarItem { Text = "Save", Order = ToolbarItemOrder.Primary, Command = viewModel.SaveInvoiceCommand });
+            ToolbarItems.Add(new ToolbarItem { Text = "Add item", Order = ToolbarItemOrder.Primary, Command = viewModel.OpenItemSearchCommand });
+            ToolbarItems.Add(new ToolbarItem { Text = "Scan", Order = ToolbarItemOrder.Primary, Command = viewModel.ScanBarCodeCommand });
+        }
+    }
+}
