@@ -27,11 +27,15 @@ namespace NorlaVo.RestControllers
             CancelTransaction(m_CurrentTransaction);
             m_CurrentTransaction = TransactionInstance();
 
-            string request = RequestWithParameters("MobileCustomerSearchRequest", new CustomerSearchCriteriaModel { SearchFor = szSearchTerm });
+            XElement request = createEscmsg("MobileCustomerListRequest");
+
+            request.Add(new XElement("SearchTerm", szSearchTerm));
+
+            string response = request.ToString(SaveOptions.DisableFormatting);
 
             try
             {
-                MiddleTierResponse middleTierResponse = await m_CurrentTransaction.RunTransaction(request, "MobileCustomerSearchResponse");
+                MiddleTierResponse middleTierResponse = await m_CurrentTransaction.RunTransaction(response, "MobileCustomerListResponse");
                 m_CurrentTransaction = null;
 
                 return GetResponseObject<List<CustomerLocationListModel>>(middleTierResponse);
@@ -82,7 +86,7 @@ namespace NorlaVo.RestControllers
             CancelTransaction(m_CurrentTransaction);
             m_CurrentTransaction = TransactionInstance();
 
-            XElement request = createEscmsg("MobileCustomerBundleLoadRequest");
+            XElement request = createEscmsg("MobileCustomerLoadBundleRequest");
 
             request.Add(new XElement("CustNo", szCustNo));
             request.Add(new XElement("LocNo", szLocNo));
@@ -91,7 +95,7 @@ namespace NorlaVo.RestControllers
 
             try
             {
-                MiddleTierResponse middleTierResponse = await m_CurrentTransaction.RunTransaction(response, "MobileCustomerBundleLoadResponse");
+                MiddleTierResponse middleTierResponse = await m_CurrentTransaction.RunTransaction(response, "MobileCustomerLoadBundleResponse");
                 m_CurrentTransaction = null;
 
                 return GetResponseObject<CustomerLocationBundleModel>(middleTierResponse);
@@ -155,11 +159,11 @@ namespace NorlaVo.RestControllers
             CancelTransaction(m_CurrentTransaction);
             m_CurrentTransaction = TransactionInstance();
 
-            string response = RequestWithParameters("MobileCustomerLocationModifyRequest", location);
+            string response = RequestWithParameters("MobileCustomerModifyRequest", location);
 
             try
             {
-                await m_CurrentTransaction.RunTransaction(response, "MobileCustomerLocationModifyResponse");
+                await m_CurrentTransaction.RunTransaction(response, "MobileCustomerModifyResponse");
 
                 m_CurrentTransaction = null;
             }

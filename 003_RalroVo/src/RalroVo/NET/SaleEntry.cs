@@ -37,6 +37,16 @@ namespace RalroVo.NET
         public string AttentionReason { get; set; } = "";
         public bool IsQuote { get; set; }
 
+        /// <summary>
+        /// The line's text colour, packed with red in the low byte: red for a line that needs
+        /// attention, else 0 (the view's default).
+        /// </summary>
+        [XmlIgnore]
+        public int TextIntColor
+        {
+            get { return NeedsAttention ? 0x0000FF : 0; }
+        }
+
         public double Quan
         {
             get { return m_dblQuan; }
@@ -170,6 +180,7 @@ namespace RalroVo.NET
             NeedsAttention = AttentionReason.Length > 0;
             RaisePropertyChanged("NeedsAttention");
             RaisePropertyChanged("AttentionReason");
+            RaisePropertyChanged("TextIntColor");
         }
 
         public void CopyFrom(SaleEntry sale)
