@@ -31,7 +31,6 @@ public partial class IDT_Device : global::Java.Lang.Object {
 			return JNIEnv.ToLocalJniHandle (__this.ReaderType);
 		}
 
-		static Delegate? cb_setReaderType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_;
 #pragma warning disable 0169
 		static Delegate GetSetReaderType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_Handler ()
 		{
@@ -100,7 +99,6 @@ public partial class IDT_Device : global::Java.Lang.Object {
 			}
 		}
 
-		static Delegate? cb_startConnectTask;
 		static Delegate GetStartConnectTaskHandler ()
 		{
 			if (cb_startConnectTask is null)
@@ -135,7 +133,6 @@ public partial class IDT_Device : global::Java.Lang.Object {
 			}
 		}
 
-		static Delegate? cb_stopTasks;
 		static Delegate GetStopTasksHandler ()
 		{
 			if (cb_stopTasks is null)

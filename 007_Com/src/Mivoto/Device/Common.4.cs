@@ -14,13 +14,13 @@ namespace Com.Mivoto.Device {
 		/// </summary>
 		public event global::System.EventHandler<global::Com.Mivoto.Device.DataInOutMonitorEventArgs> DataInOutMonitor {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.DataInOutMonitorHandler += value);
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.DataInOutMonitorHandler += value);
 			}
 			remove {
 				// The listener is detached with SetEMVListener(null) only once __IsEmpty reports
 				// that no handler remains on any event. Removing one event's handlers leaves the
 				// others still firing.
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.DataInOutMonitorHandler -= value);
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.DataInOutMonitorHandler -= value);
 			}
 		}
 
@@ -30,19 +30,19 @@ namespace Com.Mivoto.Device {
 		/// </summary>
 		public event global::System.EventHandler DeviceConnected {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.DeviceConnectedHandler += value);
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.DeviceConnectedHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.DeviceConnectedHandler -= value);
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.DeviceConnectedHandler -= value);
 			}
 		}
 
 		public event global::System.EventHandler DeviceDisconnected {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.DeviceDisconnectedHandler += value);
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.DeviceDisconnectedHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.DeviceDisconnectedHandler -= value);
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.DeviceDisconnectedHandler -= value);
 			}
 		}
 
@@ -52,19 +52,19 @@ namespace Com.Mivoto.Device {
 		/// </summary>
 		public event global::System.EventHandler<global::Com.Mivoto.Device.EmvTransactionDataEventArgs> EmvTransactionData {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.EmvTransactionDataHandler += value);
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.EmvTransactionDataHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.EmvTransactionDataHandler -= value);
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.EmvTransactionDataHandler -= value);
 			}
 		}
 
 		public event global::System.EventHandler<global::Com.Mivoto.Device.LcdDisplayHandlerDevice> LcdDisplay {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.LcdDisplayHandler += value);
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.LcdDisplayHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.LcdDisplayHandler -= value);
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.LcdDisplayHandler -= value);
 			}
 		}
 
@@ -74,10 +74,10 @@ namespace Com.Mivoto.Device {
 		/// </summary>
 		public event global::System.EventHandler<global::Com.Mivoto.Device.LcdDisplayHandlerAndroid> DLcdDisplay {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.DLcdDisplayHandler += value);
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.DLcdDisplayHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.DLcdDisplayHandler -= value);
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.DLcdDisplayHandler -= value);
 			}
 		}
 
@@ -87,55 +87,55 @@ namespace Com.Mivoto.Device {
 		/// </summary>
 		public event global::System.EventHandler MsgAudioVolumeAjustFailed {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.MsgAudioVolumeAjustFailedHandler += value);
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.MsgAudioVolumeAjustFailedHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.MsgAudioVolumeAjustFailedHandler -= value);
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.MsgAudioVolumeAjustFailedHandler -= value);
 			}
 		}
 
 		public event global::System.EventHandler MsgBatteryLow {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.MsgBatteryLowHandler += value);
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.MsgBatteryLowHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.MsgBatteryLowHandler -= value);
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.MsgBatteryLowHandler -= value);
 			}
 		}
 
 		public event global::System.EventHandler<global::Com.Mivoto.Device.MsgRKICompletedEventArgs> MsgRKICompleted {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.MsgRKICompletedHandler += value);
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.MsgRKICompletedHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.MsgRKICompletedHandler -= value);
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.MsgRKICompletedHandler -= value);
 			}
 		}
 
 		public event global::System.EventHandler MsgToConnectDevice {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.MsgToConnectDeviceHandler += value);
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.MsgToConnectDeviceHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.MsgToConnectDeviceHandler -= value);
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.MsgToConnectDeviceHandler -= value);
 			}
 		}
 
 		public event global::System.EventHandler<global::Com.Mivoto.Device.SwipeMSRDataEventArgs> SwipeMSRData {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.SwipeMSRDataHandler += value);
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.SwipeMSRDataHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.SwipeMSRDataHandler -= value);
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.SwipeMSRDataHandler -= value);
 			}
 		}
 
 		public event global::System.EventHandler<global::Com.Mivoto.Device.TimeoutEventArgs> Timeout {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.TimeoutHandler += value);
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, __CreateIOnReceiverListenerImplementor, SetEMVListener, __h => __h.TimeoutHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.Common.IOnReceiverListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.Common.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.TimeoutHandler -= value);
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(ref weak_implementor_SetEMVListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty, __v => SetEMVListener (null), __h => __h.TimeoutHandler -= value);
 			}
 		}
 

@@ -113,7 +113,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_icc_exchangeMultiAPDU_arrayBLcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/interface[@name='IDT_Device']/method[@name='icc_exchangeMultiAPDU' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
 		[global::Android.Runtime.Register ("icc_exchangeMultiAPDU", "([BLcom/mivoto/device/ResDataStruct;)I", "GetIcc_exchangeMultiAPDU_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Icc_exchangeMultiAPDU (byte[] dataAPDU, global::Com.Mivoto.Device.ResDataStruct respData)
@@ -170,7 +169,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_icc_getAPDU_KSN_BarrayBLcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/interface[@name='IDT_Device']/method[@name='icc_getAPDU_KSN' and count(parameter)=3 and parameter[1][@type='byte'] and parameter[2][@type='byte[]'] and parameter[3][@type='com.mivoto.device.ResDataStruct']]"
 		[global::Android.Runtime.Register ("icc_getAPDU_KSN", "(B[BLcom/mivoto/device/ResDataStruct;)I", "GetIcc_getAPDU_KSN_BarrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Icc_getAPDU_KSN (sbyte KeyNameIndex, byte[] KeySlot, global::Com.Mivoto.Device.ResDataStruct resKSN)
@@ -224,7 +222,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_icc_getAPDU_KSN_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/interface[@name='IDT_Device']/method[@name='icc_getAPDU_KSN' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[global::Android.Runtime.Register ("icc_getAPDU_KSN", "(Lcom/mivoto/device/ResDataStruct;)I", "GetIcc_getAPDU_KSN_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Icc_getAPDU_KSN (global::Com.Mivoto.Device.ResDataStruct resKSN)
@@ -268,7 +265,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_icc_getATR;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/interface[@name='IDT_Device']/method[@name='icc_getATR' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("icc_getATR", "()I", "GetIcc_getATRHandler")]
 		public virtual int Icc_getATR ()
@@ -310,7 +306,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_icc_getFunctionStatus_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/interface[@name='IDT_Device']/method[@name='icc_getFunctionStatus' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[global::Android.Runtime.Register ("icc_getFunctionStatus", "(Lcom/mivoto/device/ResDataStruct;)I", "GetIcc_getFunctionStatus_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Icc_getFunctionStatus (global::Com.Mivoto.Device.ResDataStruct respData)
@@ -353,7 +348,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_icc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/interface[@name='IDT_Device']/method[@name='icc_getICCReaderStatus' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ICCReaderStatusStruct']]"
 		[global::Android.Runtime.Register ("icc_getICCReaderStatus", "(Lcom/mivoto/device/ICCReaderStatusStruct;)I", "GetIcc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_Handler")]
 		public virtual unsafe int Icc_getICCReaderStatus (global::Com.Mivoto.Device.ICCReaderStatusStruct ICCStatus)
@@ -400,7 +394,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_icc_getICCReaderStatus_LEDControl_Lcom_mivoto_device_ICCReaderStatusStruct_Lcom_mivoto_device_Common_EMV_TRANSACTION_STAGE_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/interface[@name='IDT_Device']/method[@name='icc_getICCReaderStatus_LEDControl' and count(parameter)=2 and parameter[1][@type='com.mivoto.device.ICCReaderStatusStruct'] and parameter[2][@type='com.mivoto.device.Common.EMV_TRANSACTION_STAGE']]"
 		[global::Android.Runtime.Register ("icc_getICCReaderStatus_LEDControl", "(Lcom/mivoto/device/ICCReaderStatusStruct;Lcom/mivoto/device/Common$EMV_TRANSACTION_STAGE;)I", "GetIcc_getICCReaderStatus_LEDControl_Lcom_mivoto_device_ICCReaderStatusStruct_Lcom_mivoto_device_Common_EMV_TRANSACTION_STAGE_Handler")]
 		public virtual unsafe int Icc_getICCReaderStatus_LEDControl (global::Com.Mivoto.Device.ICCReaderStatusStruct ICCStatus, global::Com.Mivoto.Device.Common.EMV_TRANSACTION_STAGE transactionStage)
@@ -449,7 +442,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_icc_getInterfaceDeviceSerialNumber_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/interface[@name='IDT_Device']/method[@name='icc_getInterfaceDeviceSerialNumber' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[global::Android.Runtime.Register ("icc_getInterfaceDeviceSerialNumber", "(Lcom/mivoto/device/ResDataStruct;)I", "GetIcc_getInterfaceDeviceSerialNumber_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Icc_getInterfaceDeviceSerialNumber (global::Com.Mivoto.Device.ResDataStruct respData)
@@ -494,7 +486,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_icc_getKeyFormatForICCDUKPT_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/interface[@name='IDT_Device']/method[@name='icc_getKeyFormatForICCDUKPT' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[global::Android.Runtime.Register ("icc_getKeyFormatForICCDUKPT", "(Lcom/mivoto/device/ResDataStruct;)I", "GetIcc_getKeyFormatForICCDUKPT_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Icc_getKeyFormatForICCDUKPT (global::Com.Mivoto.Device.ResDataStruct respData)

@@ -42,7 +42,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate? cb_lcd_displayText_IIIIIIILjava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Called by the runtime when a Java caller reaches a method that a managed subclass
@@ -341,7 +340,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate? cb_lcd_setDisplayImage_Ljava_lang_String_IIIZZ;
 #pragma warning disable 0169
 		static Delegate GetLcd_setDisplayImage_Ljava_lang_String_IIIZZHandler ()
 		{
@@ -449,7 +447,6 @@ namespace Com.Mivoto.Device
 			return __ret;
 		}
 
-		static Delegate? cb_lcd_startSlideShow_Ljava_lang_String_IIIZZZIIZ;
 #pragma warning disable 0169
 		static Delegate GetLcd_startSlideShow_Ljava_lang_String_IIIZZZIIZHandler ()
 		{

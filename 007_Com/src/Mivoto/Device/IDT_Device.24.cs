@@ -20,14 +20,9 @@ namespace Com.Mivoto.Device
 			static IntPtr id_setAllowSwitchReaders_Z;
 			static Delegate cb_getConfig;
 			static IntPtr id_getConfig;
-			static Delegate cb_getReaderType;
 			static Delegate cb_setReaderType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_;
-			static IntPtr id_getReaderType;
-			static IntPtr id_setReaderType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_;
 			static Delegate cb_startConnectTask;
-			static IntPtr id_startConnectTask;
 			static Delegate cb_stopTasks;
-			static IntPtr id_stopTasks;
 
 			internal static IntPtr class_ref
 			{

@@ -306,33 +306,6 @@ namespace Com.Mivoto.Device {
 		private static Delegate cb_device_getKeyStatus_Lcom_mivoto_device_ResDataStruct_;
 		private static IntPtr id_device_getKeyStatus_Lcom_mivoto_device_ResDataStruct_;
 		private static Delegate cb_device_getMerchantRecord_ILcom_mivoto_device_ResDataStruct_;
-		private static IntPtr id_device_getMerchantRecord_ILcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_device_getPMCStatus_Lcom_mivoto_device_ResDataStruct_;
-		private static IntPtr id_device_getPMCStatus_Lcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_device_getRTCDateTime_arrayB;
-		private static IntPtr id_device_getRTCDateTime_arrayB;
-		private static Delegate cb_device_getResponseCodeString_I;
-		private static IntPtr id_device_getResponseCodeString_I;
-		private static Delegate cb_device_getSource_arrayB;
-		private static IntPtr id_device_getSource_arrayB;
-		private static Delegate cb_device_getTransactionResults_Lcom_mivoto_device_IDTMSRData_;
-		private static IntPtr id_device_getTransactionResults_Lcom_mivoto_device_IDTMSRData_;
-		private static Delegate cb_device_isConnected;
-		private static IntPtr id_device_isConnected;
-		private static Delegate cb_device_listDirectory_Ljava_lang_String_ZZLjava_lang_StringBuilder_;
-		private static IntPtr id_device_listDirectory_Ljava_lang_String_ZZLjava_lang_StringBuilder_;
-		private static Delegate cb_device_pingDevice;
-		private static IntPtr id_device_pingDevice;
-		private static Delegate cb_device_rebootDevice;
-		private static IntPtr id_device_rebootDevice;
-		private static Delegate cb_device_resetTransaction;
-		private static IntPtr id_device_resetTransaction;
-		private static Delegate cb_device_reviewAllSetting_Lcom_mivoto_device_ResDataStruct_;
-		private static IntPtr id_device_reviewAllSetting_Lcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_device_selfCheck;
-		private static IntPtr id_device_selfCheck;
-		private static Delegate cb_device_sendCommandDirectIO_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
-		private static IntPtr id_device_sendCommandDirectIO_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 		/// <summary>
 		/// Two sendDataCommand overloads. They are identical except that the second adds a trailing
 		/// int, so each needs its own ID.
@@ -435,9 +408,7 @@ namespace Com.Mivoto.Device {
 		private static Delegate cb_emv_authenticateTransaction_arrayB;
 		private static IntPtr id_emv_authenticateTransaction_arrayB;
 		private static Delegate cb_emv_callbackResponseMSR_arrayB;
-		private static IntPtr id_emv_callbackResponseMSR_arrayB;
 		private static Delegate cb_emv_callbackResponsePIN_IarrayBarrayB;
-		private static IntPtr id_emv_callbackResponsePIN_IarrayBarrayB;
 		private static Delegate cb_emv_cancelTransaction_Lcom_mivoto_device_ResDataStruct_;
 		private static IntPtr id_emv_cancelTransaction_Lcom_mivoto_device_ResDataStruct_;
 		private static Delegate cb_emv_completeTransaction_ZarrayBarrayBarrayBarrayB;
@@ -594,27 +565,14 @@ namespace Com.Mivoto.Device {
 		/// </summary>
 		private static Delegate cb_icc_exchangeEncryptedAPDU_arrayBarrayBLcom_mivoto_device_APDUResponseStruct_;
 		private static IntPtr id_icc_exchangeEncryptedAPDU_arrayBarrayBLcom_mivoto_device_APDUResponseStruct_;
-		private static Delegate cb_icc_exchangeMultiAPDU_arrayBLcom_mivoto_device_ResDataStruct_;
 		private static IntPtr id_icc_exchangeMultiAPDU_arrayBLcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_icc_getAPDU_KSN_BarrayBLcom_mivoto_device_ResDataStruct_;
 		private static IntPtr id_icc_getAPDU_KSN_BarrayBLcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_icc_getAPDU_KSN_Lcom_mivoto_device_ResDataStruct_;
 		private static IntPtr id_icc_getAPDU_KSN_Lcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_icc_getATR;
 		private static IntPtr id_icc_getATR;
-		private static Delegate cb_icc_getFunctionStatus_Lcom_mivoto_device_ResDataStruct_;
 		private static IntPtr id_icc_getFunctionStatus_Lcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_icc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_;
 		private static IntPtr id_icc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_;
-		/// <summary>
-		/// Takes two object parameters, ICCReaderStatusStruct and then a Common
-		/// EMV_TRANSACTION_STAGE value.
-		/// </summary>
-		private static Delegate cb_icc_getICCReaderStatus_LEDControl_Lcom_mivoto_device_ICCReaderStatusStruct_Lcom_mivoto_device_Common_EMV_TRANSACTION_STAGE_;
 		private static IntPtr id_icc_getICCReaderStatus_LEDControl_Lcom_mivoto_device_ICCReaderStatusStruct_Lcom_mivoto_device_Common_EMV_TRANSACTION_STAGE_;
-		private static Delegate cb_icc_getInterfaceDeviceSerialNumber_Lcom_mivoto_device_ResDataStruct_;
 		private static IntPtr id_icc_getInterfaceDeviceSerialNumber_Lcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_icc_getKeyFormatForICCDUKPT_Lcom_mivoto_device_ResDataStruct_;
 		private static IntPtr id_icc_getKeyFormatForICCDUKPT_Lcom_mivoto_device_ResDataStruct_;
 		private static Delegate cb_icc_getKeyTypeForICCDUKPT_Lcom_mivoto_device_ResDataStruct_;
 		private static IntPtr id_icc_getKeyTypeForICCDUKPT_Lcom_mivoto_device_ResDataStruct_;
@@ -681,39 +639,21 @@ namespace Com.Mivoto.Device {
 		/// thing that tells them apart.
 		/// </summary>
 		private static Delegate cb_lcd_displayParagraph_IIIIIIILjava_lang_String_;
-		private static IntPtr id_lcd_displayParagraph_IIIIIIILjava_lang_String_;
 		/// <summary>
 		/// Same seven ints and a String as displayParagraph, plus a trailing ResDataStruct. The
 		/// extra parameter makes this a separate Java method with its own ID.
 		/// </summary>
 		private static Delegate cb_lcd_displayText_IIIIIIILjava_lang_String_Lcom_mivoto_device_ResDataStruct_;
-		private static IntPtr id_lcd_displayText_IIIIIIILjava_lang_String_Lcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_lcd_getInputEvent_ILcom_mivoto_device_ResDataStruct_;
-		private static IntPtr id_lcd_getInputEvent_ILcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_lcd_getInputFieldValue_arrayBLcom_mivoto_device_ResDataStruct_;
-		private static IntPtr id_lcd_getInputFieldValue_arrayBLcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_lcd_getSelectedListItem_arrayBLjava_lang_String_Lcom_mivoto_device_ResDataStruct_;
-		private static IntPtr id_lcd_getSelectedListItem_arrayBLjava_lang_String_Lcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_lcd_resetInitialState;
-		private static IntPtr id_lcd_resetInitialState;
-		private static Delegate cb_lcd_setBackgroundImage_Ljava_lang_String_Z;
-		private static IntPtr id_lcd_setBackgroundImage_Ljava_lang_String_Z;
 		/// <summary>
 		/// (String, int, int, int, boolean, boolean).
 		/// </summary>
 		private static Delegate cb_lcd_setDisplayImage_Ljava_lang_String_IIIZZ;
-		private static IntPtr id_lcd_setDisplayImage_Ljava_lang_String_IIIZZ;
-		private static Delegate cb_lcd_setForeBackColor_arrayBarrayB;
-		private static IntPtr id_lcd_setForeBackColor_arrayBarrayB;
 		/// <summary>
 		/// (String, int, int, int, boolean, boolean, boolean, int, int, boolean). Ints and booleans
 		/// alternate in groups, so a miscounted argument list still matches no signature and the
 		/// lookup fails.
 		/// </summary>
 		private static Delegate cb_lcd_startSlideShow_Ljava_lang_String_IIIZZZIIZ;
-		private static IntPtr id_lcd_startSlideShow_Ljava_lang_String_IIIZZZIIZ;
-		private static Delegate cb_log_deleteLogs;
-		private static IntPtr id_log_deleteLogs;
 		private static Delegate cb_log_exportLogs;
 		private static IntPtr id_log_exportLogs;
 		private static Delegate cb_log_setSaveLogEnable_Z;
@@ -749,33 +689,19 @@ namespace Com.Mivoto.Device {
 		private static IntPtr id_msr_getSetting_BLcom_mivoto_device_ResDataStruct_;
 		private static Delegate cb_msr_getSingleSetting_BarrayB;
 		private static IntPtr id_msr_getSingleSetting_BarrayB;
-		private static Delegate cb_msr_getSwipeEncryption_Lcom_mivoto_device_ResDataStruct_;
 		private static IntPtr id_msr_getSwipeEncryption_Lcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_msr_getSwipeForcedEncryptionOption_Lcom_mivoto_device_ResDataStruct_;
 		private static IntPtr id_msr_getSwipeForcedEncryptionOption_Lcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_msr_getSwipeMaskOption_Lcom_mivoto_device_ResDataStruct_;
 		private static IntPtr id_msr_getSwipeMaskOption_Lcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_msr_isSwipeCardRunning;
 		private static IntPtr id_msr_isSwipeCardRunning;
-		private static Delegate cb_msr_reviewAllSetting_Lcom_mivoto_device_MSRSettingStruct_;
 		private static IntPtr id_msr_reviewAllSetting_Lcom_mivoto_device_MSRSettingStruct_;
-		private static Delegate cb_msr_reviewSecurityLevel_arrayB;
 		private static IntPtr id_msr_reviewSecurityLevel_arrayB;
-		private static Delegate cb_msr_selectMagneticTrack_I;
 		private static IntPtr id_msr_selectMagneticTrack_I;
-		private static Delegate cb_msr_setClearPANID_B;
 		private static IntPtr id_msr_setClearPANID_B;
-		private static Delegate cb_msr_setDecodingMethod_I;
 		private static IntPtr id_msr_setDecodingMethod_I;
-		private static Delegate cb_msr_setExpirationMask_Z;
 		private static IntPtr id_msr_setExpirationMask_Z;
-		private static Delegate cb_msr_setKeyManagement_Z;
 		private static IntPtr id_msr_setKeyManagement_Z;
-		private static Delegate cb_msr_setPostamble_Ljava_lang_String_;
 		private static IntPtr id_msr_setPostamble_Ljava_lang_String_;
-		private static Delegate cb_msr_setPreamble_Ljava_lang_String_;
 		private static IntPtr id_msr_setPreamble_Ljava_lang_String_;
-		private static Delegate cb_msr_setSetting_BB;
 		private static IntPtr id_msr_setSetting_BB;
 		private static Delegate cb_msr_setSetting_BarrayB;
 		private static IntPtr id_msr_setSetting_BarrayB;

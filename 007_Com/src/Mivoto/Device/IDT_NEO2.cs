@@ -660,16 +660,5 @@ namespace Com.Mivoto.Device {
 				GC.KeepAlive (respData);
 			}
 		}
-
-		/// <summary>
-		/// Lazily builds and caches the delegate for the CAPK-removal callback taking a byte array
-		/// and a ResDataStruct, so the runtime can bind that Java method to managed code.
-		/// </summary>
-		static Delegate GetCtls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
-		{
-			if (cb_ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_ == null)
-				cb_ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, int>) n_Ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_);
-			return cb_ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
-		}
 	}
 }

@@ -295,36 +295,21 @@ namespace Com.Mivoto.Device {
             return JNIEnv.NewString (__this.Config_getXMLVersionInfo ());
         }
 
-        static Delegate cb_config_loadingConfigurationXMLFile_Z;
         static IntPtr id_config_loadingConfigurationXMLFile_Z;
         static IntPtr id_useUSBIntentFilter;
-        static Delegate cb_config_setXMLFileNameWithPath_Ljava_lang_String_;
         static IntPtr id_config_setXMLFileNameWithPath_Ljava_lang_String_;
-        static Delegate cb_ctls_cancelTransaction;
         static IntPtr id_ctls_cancelTransaction;
-        static Delegate cb_ctls_startTransaction;
         static IntPtr id_ctls_startTransaction;
-        static Delegate cb_device_ConnectWithoutValidation_Z;
         static IntPtr id_device_ConnectWithoutValidation_Z;
-        static Delegate cb_device_ReviewAudioJackSetting_Lcom_mivoto_device_ResDataStruct_;
         static IntPtr id_device_ReviewAudioJackSetting_Lcom_mivoto_device_ResDataStruct_;
-        static Delegate cb_device_connect;
         static IntPtr id_device_connect;
-        static Delegate cb_device_connectWithProfile_Lcom_mivoto_device_StructConfigParameters_;
         static IntPtr id_device_connectWithProfile_Lcom_mivoto_device_StructConfigParameters_;
-        static Delegate cb_device_getDRS_Lcom_mivoto_device_ResDataStruct_;
         static IntPtr id_device_getDRS_Lcom_mivoto_device_ResDataStruct_;
-        static Delegate cb_device_getDeviceType;
         static IntPtr id_device_getDeviceType;
-        static Delegate cb_device_getFirmwareVersion_Ljava_lang_StringBuilder_;
         static IntPtr id_device_getFirmwareVersion_Ljava_lang_StringBuilder_;
-        static Delegate cb_device_getKSN_Lcom_mivoto_device_ResDataStruct_;
         static IntPtr id_device_getKSN_Lcom_mivoto_device_ResDataStruct_;
-        static Delegate cb_device_getMerchantRecord_ILcom_mivoto_device_ResDataStruct_;
         static IntPtr id_device_getMerchantRecord_ILcom_mivoto_device_ResDataStruct_;
-        static Delegate cb_device_getResponseCodeString_I;
         static IntPtr id_device_getResponseCodeString_I;
-        static Delegate cb_device_isConnected;
         static IntPtr id_device_isConnected;
         static Delegate cb_device_isTTK;
         static IntPtr id_device_isTTK;

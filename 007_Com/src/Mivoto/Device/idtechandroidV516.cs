@@ -582,7 +582,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate? cb_device_sendDataCommand_Ljava_lang_String_ZLjava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_sendDataCommand_Ljava_lang_String_ZLjava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{

@@ -356,7 +356,7 @@ namespace Com.Alverix.Idtech.Android {
 						ref weak_implementor_SetBypassListener,
 						__CreateIUSBBypassListenerImplementor,
 						SetBypassListener,
-						__h => __h.ConnectToDevice += value);
+						__h => __h.ConnectToDeviceHandler += value);
 			}
 			// When the last handler is removed, the __IsEmpty check lets the helper unregister the
 			// implementor from SetBypassListener.
@@ -365,7 +365,7 @@ namespace Com.Alverix.Idtech.Android {
 						ref weak_implementor_SetBypassListener,
 						global::Com.Mivoto.Device.IUSBBypassListenerImplementor.__IsEmpty,
 						SetBypassListener,
-						__h => __h.ConnectToDevice -= value);
+						__h => __h.ConnectToDeviceHandler -= value);
 			}
 		}
 
@@ -375,14 +375,14 @@ namespace Com.Alverix.Idtech.Android {
 						ref weak_implementor_SetBypassListener,
 						__CreateIUSBBypassListenerImplementor,
 						SetBypassListener,
-						__h => __h.UsbBypassData += value);
+						__h => __h.UsbBypassDataHandler += value);
 			}
 			remove {
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IUSBBypassListener, global::Com.Mivoto.Device.IUSBBypassListenerImplementor>(
 						ref weak_implementor_SetBypassListener,
 						global::Com.Mivoto.Device.IUSBBypassListenerImplementor.__IsEmpty,
 						SetBypassListener,
-						__h => __h.UsbBypassData -= value);
+						__h => __h.UsbBypassDataHandler -= value);
 			}
 		}
 
@@ -406,14 +406,14 @@ namespace Com.Alverix.Idtech.Android {
 						ref weak_implementor_SetEMVListener,
 						__CreateIOnReceiverListenerImplementor,
 						SetEMVListener,
-						__h => __h.ICCNotifyInfo += value);
+						__h => __h.ICCNotifyInfoHandler += value);
 			}
 			remove {
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(
 						ref weak_implementor_SetEMVListener,
 						global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty,
 						SetEMVListener,
-						__h => __h.ICCNotifyInfo -= value);
+						__h => __h.ICCNotifyInfoHandler -= value);
 			}
 		}
 
@@ -427,14 +427,14 @@ namespace Com.Alverix.Idtech.Android {
 						ref weak_implementor_SetEMVListener,
 						__CreateIOnReceiverListenerImplementor,
 						SetEMVListener,
-						__h => __h.LoadXMLConfigFailureInfo += value);
+						__h => __h.LoadXMLConfigFailureInfoHandler += value);
 			}
 			remove {
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(
 						ref weak_implementor_SetEMVListener,
 						global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty,
 						SetEMVListener,
-						__h => __h.LoadXMLConfigFailureInfo -= value);
+						__h => __h.LoadXMLConfigFailureInfoHandler -= value);
 			}
 		}
 
@@ -448,14 +448,14 @@ namespace Com.Alverix.Idtech.Android {
 						ref weak_implementor_SetEMVListener,
 						__CreateIOnReceiverListenerImplementor,
 						SetEMVListener,
-						__h => __h.AutoConfigCompleted += value);
+						__h => __h.AutoConfigCompletedHandler += value);
 			}
 			remove {
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(
 						ref weak_implementor_SetEMVListener,
 						global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty,
 						SetEMVListener,
-						__h => __h.AutoConfigCompleted -= value);
+						__h => __h.AutoConfigCompletedHandler -= value);
 			}
 		}
 
@@ -469,14 +469,14 @@ namespace Com.Alverix.Idtech.Android {
 						ref weak_implementor_SetEMVListener,
 						__CreateIOnReceiverListenerImplementor,
 						SetEMVListener,
-						__h => __h.AutoConfigProgress += value);
+						__h => __h.AutoConfigProgressHandler += value);
 			}
 			remove {
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(
 						ref weak_implementor_SetEMVListener,
 						global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty,
 						SetEMVListener,
-						__h => __h.AutoConfigProgress -= value);
+						__h => __h.AutoConfigProgressHandler -= value);
 			}
 		}
 
@@ -490,14 +490,14 @@ namespace Com.Alverix.Idtech.Android {
 						ref weak_implementor_SetEMVListener,
 						__CreateIOnReceiverListenerImplementor,
 						SetEMVListener,
-						__h => __h.DataInOutMonitor += value);
+						__h => __h.DataInOutMonitorHandler += value);
 			}
 			remove {
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(
 						ref weak_implementor_SetEMVListener,
 						global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty,
 						SetEMVListener,
-						__h => __h.DataInOutMonitor -= value);
+						__h => __h.DataInOutMonitorHandler -= value);
 			}
 		}
 
@@ -510,14 +510,14 @@ namespace Com.Alverix.Idtech.Android {
 						ref weak_implementor_SetEMVListener,
 						__CreateIOnReceiverListenerImplementor,
 						SetEMVListener,
-						__h => __h.DeviceConnected += value);
+						__h => __h.DeviceConnectedHandler += value);
 			}
 			remove {
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(
 						ref weak_implementor_SetEMVListener,
 						global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty,
 						SetEMVListener,
-						__h => __h.DeviceConnected -= value);
+						__h => __h.DeviceConnectedHandler -= value);
 			}
 		}
 
@@ -531,14 +531,14 @@ namespace Com.Alverix.Idtech.Android {
 						ref weak_implementor_SetEMVListener,
 						__CreateIOnReceiverListenerImplementor,
 						SetEMVListener,
-						__h => __h.DeviceDisconnected += value);
+						__h => __h.DeviceDisconnectedHandler += value);
 			}
 			remove {
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mivoto.Device.IOnReceiverListener, global::Com.Mivoto.Device.IOnReceiverListenerImplementor>(
 						ref weak_implementor_SetEMVListener,
 						global::Com.Mivoto.Device.IOnReceiverListenerImplementor.__IsEmpty,
 						SetEMVListener,
-						__h => __h.DeviceDisconnected -= value);
+						__h => __h.DeviceDisconnectedHandler -= value);
 			}
 		}
 	}

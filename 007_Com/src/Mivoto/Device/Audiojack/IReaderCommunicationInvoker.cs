@@ -142,11 +142,11 @@ namespace Com.Mivoto.Device.Audiojack {
 #pragma warning restore 0169
 
 		IntPtr id_getIntern_StructConfigParameters;
-		public global::Com.Mivoto.Device.Audiojack.StructConfigParameters Intern_StructConfigParameters {
+		public global::Com.Mivoto.Device.StructConfigParameters Intern_StructConfigParameters {
 			get {
 				if (id_getIntern_StructConfigParameters == IntPtr.Zero)
 					id_getIntern_StructConfigParameters = JNIEnv.GetMethodID (class_ref, "getIntern_StructConfigParameters", "()Lcom/mivoto/device/StructConfigParameters;");
-				return global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.Audiojack.StructConfigParameters> (JNIEnv.CallObjectMethod  (Handle, id_getIntern_StructConfigParameters), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.StructConfigParameters> (JNIEnv.CallObjectMethod  (Handle, id_getIntern_StructConfigParameters), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -167,11 +167,11 @@ namespace Com.Mivoto.Device.Audiojack {
 #pragma warning restore 0169
 
 		IntPtr id_getIntern_uniMagReaderMsg;
-		public global::Com.Mivoto.Device.Audiojack.IOnReceiverListener Intern_uniMagReaderMsg {
+		public global::Com.Mivoto.Device.IOnReceiverListener Intern_uniMagReaderMsg {
 			get {
 				if (id_getIntern_uniMagReaderMsg == IntPtr.Zero)
 					id_getIntern_uniMagReaderMsg = JNIEnv.GetMethodID (class_ref, "getIntern_uniMagReaderMsg", "()Lcom/mivoto/device/OnReceiverListener;");
-				return global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.Audiojack.IOnReceiverListener> (JNIEnv.CallObjectMethod  (Handle, id_getIntern_uniMagReaderMsg), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.IOnReceiverListener> (JNIEnv.CallObjectMethod  (Handle, id_getIntern_uniMagReaderMsg), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

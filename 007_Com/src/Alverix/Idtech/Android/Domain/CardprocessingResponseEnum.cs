@@ -213,10 +213,33 @@ namespace Com.Alverix.Idtech.Android.Domain {
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.BadSwipe")]
 		BadSwipe = 56,
 
-		/// <summary>
-		/// Highest value defined. Codes above 57 from Java fall outside every named member.
-		/// </summary>
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.TscNotIncreased")]
 		TscNotIncreased = 57,
+
+		/// <summary>
+		/// Card status reports: a chip card was detected, inserted or removed, or could not be
+		/// read and another card or a swipe is asked for. The reader keeps waiting for a card after
+		/// each of them.
+		/// </summary>
+		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.ChipCardDetected")]
+		ChipCardDetected = 58,
+
+		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.CardInserted")]
+		CardInserted = 59,
+
+		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.CardRemoved")]
+		CardRemoved = 60,
+
+		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.CardReadErrorRemoveAndSwipeOrScanOtherCard")]
+		CardReadErrorRemoveAndSwipeOrScanOtherCard = 61,
+
+		/// <summary>
+		/// The same four under the Java constant names (CHIP_CARD_DETECTED ...), as the reader code
+		/// of the app names them.
+		/// </summary>
+		CHIP_CARD_DETECTED = ChipCardDetected,
+		CARD_INSERTED = CardInserted,
+		CARD_REMOVED = CardRemoved,
+		CARD_READ_ERROR_REMOVE_AND_SWIPE_OR_SCAN_OTHER_CARD = CardReadErrorRemoveAndSwipeOrScanOtherCard,
 	}
 }

@@ -1,69 +1,12 @@
 using Android.Content;
 using Android.Runtime;
 using Com.Alverix.Idtech.Android.Family;
-using Com.Alverix.Idtech.Android.Device;
 using Com.Alverix.Idtech.Android.Logging;
 using Com.Alverix.Idtech.Android.Token.Domain;
 using Com.Alverix.Idtech.Android.Token.Manual;
 using Com.Mivoto.Device;
 using Com.Mivoto.Device.Audiojack.Tools;
 using Java.Lang;
-
-namespace Com.Alverix.Idtech.Android.Family {
-    /// <summary>
-    /// The first argument is the Java type name and must match the Java interface exactly. The
-    /// third names the invoker type that wraps Java objects implementing it. Renaming either on one
-    /// side only breaks the binding at run time, not at compile time.
-    /// </summary>
-    [Register ("com/alverix/idtech/android/family/ApplicationContext", "", "Com.Alverix.Idtech.Android.Family.IApplicationContextInvoker")]
-    public interface IApplicationContext : IJavaObject, System.IDisposable {
-        global::Android.Content.Context AndroidContext {
-            // Every connector string ends with the assembly name. If the bindings assembly is
-            // renamed, each of these strings must change with it, or the callback handler lookup
-            // fails.
-            [Register ("getAndroidContext", "()Landroid/content/Context;", "GetGetAndroidContextHandler:Com.Alverix.Idtech.Android.Family.IApplicationContextInvoker, CyveDor.Mobile.Bindings.AlverixEMVSdks.Android")]
-            get;
-        }
-
-        /// <summary>
-        /// The return type is the nested Java enum ReaderInfo$DEVICE_TYPE, bound as
-        /// ReaderInfo.DEVICE_TYPE. The '$' in the signature marks the nesting.
-        /// </summary>
-        global::Com.Mivoto.Device.ReaderInfo.DEVICE_TYPE DeviceType {
-            [Register ("getDeviceType", "()Lcom/mivoto/device/ReaderInfo$DEVICE_TYPE;", "GetGetDeviceTypeHandler:Com.Alverix.Idtech.Android.Family.IApplicationContextInvoker, CyveDor.Mobile.Bindings.AlverixEMVSdks.Android")]
-            get;
-        }
-
-        string IdTechXmlConfigurationFileLocation {
-            [Register ("getIdTechXmlConfigurationFileLocation", "()Ljava/lang/String;", "GetGetIdTechXmlConfigurationFileLocationHandler:Com.Alverix.Idtech.Android.Family.IApplicationContextInvoker, CyveDor.Mobile.Bindings.AlverixEMVSdks.Android")]
-            get;
-        }
-
-        string PaymentsBaseUrl {
-            [Register ("getPaymentsBaseUrl", "()Ljava/lang/String;", "GetGetPaymentsBaseUrlHandler:Com.Alverix.Idtech.Android.Family.IApplicationContextInvoker, CyveDor.Mobile.Bindings.AlverixEMVSdks.Android")]
-            get;
-        }
-
-        string PaymentsPublicKey {
-            [Register ("getPaymentsPublicKey", "()Ljava/lang/String;", "GetGetPaymentsPublicKeyHandler:Com.Alverix.Idtech.Android.Family.IApplicationContextInvoker, CyveDor.Mobile.Bindings.AlverixEMVSdks.Android")]
-            get;
-        }
-
-        IPublicOnReceiverListener PublicOnReceiverListener {
-            [Register ("getPublicOnReceiverListener", "()Lcom/alverix/idtech/android/PublicOnReceiverListener;", "GetGetPublicOnReceiverListenerHandler:Com.Alverix.Idtech.Android.Family.IApplicationContextInvoker, CyveDor.Mobile.Bindings.AlverixEMVSdks.Android")]
-            get;
-        }
-
-
-        /// <summary>
-        /// JNI return type Z maps to a Java boolean. The member stays a method rather than a
-        /// property because its Java name has no get or is prefix.
-        /// </summary>
-        [Register ("disableAutoConfiguration", "()Z", "GetDisableAutoConfigurationHandler:Com.Alverix.Idtech.Android.Family.IApplicationContextInvoker, CyveDor.Mobile.Bindings.AlverixEMVSdks.Android")]
-    bool DisableAutoConfiguration();
-
-    }
-}
 
 namespace Com.Alverix.Idtech.Android.Family.Device {
     /// <summary>
