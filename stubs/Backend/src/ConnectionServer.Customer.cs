@@ -20,7 +20,8 @@ namespace Backend
             actions["MobileCustomerLoadBundleRequest"] = (req, msg) =>
             {
                 XElement loc = LocationOrFail(V(req, "CustNo"), V(req, "LocNo"));
-                msg.Add(new XElement("CustomerLocationBundleModel", CustomerModel("Customer", loc.Parent), E("CreditRating", A(loc.Parent, "CreditRating"))));
+                msg.Add(new XElement("CustomerLocationBundleModel", CustomerModel("Customer", loc.Parent),
+                    new XElement("CreditRating", new XElement("RestrictDispatch", B(loc.Parent, "RestrictDispatch") ? "true" : "false"))));
             };
             actions["MobileCustomerAddRequest"] = CustomerAdd;
             actions["MobileCustomerModifyRequest"] = CustomerModify;
@@ -39,59 +40,52 @@ namespace Backend
                 E("Address", A(l, "Add1")), E("City", A(l, "City")), E("State", A(l, "State")), E("Zip", A(l, "Zip")), E("Phone", A(l, "Phone"))))));
         }
 
-        static void SetAddress(XElement rec, XElement model)
+        /// <summary>A new customer with one location from the flat fields (Latitude/Longitude in micro-degrees, 0 = unknown).</summary>
+        void CustomerAdd(XElement req, XElement msg)
         {
-            XElement a = model?.Element("Address");
-            if (a == null) return;
+            if (V(req, "LastName") == "" && V(req, "FirstName") == "") throw new Fail("A customer needs a name.");
+            if (V(req, "Address1") == "" || V(req, "City") == "") throw new Fail("A customer needs an address.");
+            string name = (V(req, "FirstName") + " " + V(req, "LastName")).Trim();
+            var cust = new XElement("Customer", new XAttribute("CustNo", "C" + S.Next("Customer")), new XAttribute("FirstName", V(req, "FirstName")),
+                new XAttribute("LastName", V(req, "LastName")), new XAttribute("Terms", "Due on receipt"), new XAttribute("PriceCode", "A"), new XAttribute("Email", V(req, "Email")),
+                new XElement("Phone", new XAttribute("Label", "Phone"), new XAttribute("Number", V(req, "Phone"))));
+            var loc = new XElement("Location", new XAttribute("LocNo", "1"), new XAttribute("Name", name), new XAttribute("TaxCode", A(S.All("TaxCode").FirstOrDefault(), "Code")),
+                new XAttribute("Email", V(req, "Email")), new XAttribute("Phone", V(req, "Phone")),
+                new XElement("Contact", new XAttribute("Name", name), new XAttribute("Number", V(req, "Phone")), new XAttribute("Email", V(req, "Email"))));
             foreach (var (attr, el) in new[] { ("Add1", "Address1"), ("Add2", "Address2"), ("City", "City"), ("State", "State"), ("Zip", "Zip") })
-                if (a.Element(el) != null) rec.SetAttributeValue(attr, V(a, el));
+            {
+                cust.SetAttributeValue(attr, V(req, el));
+                loc.SetAttributeValue(attr, V(req, el));
+            }
+            if (Num(V(req, "Latitude")) != 0 && Num(V(req, "Longitude")) != 0)
+            {
+                loc.SetAttributeValue("Lat", (Num(V(req, "Latitude")) / 1000000).ToString(Inv));
+                loc.SetAttributeValue("Lng", (Num(V(req, "Longitude")) / 1000000).ToString(Inv));
+            }
+            cust.Add(loc);
+            S.Db.Add(cust);
+            msg.Add(new XElement("CustomerAddResultModel", new XElement("CustNo", A(cust, "CustNo")), new XElement("LocNo", "1")));
         }
 
-        void SetLocation(XElement loc, XElement model)
+        /// <summary>Params: a CustomerLocationModel (contacts, saved card). Its customer comes from the contacts, else from the location's name.</summary>
+        void CustomerModify(XElement req, XElement msg)
         {
-            foreach (string f in new[] { "Name", "TaxCode", "Email", "CardTokenID", "CardType", "CardExpireDate", "CardMaskedNum", "CardName" })
-                if (model.Element(f) != null) loc.SetAttributeValue(f, V(model, f));
-            SetAddress(loc, model);
-            foreach (string f in new[] { "Latitude", "Longitude" })
-                if (model.Element(f) is XElement c && Num(c.Value) != 0) loc.SetAttributeValue(f == "Latitude" ? "Lat" : "Lng", (Math.Abs(Num(c.Value)) > 1000 ? Num(c.Value) / 1000000 : Num(c.Value)).ToString(Inv));
-            if (model.Element("Contacts") is XElement contacts)
+            XElement p = Params(req);
+            string custNo = p.Element("Contacts")?.Elements().Select(c => V(c, "CustNo")).FirstOrDefault(c => c != "") ?? "";
+            var hits = S.All("Customer").Elements("Location").Where(l => A(l, "LocNo") == V(p, "LocNo") && (custNo != "" ? A(l.Parent, "CustNo") == custNo : A(l, "Name") == V(p, "Name"))).ToList();
+            if (hits.Count != 1) throw new Fail($"Location {V(p, "LocNo")} '{V(p, "Name")}' not found.");
+            XElement loc = hits[0];
+            foreach (string f in new[] { "Name", "TaxCode", "CardTokenID", "CardType", "CardMaskedNum", "CardName" })
+                if (p.Element(f) != null) loc.SetAttributeValue(f, V(p, f));
+            if (p.Element("CardExpireDate") != null) loc.SetAttributeValue("CardExpireDate", Date(V(p, "CardExpireDate")) is DateTime d ? Iso(d) : "");
+            XElement a = p.Element("Address");
+            foreach (var (attr, el) in new[] { ("Add1", "Address1"), ("Add2", "Address2"), ("City", "City"), ("State", "State"), ("Zip", "Zip") })
+                if (a?.Element(el) != null) loc.SetAttributeValue(attr, V(a, el));
+            if (p.Element("Contacts") is XElement contacts)
             {
                 loc.Elements("Contact").Remove();
                 loc.Add(contacts.Elements().Where(c => V(c, "OperationState") != "Deleted").Select(c => Rec("Contact", c, "Name", "Number", "Extension", "Email", "JobTitle", "Salutation")));
             }
-        }
-
-        /// <summary>Params: a CustomerModel (with its new location in Locations) or a CustomerLocationModel; a new customer number when none is given.</summary>
-        void CustomerAdd(XElement req, XElement msg)
-        {
-            XElement p = Params(req);
-            XElement model = p.Name == "CustomerModel" ? p : p.Element("Customer") ?? p;
-            XElement locModel = model.Element("Locations")?.Elements().FirstOrDefault() ?? p.Element("Location") ?? (p.Name == "CustomerLocationModel" ? p : null);
-            XElement cust = V(model, "CustNo") != "" ? S.Customer(V(model, "CustNo")) : null;
-            if (cust == null)
-            {
-                if (V(model, "LastName") == "" && V(model, "FirstName") == "" && V(locModel ?? model, "Name") == "") throw new Fail("A customer needs a name.");
-                cust = new XElement("Customer", new XAttribute("CustNo", V(model, "CustNo") != "" ? V(model, "CustNo") : "C" + S.Next("Customer")),
-                    new XAttribute("FirstName", V(model, "FirstName")), new XAttribute("LastName", V(model, "LastName")), new XAttribute("Terms", V(model, "Terms")),
-                    new XAttribute("PriceCode", V(model, "PriceCode").Replace("Price", "")));
-                SetAddress(cust, model);
-                foreach (XElement ph in model.Element("Phones")?.Elements() ?? Enumerable.Empty<XElement>())
-                    cust.Add(Rec("Phone", ph, "Label", "Number"));
-                S.Db.Add(cust);
-            }
-            var loc = new XElement("Location", new XAttribute("LocNo", (cust.Elements("Location").Select(l => (int)Num(A(l, "LocNo"))).DefaultIfEmpty(0).Max() + 1).ToString()),
-                new XAttribute("Name", (V(model, "FirstName") + " " + V(model, "LastName")).Trim()), new XAttribute("TaxCode", A(S.All("TaxCode").FirstOrDefault(), "Code")));
-            foreach (string f in new[] { "Add1", "Add2", "City", "State", "Zip" }) loc.SetAttributeValue(f, A(cust, f));
-            if (locModel != null) SetLocation(loc, locModel);
-            cust.Add(loc);
-            msg.Add(new XElement("CustomerAddResultModel", new XElement("CustNo", A(cust, "CustNo")), new XElement("LocNo", A(loc, "LocNo"))));
-        }
-
-        void CustomerModify(XElement req, XElement msg)
-        {
-            XElement p = Params(req);
-            string custNo = V(p, "CustNo") != "" ? V(p, "CustNo") : p.Element("Contacts")?.Elements().Select(c => V(c, "CustNo")).FirstOrDefault(c => c != "") ?? "";
-            SetLocation(LocationOrFail(custNo, V(p, "LocNo")), p);
         }
 
         // ---- equipment ----

@@ -71,7 +71,7 @@ namespace Backend
             return new XElement("DispatchModel",
                 E("DispatchNo", A(d, "No")), E("CustNo", A(d, "CustNo")), E("LocNo", A(d, "LocNo")), E("Invoice", A(d, "Invoice")), E("Notes", d.Element("Notes")?.Value),
                 E("PurchaseOrder", A(d, "PO")), E("Job", A(d, "Job")), E("CalledInBy", A(d, "CalledInBy")), E("AgreementType", A(d, "AgreementType")),
-                E("TaskNo", A(lines.FirstOrDefault(), "Task")), E("Complete", complete), E("TotalEstimatedTime", lines.Sum(l => Num(A(l, "Duration")))),
+                E("TaskNo", A(lines.FirstOrDefault(), "Task")), E("Complete", complete), E("TotalEstimatedTime", (int)lines.Sum(l => Num(A(l, "Duration")))),
                 loc == null ? null : CustomerModel("Customer", loc.Parent), loc == null ? null : LocationModel("ServiceLocation", loc),
                 new XElement("Tasks", lines.Select(l => new XElement("DispatchTaskModel",
                     E("EntryID", A(l, "Ctr")), E("Dispatch", A(d, "No")), E("Tech", A(l, "Tech")), E("TechName", TechName(A(l, "Tech"))), E("Task", A(l, "Task")),

@@ -65,23 +65,21 @@ namespace Backend
                 new XElement("Items", Lines(col.tech).Where(x => (!onlyOpen || IsOpen(x.line)) && (from == null || x.when >= from)).Skip(begin - 1).Take(rows).Select(Item)))))));
         }
 
-        /// <summary>A MapLocationModel: with micro-degree coordinates when the place has them (geocoded type), else its address to geocode.</summary>
-        static XElement MapLocation(string geocodedType, string addressType, string id, string name, string description, double minutes, DateTime scheduled, XElement place, XElement loc)
+        /// <summary>A MapLocationModel: Type Location (= CALL, Tech) with micro-degree coordinates when the place has them, else Address (= LOCATION, Dispatch) to geocode.</summary>
+        static XElement MapLocation(string id, string name, string description, double minutes, DateTime scheduled, XElement place, XElement loc)
         {
             bool located = D(place, "Lat") != 0 && D(place, "Lng") != 0;
             XElement location = loc != null ? LocationModel("Location", loc, false) : new XElement("Location");
             location.SetElementValue("Latitude", located ? Micro(place, "Lat") : 0);
             location.SetElementValue("Longitude", located ? Micro(place, "Lng") : 0);
-            return new XElement("MapLocationModel", new XElement("Type", located ? geocodedType : addressType), new XElement("ID", id), new XElement("Name", name),
-                new XElement("Description", description), new XElement("EstimatedToComplete", minutes), new XElement("Scheduled", Iso(scheduled)), location);
+            return new XElement("MapLocationModel", new XElement("Type", located ? "Location" : "Address"), new XElement("ID", id), new XElement("Name", name),
+                new XElement("Description", description), new XElement("EstimatedToComplete", (int)minutes), new XElement("Scheduled", Iso(scheduled)), location);
         }
 
         void MappingData(XElement req, XElement msg)
         {
             XElement c = Params(req);
             string mode = V(c, "Mode");
-            // The two callers name the modes and the location types differently: (Location, Address) with *Tech* modes, else (Tech, Dispatch).
-            var (geo, addr) = mode.Contains("Tech") ? ("Location", "Address") : ("Tech", "Dispatch");
             var ids = c.Element("TechIDList")?.Elements("string").Select(s => s.Value).ToList();
             var techs = S.All("Tech").Where(t => ids == null || ids.Count == 0 || ids.Contains(A(t, "Number"))).ToList();
             DateTime day = (Date(V(c, "Date")) is DateTime dd && dd.Year > 1 ? dd : DateTime.Today).Date;
@@ -92,7 +90,7 @@ namespace Backend
                 if (mode.StartsWith("Current"))
                 {
                     if (A(t, "Lat") != "")
-                        list.Add(MapLocation(geo, addr, A(t, "Number"), A(t, "Name"), "Last position " + Day(A(t, "GpsTime"), "MM/dd/yyyy h:mm tt"), 0, Date(A(t, "GpsTime")) ?? DateTime.Now, t, null));
+                        list.Add(MapLocation(A(t, "Number"), A(t, "Name"), "Last position " + Day(A(t, "GpsTime"), "MM/dd/yyyy h:mm tt"), 0, Date(A(t, "GpsTime")) ?? DateTime.Now, t, null));
                     continue;
                 }
                 // First availability: the first gap of the needed length in the tech's day (8:00-17:00), starting where the previous job is.
@@ -106,7 +104,7 @@ namespace Backend
                     at = Loc(x.d);
                 }
                 if (slot.AddMinutes(need) > day.AddHours(17)) continue;
-                list.Add(MapLocation(geo, addr, A(t, "Number"), A(t, "Name"), at == null ? "Free from start of day" : "After job at " + A(at, "Name"), need, slot, at ?? t, at));
+                list.Add(MapLocation(A(t, "Number"), A(t, "Name"), at == null ? "Free from start of day" : "After job at " + A(at, "Name"), need, slot, at ?? t, at));
             }
             msg.Add(new XElement("MapDataBundleModel", list));
         }
@@ -117,7 +115,7 @@ namespace Backend
             string tech = A(TechOrFail(V(c, "TechID")), "Number");
             DateTime day = (Date(V(c, "Date")) ?? DateTime.Today).Date;
             msg.Add(new XElement("MapDataBundleModel", new XElement("Locations", Lines(tech).Where(x => x.when.Date == day).Select(x =>
-                MapLocation("CALL", "LOCATION", A(x.d, "No"), A(Loc(x.d), "Name"), $"{A(x.line, "Task")} ({A(x.line, "Status")})", Num(A(x.line, "Duration")), x.when, Loc(x.d), Loc(x.d))))));
+                MapLocation(A(x.d, "No"), A(Loc(x.d), "Name"), $"{A(x.line, "Task")} ({A(x.line, "Status")})", Num(A(x.line, "Duration")), x.when, Loc(x.d), Loc(x.d))))));
         }
     }
 }

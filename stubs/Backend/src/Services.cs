@@ -1,7 +1,7 @@
 // Stand-in for the feedback, geocoding and route services the app's controllers call:
 //   POST /feedback  JSON {serverId, techNo, type (0 suggestion, 1 bug), email, feedback} -> {"result":"Success","id":n}; stored and printed. GET /feedback lists them.
 //   GET /geocode?address=text -> Google-style {"status":"OK","results":[{"formatted_address","geometry":{"location":{"lat","lng"}}}]}
-//                                from the stored locations' addresses and coordinates ("ZERO_RESULTS" when none matches).
+//                                from the stored locations' addresses and coordinates (else the middle of those in the same zip or city; "ZERO_RESULTS" when none).
 //   GET /route?points=lat,lng|lat,lng|... -> Google-style {"status":"OK","routes":[{bounds, overview_polyline, legs[{steps, distance, duration}]}]},
 //                                straight lines between the points (30 mph).
 using System;
@@ -53,8 +53,13 @@ namespace Backend
                 {
                     XElement hit = store.All("Customer").Elements("Location").FirstOrDefault(l =>
                         Store.A(l, "Lat") != "" && q.Contains(Norm(Store.A(l, "Add1"))) && (q.Contains(Norm(Store.A(l, "City"))) || q.Contains(Norm(Store.A(l, "Zip")))));
-                    return hit == null ? Results.Json(new { status = "ZERO_RESULTS", results = Array.Empty<object>() })
-                        : Geo($"{Store.A(hit, "Add1")}, {Store.A(hit, "City")}, {Store.A(hit, "State")} {Store.A(hit, "Zip")}", Store.D(hit, "Lat"), Store.D(hit, "Lng"));
+                    if (hit != null) return Geo($"{Store.A(hit, "Add1")}, {Store.A(hit, "City")}, {Store.A(hit, "State")} {Store.A(hit, "Zip")}", Store.D(hit, "Lat"), Store.D(hit, "Lng"));
+                    // No street match: the middle of the stored locations in the same zip code (else city), as an approximate result.
+                    var near = store.All("Customer").Elements("Location").Where(l => Store.A(l, "Lat") != "").ToList();
+                    var area = near.Where(l => Store.A(l, "Zip") != "" && q.Contains(Norm(Store.A(l, "Zip")))).ToList();
+                    if (area.Count == 0) area = near.Where(l => Store.A(l, "City") != "" && q.Contains(Norm(Store.A(l, "City")))).ToList();
+                    return area.Count == 0 ? Results.Json(new { status = "ZERO_RESULTS", results = Array.Empty<object>() })
+                        : Geo(address + " (approximate)", area.Average(l => Store.D(l, "Lat")), area.Average(l => Store.D(l, "Lng")));
                 }
             });
 
