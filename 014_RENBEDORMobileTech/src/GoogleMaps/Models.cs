@@ -10,7 +10,7 @@ namespace RENBEDOR.GoogleMaps.Models
     {
         public enum TypeEnum
         {
-            Tech, TECH, Technician, Moving, Property, RedProperty, Dispatch, CALL, CONFLICTING, First, Location, Target, Task
+            Tech, TECH, Technician, Moving, Property, RedProperty, Dispatch, CALL, CONFLICTING, First, First_Available, Location, Target, Task
         }
 
         public TypeEnum Type { get; set; }

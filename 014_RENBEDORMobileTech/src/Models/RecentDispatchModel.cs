@@ -15,7 +15,10 @@ namespace RENBEDOR.Mobile.Tech.Models
         public string Counter { get; set; }
         public string Invoice { get; set; }
         public string LocName { get; set; }
-        public DateTime PromDateTime { get; set; }
+        public string PromDate { get; set; }
+        public string PromTime { get; set; }
+        [Ignore]
+        public string PromDateTime => PromDate + " " + PromTime;
         public string EmailAddress { get; set; }
         public double SalesTotal { get; set; }
         public double SalesTotalTax { get; set; }

@@ -10,6 +10,7 @@ using Microsoft.AppCenter.Crashes;
 using Xamarin.Forms;
 using NorlaVo.RestControllers;
 using RENBEDOR.Mobile.Tech.Controllers;
+using SettingsController = RENBEDOR.Mobile.Tech.Controllers.SettingsController;
 
 namespace RENBEDOR.Mobile.Tech.ViewModels
 {

@@ -510,7 +510,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 				List<string> missingItems = new List<string>();
 				// Rounded to cents so a rounding remainder does not demand payment. For example,
 				// 0.004 rounds to 0 and no payment is required.
-				decimal total = Math.Round(dsp.SalesTotal, 2);
+				decimal total = Math.Round((decimal)dsp.SalesTotal, 2);
 				if (!dsp.IsPaymentEntered() && total != 0m)
 					missingItems.Add("Payment");
 

@@ -22,6 +22,7 @@ using RENBEDOR.Mobile.Tech.Helpers;
 using Microsoft.AppCenter.Crashes;
 using RENBEDOR.Mobile.Tech.Messages;
 using SQLite;
+using SettingsController = RENBEDOR.Mobile.Tech.Controllers.SettingsController;
 
 namespace RENBEDOR.Mobile.Tech.ViewModels
 {
@@ -466,7 +467,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                     // A dispatch that is not downloaded yet is fetched in full, swapped into the
                     // global list, marked downloaded and persisted before navigating. This lets
                     // the details view find it locally.
-                    var m2 = await DispatchController.LoadOrg(m.Dispatch, m.Ctr, RestBaseController.Credentials.TechNo, 10000, DoLoadDemoDispatch: false);
+                    var m2 = await DispatchController.LoadOrg(m.Dispatch, m.Ctr, RestBaseController.Credentials.TechNo, 10000, false);
                     Globals.MobileDispatches.ReplaceDispatch(m2);
                     m = m2;
                     m.IsDownloaded = true;

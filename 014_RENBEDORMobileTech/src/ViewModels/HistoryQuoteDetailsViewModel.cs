@@ -195,9 +195,9 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 
         public async System.Threading.Tasks.Task NavigateIntoQuoteEditDetailsViewModel(string quoteID)
         {
-            // Editing is only possible in the Service application type; in any other type this
+            // Editing is only possible in the Tech application type; in any other type this
             // does nothing.
-            if (Globals.ApplicationType == ApplicationType.Service)
+            if (Globals.ApplicationType == Globals.AppType.Tech)
             {
                 try
                 {

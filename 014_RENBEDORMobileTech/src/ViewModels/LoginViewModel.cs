@@ -12,6 +12,7 @@ using Microsoft.AppCenter.Crashes;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using SettingsController = RENBEDOR.Mobile.Tech.Controllers.SettingsController;
 
 
 namespace RENBEDOR.Mobile.Tech.ViewModels
@@ -76,7 +77,7 @@ public class LoginViewModel : RenbedorViewModel
                         // Push registration runs only for the Tech application type and only once
                         // a device identifier exists; failures are reported to App Center instead
                         // of the error text.
-                        if (Globals.ApplicationType == AppTypeEnum.Tech && !string.IsNullOrEmpty(settings.PushNotificationsDeviceIdentifier))
+                        if (Globals.ApplicationType == Globals.AppType.Tech && !string.IsNullOrEmpty(settings.PushNotificationsDeviceIdentifier))
                         {
                             var hubService = DependencyService.Get<IAzureNotificationHubController>();
 

@@ -335,7 +335,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             // legs[i] is the leg arriving at marker i from marker i-1, so the leg into the current
             // job is legs[currentIndex - 1]. If the current job is the first marker this index is
             // -1 and the lookup throws.
-            double Mins = Math.Ceiling((CalculatedRoute.legs[currentIndex - 1].duration.value / 60));
+            double Mins = Math.Ceiling((CalculatedRoute.legs[currentIndex - 1].duration.value / 60d));
 
             // The start time already includes the default TravelTime buffer. Only the extra drive
             // time beyond that buffer is added: a 17 minute leg against a 15 minute buffer moves
@@ -353,7 +353,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             {
                 var nextLocation = tempMarkerList[currentIndex + 1];
                 
-                Mins = Math.Ceiling((CalculatedRoute.legs[currentIndex].duration.value / 60));
+                Mins = Math.Ceiling((CalculatedRoute.legs[currentIndex].duration.value / 60d));
                 // The next call clashes when the current job's end time plus the drive to the next
                 // call is later than that call's scheduled start. Being exactly on time does not
                 // count as a clash.

@@ -25,6 +25,7 @@ using Microsoft.AppCenter.Crashes;
 using SolveTia;
 using RENBEDOR.Mobile.Tech.Messages;
 using RENBEDOR.Mobile.Tech.Views;
+using SettingsController = RENBEDOR.Mobile.Tech.Controllers.SettingsController;
 
 namespace RENBEDOR.Mobile.Tech.ViewModels
 {

@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using System.Windows.Input;
 using Microsoft.AppCenter.Crashes;
 using Xamarin.Forms;
+using SettingsController = RENBEDOR.Mobile.Tech.Controllers.SettingsController;
 
 namespace RENBEDOR.Mobile.Tech.ViewModels
 {
@@ -109,9 +110,9 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 						#endregion
 
 						#region Azure hub registration
-						// Push registration applies only to Standard application types and only
+						// Push registration applies only to the Tech application type and only
 						// once a device identifier has been obtained.
-						if (Globals.ApplicationType == RalroVo.NET.GarviLioLib.ApplicationType.Standard && !string.IsNullOrEmpty(Settings.PushNotificationsDeviceIdentifier))
+						if (Globals.ApplicationType == Globals.AppType.Tech && !string.IsNullOrEmpty(Settings.PushNotificationsDeviceIdentifier))
 						{
 							var hubService = DependencyService.Get<IAzureNotificationHubController>();
 
@@ -182,7 +183,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 						}
 
 						// Check for active calls
-						if (!dispatchesAreReadyToLogout && Globals.ApplicationType == RalroVo.NET.GarviLioLib.ApplicationType.Standard)
+						if (!dispatchesAreReadyToLogout && Globals.ApplicationType == Globals.AppType.Tech)
 						{
 							await DisplayMessageAsync("Unable to logout", "There are in process dispatches on this device", "OK");
 							return;
@@ -204,7 +205,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 						// unregister tech from notification hub
 						try
 						{
-							if (Globals.ApplicationType == RalroVo.NET.GarviLioLib.ApplicationType.Standard && !string.IsNullOrEmpty(Settings.PushNotificationsDeviceIdentifier))
+							if (Globals.ApplicationType == Globals.AppType.Tech && !string.IsNullOrEmpty(Settings.PushNotificationsDeviceIdentifier))
 							{
 								await DependencyService.Get<IAzureNotificationHubController>().Unregister(Settings.PushNotificationsDeviceIdentifier);
 							}

@@ -41,3 +41,16 @@ namespace RENBEDOR.Mobile.Tech.Views
         }
     }
 }
+
+namespace RENBEDOR.Mobile.Tech.Views
+{
+    // The templates InitializeComponent uses.
+    public partial class HistoryInvoiceDetailsView
+    {
+        private ScrollView MainScrollView;
+
+        private object LoadHeaderTemplate() => new PartsHeaderTemplate().LoadDataTemplate();
+        private object LoadFooterTemplate() => InvoiceTemplates.Totals();
+        private object LoadItemTemplate() => CreateInvoiceLineView();
+    }
+}

@@ -41,3 +41,19 @@ namespace RENBEDOR.Mobile.Tech.Views
         }
     }
 }
+
+namespace RENBEDOR.Mobile.Tech.Views
+{
+    // The accepted-item template InitializeComponent uses (built by bb).
+    public partial class InvoiceAcceptanceView
+    {
+        private ScrollView MainScrollView;
+
+        private object CreateItemTemplateContent() => new bb { parentValues = new object[] { this } }.LoadDataTemplate();
+
+        private sealed partial class bb
+        {
+            internal object[] parentValues;
+        }
+    }
+}

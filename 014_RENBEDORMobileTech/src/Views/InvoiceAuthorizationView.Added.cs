@@ -42,3 +42,14 @@ namespace RENBEDOR.Mobile.Tech.Views
         }
     }
 }
+
+namespace RENBEDOR.Mobile.Tech.Views
+{
+    // The item template InitializeComponent uses.
+    public partial class InvoiceAuthorizationView
+    {
+        private ScrollView MainScrollView;
+
+        private object CreateItemTemplate() => CreateInvoiceItemTemplate().CreateContent();
+    }
+}

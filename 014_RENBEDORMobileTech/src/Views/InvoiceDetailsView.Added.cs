@@ -43,3 +43,14 @@ namespace RENBEDOR.Mobile.Tech.Views
         }
     }
 }
+
+namespace RENBEDOR.Mobile.Tech.Views
+{
+    // The templates InitializeComponent uses.
+    public partial class InvoiceDetailsView
+    {
+        private object LoadHeaderTemplate() => InvoiceTemplates.Header();
+        private object LoadFooterTemplate() => InvoiceTemplates.Totals();
+        private object LoadItemTemplate() => LoadInvoiceLineTemplate();
+    }
+}

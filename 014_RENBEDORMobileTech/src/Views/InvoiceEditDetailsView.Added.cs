@@ -44,3 +44,28 @@ namespace RENBEDOR.Mobile.Tech.Views
         }
     }
 }
+
+namespace RENBEDOR.Mobile.Tech.Views
+{
+    // The sale-line templates InitializeComponent uses: with prices and without.
+    public partial class InvoiceEditDetailsView
+    {
+        private CollectionView SalesEntryCollection;
+
+        private sealed class InvoiceEditDetailsTemplateLoader
+        {
+            internal object[] parentValues;
+            internal InvoiceEditDetailsView root;
+
+            internal object LoadDataTemplate() => root.CreatePartItemTemplate().CreateContent();
+        }
+
+        private sealed class InvoiceEditDetailsNoPriceTemplateLoader
+        {
+            internal object[] parentValues;
+            internal InvoiceEditDetailsView root;
+
+            internal object LoadDataTemplate() => root.CreateDetailItemTemplate().CreateContent();
+        }
+    }
+}

@@ -50,13 +50,13 @@ namespace RENBEDOR.Mobile.Tech.Views
                     return CreatePaymentDetailsTemplate();
                 case PaymentDetailsViewModel.PaymentViews.Check:
                 case PaymentDetailsViewModel.PaymentViews.CheckACH:
-                    return FromTemplatedParent(() => new PaymentDetailsTemplateLoader().LoadDataTemplate());
+                    return FromTemplatedParent(() => new PaymentDetailsTemplateLoader { parentValues = new object[] { this } }.LoadDataTemplate());
                 case PaymentDetailsViewModel.PaymentViews.CheckReadOnly:
                     return FromTemplatedParent(LoadDataTemplate);
                 case PaymentDetailsViewModel.PaymentViews.CreditCardAlverix:
                     return new ControlTemplate(CreatePaymentTemplateContent);
                 case PaymentDetailsViewModel.PaymentViews.CreditCardReadonly:
-                    return FromTemplatedParent(() => new PaymentDetailsTemplate().LoadDataTemplate());
+                    return FromTemplatedParent(() => new PaymentDetailsTemplate { parentValues = new object[] { this } }.LoadDataTemplate());
                 default:
                     return CreateCreditManualTemplate();
             }
@@ -77,6 +77,16 @@ namespace RENBEDOR.Mobile.Tech.Views
             bundle.Data.Add("QuoteID", quoteId);
             bundle.Data.Add("PaymentListID", paymentListId);
             return bundle;
+        }
+    
+        private sealed partial class PaymentDetailsTemplateLoader
+        {
+            internal object[] parentValues;
+        }
+
+        private sealed partial class PaymentDetailsTemplate
+        {
+            internal object[] parentValues;
         }
     }
 }

@@ -46,3 +46,45 @@ namespace RENBEDOR.Mobile.Tech.Views
         }
     }
 }
+
+namespace RENBEDOR.Mobile.Tech.Views
+{
+    // The page's content: the quote's lines (priced or not, by ShowPrices) with their totals.
+    public partial class QuoteEditDetailsView
+    {
+        private void InitializeComponent()
+        {
+            Title = "Quote";
+            var selector = new TemplateSelectors.InvoiceEditDetailsDataTemplateSelector
+            {
+                InvoiceEditDetailsTemplate = new DataTemplate(() => new cd { parentValues = new object[] { this } }.LoadDataTemplate()),
+                InvoiceEditDetailsNoPriceTemplate = CreateQuoteLineTemplate()
+            };
+
+            var attention = new Label { Text = "Some items need attention.", TextColor = Color.Red };
+            attention.SetBinding(VisualElement.IsVisibleProperty, "IsPartsNeedAttention");
+
+            var sales = new CollectionView
+            {
+                SelectionMode = SelectionMode.Single,
+                ItemTemplate = selector,
+                Header = InvoiceTemplates.Header(),
+                Footer = InvoiceTemplates.Totals(),
+                EmptyView = "There are no items on this quote.",
+                VerticalOptions = LayoutOptions.FillAndExpand
+            };
+            sales.SetBinding(ItemsView.ItemsSourceProperty, "Model.Sales");
+            sales.SetBinding(SelectableItemsView.SelectedItemProperty, new Binding("SelectedSaleEntry", BindingMode.TwoWay));
+
+            var layout = new StackLayout { Padding = new Thickness(7d) };
+            layout.Children.Add(attention);
+            layout.Children.Add(sales);
+            Content = layout;
+        }
+
+        private sealed partial class cd
+        {
+            internal object[] parentValues;
+        }
+    }
+}
