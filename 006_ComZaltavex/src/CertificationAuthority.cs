@@ -93,7 +93,7 @@ namespace Com.Zaltavex
             return JNIEnv.NewString(self.Description);
         }
 
-        public virtual string Description
+        public virtual unsafe string Description
         {
             [Register("getDescription", "()Ljava/lang/String;", "GetGetDescriptionHandler")]
             get
@@ -118,7 +118,7 @@ namespace Com.Zaltavex
             return JavaList<PublicKey>.ToLocalJniHandle(self.PublicKeys);
         }
 
-        public virtual IList<PublicKey> PublicKeys
+        public virtual unsafe IList<PublicKey> PublicKeys
         {
             [Register("getPublicKeys", "()Ljava/util/List;", "GetGetPublicKeysHandler")]
             get
@@ -143,7 +143,7 @@ namespace Com.Zaltavex
             return JNIEnv.NewString(self.RID);
         }
 
-        public virtual string RID
+        public virtual unsafe string RID
         {
             [Register("getRID", "()Ljava/lang/String;", "GetGetRIDHandler")]
             get

@@ -85,7 +85,7 @@ namespace Com.Zaltavex.Cardeasemobile {
 		/// Code is virtual so that managed subclasses can override it; Java callers reach an
 		/// override through n_GetCode.
 		/// </summary>
-		public virtual int Code {
+		public virtual unsafe int Code {
 			// The third argument names the static method that supplies the native callback. It
 			// must match GetGetCodeHandler exactly, or Java-side calls cannot be routed to managed
 			// overrides.

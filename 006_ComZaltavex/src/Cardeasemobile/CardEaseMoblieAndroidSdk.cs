@@ -4,7 +4,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Com.Zaltavex.Cardeasemobile.Models;
 
 namespace Com.Zaltavex.Cardeasemobile
 {
@@ -369,14 +368,14 @@ namespace Com.Zaltavex.Cardeasemobile
 				__h (sender, new CardDetailsEventArgs (p0, p1, p2, p3, p4));
 		}
 
-		public void CashTransactionCompleted (global::Com.Zaltavex.Cardeasemobile.Models.TransactionResult p0, global::System.Collections.Generic.IList<global::Com.Zaltavex.Cardeasemobile.CardEaseMobileErrorCode> p1)
+		public void CashTransactionCompleted (global::Com.Zaltavex.Cardeasemobile.TransactionResult p0, global::System.Collections.Generic.IList<global::Com.Zaltavex.Cardeasemobile.CardEaseMobileErrorCode> p1)
 		{
 			var __h = CashTransactionCompletedHandler;
 			if (__h != null)
 				__h (sender, new CashTransactionCompletedEventArgs (p0, p1));
 		}
 
-		public void ChequeTransactionCompleted (global::Com.Zaltavex.Cardeasemobile.Models.TransactionResult p0, global::System.Collections.Generic.IList<global::Com.Zaltavex.Cardeasemobile.CardEaseMobileErrorCode> p1)
+		public void ChequeTransactionCompleted (global::Com.Zaltavex.Cardeasemobile.TransactionResult p0, global::System.Collections.Generic.IList<global::Com.Zaltavex.Cardeasemobile.CardEaseMobileErrorCode> p1)
 		{
 			var __h = ChequeTransactionCompletedHandler;
 			if (__h != null)
@@ -397,7 +396,7 @@ namespace Com.Zaltavex.Cardeasemobile
 				__h (sender, new ConfirmPartialApprovalEventArgs (p0, p1));
 		}
 
-		public void DeferredAuthorization (bool p0, bool p1, global::Com.Zaltavex.Cardeasemobile.Models.DeferredAuthorizationReason p2)
+		public void DeferredAuthorization (bool p0, bool p1, global::Com.Zaltavex.Cardeasemobile.DeferredAuthorizationReason p2)
 		{
 			var __h = DeferredAuthorizationHandler;
 			if (__h != null)
@@ -411,21 +410,21 @@ namespace Com.Zaltavex.Cardeasemobile
 				__h (sender, new ForceAcceptanceEventArgs (p0));
 		}
 
-		public void ProgressUpdated (global::Com.Zaltavex.Cardeasemobile.Models.ProcessUpdate p0)
+		public void ProgressUpdated (global::Com.Zaltavex.Cardeasemobile.ProcessUpdate p0)
 		{
 			var __h = ProgressUpdatedHandler;
 			if (__h != null)
 				__h (sender, new ProgressUpdatedEventArgs (p0));
 		}
 
-		public void RefundCompleted (global::Com.Zaltavex.Cardeasemobile.Models.TransactionResult p0, global::System.Collections.Generic.IList<global::Com.Zaltavex.Cardeasemobile.CardEaseMobileErrorCode.TransactionErrorCode> p1)
+		public void RefundCompleted (global::Com.Zaltavex.Cardeasemobile.TransactionResult p0, global::System.Collections.Generic.IList<global::Com.Zaltavex.Cardeasemobile.CardEaseMobileErrorCode.TransactionErrorCode> p1)
 		{
 			var __h = RefundCompletedHandler;
 			if (__h != null)
 				__h (sender, new RefundCompletedEventArgs (p0, p1));
 		}
 
-		public void StandaloneTransactionCompleted (global::Com.Zaltavex.Cardeasemobile.Models.StandaloneTransactionResult p0, global::System.Collections.Generic.IList<global::Com.Zaltavex.Cardeasemobile.CardEaseMobileErrorCode> p1)
+		public void StandaloneTransactionCompleted (global::Com.Zaltavex.Cardeasemobile.StandaloneTransactionResult p0, global::System.Collections.Generic.IList<global::Com.Zaltavex.Cardeasemobile.CardEaseMobileErrorCode> p1)
 		{
 			var __h = StandaloneTransactionCompletedHandler;
 			if (__h != null)
@@ -446,7 +445,7 @@ namespace Com.Zaltavex.Cardeasemobile
 				__h (sender, new VerifyIDEventArgs (p0));
 		}
 
-		public void VerifySignature (bool p0, bool p1, bool p2, global::Com.Zaltavex.Cardeasemobile.Models.ReceiptData p3)
+		public void VerifySignature (bool p0, bool p1, bool p2, global::Com.Zaltavex.Cardeasemobile.ReceiptData p3)
 		{
 			var __h = VerifySignatureHandler;
 			if (__h != null)
