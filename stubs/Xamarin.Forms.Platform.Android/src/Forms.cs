@@ -21,7 +21,7 @@ namespace Xamarin.Forms
 	{
 		public static bool IsInitialized { get; private set; }
 
-		/// <summary>The calling thread becomes the UI thread; TextScreen.Run must then run on it.</summary>
+		
 		public static void Init (Context activity, Bundle bundle)
 		{
 			Looper.Prepare ();
@@ -44,20 +44,47 @@ namespace Xamarin.Forms
 
 namespace Xamarin.Forms.Platform.Android
 {
-	/// <summary>The UI thread's message queue: posted actions, and the command lines the text screen reads.</summary>
+	/// <summary>
+	/// The UI thread's message queue: posted actions, and the command lines the text screen reads. Until the text
+	/// screen runs there is no UI thread, and posted actions run on the thread pool.
+	/// </summary>
 	static class Looper
 	{
 		static BlockingCollection<object> queue = new BlockingCollection<object> ();
 		internal static Thread Thread { get; private set; }
+		internal static bool Running { get; private set; }
 
 		internal static void Prepare ()
 		{
+			if (Running)
+				return;
 			Thread = Thread.CurrentThread;
 			queue = new BlockingCollection<object> ();
+		}
+
+		/// <summary>Makes the calling thread the UI thread, with await continuations posted back to it.</summary>
+		internal static void Start ()
+		{
+			Prepare ();
+			Thread = Thread.CurrentThread;
+			Running = true;
 			SynchronizationContext.SetSynchronizationContext (new LooperContext ());
 		}
 
-		internal static void Post (object item) => queue.Add (item);
+		internal static void Stop ()
+		{
+			Running = false;
+			SynchronizationContext.SetSynchronizationContext (null);
+		}
+
+		internal static void Post (object item)
+		{
+			if (Running || !(item is Action action))
+				queue.Add (item);
+			else
+				ThreadPool.QueueUserWorkItem (_ => action ());
+		}
+
 		internal static bool Take (out object item, int millisecondsTimeout) => queue.TryTake (out item, millisecondsTimeout);
 
 		sealed class LooperContext : SynchronizationContext
@@ -71,7 +98,7 @@ namespace Xamarin.Forms.Platform.Android
 	{
 		static readonly HashSet<Timer> timers = new HashSet<Timer> ();
 
-		public bool IsInvokeRequired => Thread.CurrentThread != Looper.Thread;
+		public bool IsInvokeRequired => Looper.Running && Thread.CurrentThread != Looper.Thread;
 		public string RuntimePlatform => Device.Android;
 		public OSAppTheme RequestedTheme => OSAppTheme.Light;
 

@@ -43,10 +43,16 @@ namespace Xamarin.Forms.Platform.Android
 
 		public static void Quit () => quit = true;
 
-		/// <summary>Runs the UI thread (the thread that called Forms.Init) until `quit` or the end of Input.</summary>
-		public static void Run ()
+		/// <summary>
+		/// Makes the calling thread the UI thread, runs start on it (the activity's start), then shows the app and reads
+		/// commands until `quit` or the end of Input.
+		/// </summary>
+		public static void Run (Action start = null)
 		{
 			quit = false;
+			Looper.Start ();
+			if (start != null)
+				Looper.Post (start);
 			lastScreen = null;
 			dialogs.Clear ();
 			var input = Input;
@@ -82,6 +88,7 @@ namespace Xamarin.Forms.Platform.Android
 					lastShow = DateTime.UtcNow;
 				}
 			}
+			Looper.Stop ();
 		}
 
 		sealed class Line
