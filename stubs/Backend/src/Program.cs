@@ -7,13 +7,13 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Threading;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Hosting.Server;
 using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 
 namespace Backend
@@ -25,10 +25,8 @@ namespace Backend
             int i = Array.IndexOf(args, "--urls");
             string url = i >= 0 && i + 1 < args.Length ? args[i + 1] : args.FirstOrDefault(a => a.StartsWith("--urls="))?.Substring(7) ?? "http://127.0.0.1:5080";
             using BackendHost host = Start(url);
-            Console.WriteLine($"Backend stand-in listening on {host.Url} (Connection Server at {host.Url}/MiddleTier130000.ashx). Ctrl+C to stop.");
-            var done = new ManualResetEventSlim();
-            Console.CancelKeyPress += (s, e) => { e.Cancel = true; done.Set(); };
-            done.Wait();
+            Console.WriteLine($"Backend stand-in listening on {host.Url} (Connection Server at {host.MiddleTierUrl}). Ctrl+C to stop.");
+            host.WaitForShutdown();
         }
 
         /// <summary>Starts the stand-in on <paramref name="url"/> ("http://127.0.0.1:0" picks a free port) with a fresh store
@@ -66,6 +64,9 @@ namespace Backend
         public Store Store { get; }
 
         internal BackendHost(WebApplication app, Store store, string url) { m_App = app; Store = store; Url = url.TrimEnd('/'); }
+
+        /// <summary>Blocks until the program is asked to stop (Ctrl+C, SIGTERM).</summary>
+        public void WaitForShutdown() => m_App.WaitForShutdownAsync().GetAwaiter().GetResult();
 
         public void Dispose()
         {
