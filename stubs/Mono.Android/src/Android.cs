@@ -618,10 +618,7 @@ namespace Android.Text
 
 namespace Android.Util
 {
-	public class DisplayMetrics : Java.Lang.Object
-	{
-		public float Density { get; set; } = 1;
-	}
+	public class DisplayMetrics : Java.Lang.Object { }
 }
 
 namespace Android.Views
