@@ -54,7 +54,7 @@ namespace RENBEDOR.Mobile.Tech
 
             var scrollView = new ScrollView();
             Grid.SetRow(scrollView, 3);
-            scrollView.Padding = (Thickness)Resources["PagePadding"];
+            scrollView.Padding = (OnPlatform<Thickness>)Resources["PagePadding"];
             scrollView.Content = new ContentPresenter
             {
                 HorizontalOptions = LayoutOptions.Fill,

@@ -108,8 +108,8 @@ namespace RENBEDOR.Mobile.Tech
         }
         
         /// <summary>
-        /// Each registered view model is a single instance, so every resolution shares one state
-        /// for the whole process.
+        /// Each registered view model but the barcode scanner's (restored from a saved bundle) is a
+        /// single instance, so every resolution shares one state for the whole process.
         /// </summary>
         public static void Initialize()
         {
@@ -119,6 +119,7 @@ namespace RENBEDOR.Mobile.Tech
             containerBuilder.RegisterType<TimesheetViewModel>().SingleInstance();
             containerBuilder.RegisterType<SettingsViewModel>().SingleInstance();
             containerBuilder.RegisterType<ManagerViewModel>().SingleInstance();
+            containerBuilder.RegisterType<InvoiceScanBarcodeViewModel>();
             Container = containerBuilder.Build();
         }
 

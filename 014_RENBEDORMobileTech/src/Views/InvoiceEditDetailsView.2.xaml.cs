@@ -77,7 +77,7 @@ namespace RENBEDOR.Mobile.Tech.Views
                 {
                     Margin = new Thickness(0),
                     Padding = new Thickness(0, 4, 0, 0),
-                    FontFamily = (string)GetResource("MaterialFontFamily"),
+                    FontFamily = (OnPlatform<string>)GetResource("MaterialFontFamily"),
                     Style = (Style)GetResource("NavigationIconStyle"),
                     Text = "\uF142",
                     VerticalTextAlignment = TextAlignment.Center

@@ -86,7 +86,7 @@ namespace RENBEDOR.Mobile.Tech.Views
                 Grid.SetColumn(menuIcon, 3);
                 menuIcon.Margin = new Thickness(0);
                 menuIcon.Padding = new Thickness(0, 4, 0, 0);
-                menuIcon.FontFamily = (string)FindResource("MaterialFontFamily");
+                menuIcon.FontFamily = (OnPlatform<string>)FindResource("MaterialFontFamily");
                 menuIcon.Style = (Style)FindResource("NavigationIconStyle");
                 menuIcon.Text = "\uF142";
                 menuIcon.VerticalTextAlignment = TextAlignment.Center;
