@@ -250,7 +250,7 @@ namespace RENBEDOR.Mobile.Tech
             // The loaded server settings replace the local settings completely.
             m_MobileSettings = await NorlaVo.RestControllers.SettingsController.Load(criteria);
             var connectedServVerStr = RestBaseController.ConnectionServerVersion;
-            if(((connectedServVerStr != null) &&(RENBEDORVersionController.compareVersion(connectedServVerStr, "14.0.5.0") < 0)) || (RENBEDORVersionController.compareVersion(connectedServVerStr, "14.0.5.0") == 0)){
+            if((connectedServVerStr != null) && ((RENBEDORVersionController.compareVersion(connectedServVerStr, "14.0.5.0") < 0) || (RENBEDORVersionController.compareVersion(connectedServVerStr, "14.0.5.0") == 0))){
                 m_MobileSettings.ShowPrices = true;
             }
             await DataStore.SaveMobileSettingsAsync(m_MobileSettings);
