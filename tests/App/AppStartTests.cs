@@ -63,5 +63,22 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             Assert.False(DispatchLogicController.DispatchCanBeRemoved(dispatch, ref reason));
             Assert.Contains("100:1", reason);
         }
+
+        [Fact]
+        public async System.Threading.Tasks.Task DownloadedDispatchesAreKeptOnTheDeviceAcrossStarts()
+        {
+            var dispatches = new MobileDispatches();
+            var dispatch = new MobileDispatch { Dispatch = "100", Ctr = "1", UnsentNotes = "arrived" };
+            dispatch.Sales.Add(new SaleEntry { Part = "P1", Quan = 2, Price = 10 });
+            dispatches.Dispatches.Add(dispatch);
+            await DataStore.SaveMobileDispatchesAsync(dispatches);
+
+            var kept = (await DataStore.LoadMobileDispatches()).FindDispatch("100:1");
+            Assert.Equal("arrived", kept.UnsentNotes);
+            Assert.Equal("P1", Assert.Single(kept.Sales).Part);
+
+            await DataStore.PurgeAsync();
+            Assert.Null(await DataStore.LoadMobileDispatches());
+        }
     }
 }

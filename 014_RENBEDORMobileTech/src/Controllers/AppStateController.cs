@@ -39,7 +39,9 @@ namespace RENBEDOR.Mobile.Tech.Controllers
         {
             lock (gate)
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
+                var folder = Path.GetDirectoryName(FilePath);
+                if (folder != "")
+                    Directory.CreateDirectory(folder);
                 File.WriteAllText(FilePath, JsonConvert.SerializeObject(stack));
             }
             DidSleep = SleptWithSavedState;

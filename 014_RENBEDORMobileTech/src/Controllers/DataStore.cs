@@ -49,7 +49,9 @@ namespace RENBEDOR.Mobile.Tech.Controllers
             var json = JsonConvert.SerializeObject(value, settings);
             lock (gate)
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(PathOf(file)));
+                var folder = Path.GetDirectoryName(PathOf(file));
+                if (folder != "")
+                    Directory.CreateDirectory(folder);
                 File.WriteAllText(PathOf(file), json);
             }
         }
