@@ -13,8 +13,9 @@ using Com.Alverix.Idtech.Android.Domain;
 using Com.Alverix.Idtech.Android.Family;
 using Com.Alverix.Idtech.Android.Family.Device;
 using Com.Alverix.Idtech.Android.Token.Domain;
-using RENBEDOR.Mobile.Tech.Models.AlverixDevice;
+using static RENBEDOR.Mobile.Tech.Models.AlverixDevice;
 
+[assembly: Xamarin.Forms.Dependency(typeof(RENBEDOR.Mobile.Tech.Droid.Alverix.AlverixEMVReader))]
 namespace RENBEDOR.Mobile.Tech.Droid.Alverix
 {
 	//https://github.com/Alverix/idtech-android-sample
@@ -37,6 +38,12 @@ namespace RENBEDOR.Mobile.Tech.Droid.Alverix
 		RENBEDOR.Mobile.Tech.Models.AlverixDevice.AlverixDeviceTypeEnum _deviceType;
 
         #region Initialize
+        public Task InitializeAsync(RENBEDOR.Mobile.Tech.Models.AlverixDevice.AlverixDeviceTypeEnum deviceType, bool autoConfigureEmv, double amount, string baseUrl, string publicKey, Action<RENBEDOR.Mobile.Tech.Alverix.CardReaderStatusArgs> feedback)
+        {
+            Initialize(deviceType, autoConfigureEmv, amount, baseUrl, publicKey, feedback);
+            return Task.CompletedTask;
+        }
+
         public void Initialize(RENBEDOR.Mobile.Tech.Models.AlverixDevice.AlverixDeviceTypeEnum deviceType, bool autoConfigureEmv, double amount, string baseUrl, string publicKey, Action<RENBEDOR.Mobile.Tech.Alverix.CardReaderStatusArgs> feedback)
         {
 			try
@@ -62,7 +69,7 @@ namespace RENBEDOR.Mobile.Tech.Droid.Alverix
 				// Dover readers use Bluetooth LE. The audio listener is removed and the BT type is
 				// set here. RegisterListen happens only after the scan finds the reader, in
 				// RegisterBLE.
-				if (_deviceType == AlverixDeviceTypeEnum.Dover)
+				if (_deviceType == AlverixDeviceTypeEnum.EMVBluetooth)
 				{
 					_magReader.UnregisterListen();
 					_magReader.Device_setDeviceType(Com.Mivoto.Device.ReaderInfo.DEVICE_TYPE.DeviceVp3300Bt);

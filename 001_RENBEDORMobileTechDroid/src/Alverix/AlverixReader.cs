@@ -10,6 +10,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 
+[assembly: Xamarin.Forms.Dependency(typeof(RENBEDOR.Mobile.Tech.Droid.Alverix.AlverixReader))]
 namespace RENBEDOR.Mobile.Tech.Droid.Alverix
 {
     public class AlverixReader : Java.Lang.Object, IAlverixReader, IUniMagReaderMsg
@@ -18,6 +19,11 @@ namespace RENBEDOR.Mobile.Tech.Droid.Alverix
 
         // callback for status of reader
         Action<CardReaderStatusArgs> _feedback;
+
+        public void Initialize(Action<CardReaderStatusArgs> feedback)
+        {
+            _ = InitializeAsync(feedback);
+        }
 
         /// <summary>
         /// Any existing reader is released before a new one is built, so calling this again

@@ -12,6 +12,7 @@ using Xamarin.Forms;
 using RENBEDOR.Mobile.Tech.CustomControls;
 
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(RENBEDOR.Mobile.Tech.CustomControls.DecimalEntry), typeof(RENBEDOR.Mobile.Tech.Droid.CustomRenderers.DecimalEntryRenderer))]
 namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
 {
     /// <summary>

@@ -2,9 +2,9 @@ using RENBEDOR.Mobile.Tech.CustomControls;
 using Android.Widget;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms;
-using Xamarin.Forms.PlatformConfiguration.TizenConfiguration;
 using System.ComponentModel;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(RENBEDOR.Mobile.Tech.CustomControls.SelectableLabel), typeof(RENBEDOR.Mobile.Tech.Droid.CustomRenderers.SelectableLabelRenderer))]
 namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
 {
     /// <summary>

@@ -6,10 +6,10 @@ using Android.Views;
 using Android.Graphics;
 using Android.Util;
 using System.Collections.Generic;
-using Resources = RENBEDOR.Mobile.Tech.Resources;
 using SkiaSharp.Views.Android;
 using Microsoft.AppCenter.Crashes;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(RENBEDOR.Mobile.Tech.CustomControls.SignatureDisplayView), typeof(RENBEDOR.Mobile.Tech.Droid.CustomRenderers.SignatureDisplayViewRenderer))]
 namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
 {
     /// <summary>

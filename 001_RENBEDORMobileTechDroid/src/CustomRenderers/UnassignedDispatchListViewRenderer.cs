@@ -11,6 +11,7 @@ using SolveTia.Models;
 using SkiaSharp.Views.Android;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(RENBEDOR.Mobile.Tech.CustomControls.UnassignedDispatchListView), typeof(RENBEDOR.Mobile.Tech.Droid.CustomRenderers.UnassignedDispatchListViewRenderer))]
 namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
 {
     /// <summary>
@@ -160,8 +161,8 @@ namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
 
             Converters.IntColorValueConverter converter = new Converters.IntColorValueConverter();
             int canvasHeight = canvas.Height;
-            float blockWidth = StylesSheet.UNASSIGNED_WIDTH * StylesSheet.DENSITY;
-            float blockHeight = (StyleSheet.UNASSIGNED_HEIGHT * StylesSheet.DENSITY);
+            float blockWidth = StylesSheet.UNASSIGNED_WIDTH * (float)StylesSheet.DENSITY;
+            float blockHeight = (StyleSheet.UNASSIGNED_HEIGHT * (float)StylesSheet.DENSITY);
 
             float blockStart = 0;
             // Blocks are centred vertically in the canvas.
@@ -175,10 +176,10 @@ namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
                 {
                     if(itemModel.ItemType == DispatchScheduleItemModel.ItemTypeEnum.DateTimeSlot)
                     {
-                        float dateTimeWidth = StylesSheet.UNASSIGNED_DATETIME_WIDTH * StylesSheet.DENSITY;
+                        float dateTimeWidth = StylesSheet.UNASSIGNED_DATETIME_WIDTH * (float)StylesSheet.DENSITY;
                         // Each block starts one spacer after the previous block's end, so items
                         // run left to right across all columns in order.
-                        blockStart = blockEnd + StylesSheet.UNASSIGNED_LIST_SPACER * StylesSheet.DENSITY;
+                        blockStart = blockEnd + StylesSheet.UNASSIGNED_LIST_SPACER * (float)StylesSheet.DENSITY;
                         blockEnd = blockStart + dateTimeWidth;
                         RectF dtRect = new RectF(blockStart, blockY, blockEnd, blockBottom);
 
@@ -188,7 +189,7 @@ namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
 
                         Paint paint = new Paint();
                         paint.Color = StylesSheet.UNASSIGNED_LIST_FOREGROUND.ToColor();
-                        paint.TextSize = StyleSheet.UNASSIGNED_LIST_TEXT_SIZE * StylesSheet.DENSITY;
+                        paint.TextSize = StyleSheet.UNASSIGNED_LIST_TEXT_SIZE * (float)StylesSheet.DENSITY;
                         paint.TextAlign = Paint.Align.Center;
                         float textX = (dateTimeWidth / 2) + blockStart;
                         float textY = (canvasHeight / 2f);
@@ -206,7 +207,7 @@ namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
                     }
                     else if(itemModel.ItemType == DispatchScheduleItemModel.ItemTypeEnum.Dispatch)
                     {
-                        blockStart = blockEnd + StylesSheet.UNASSIGNED_LIST_SPACER * StylesSheet.DENSITY;
+                        blockStart = blockEnd + StylesSheet.UNASSIGNED_LIST_SPACER * (float)StylesSheet.DENSITY;
                         blockEnd = blockStart + blockWidth;
                         RectF blockRect = new RectF(blockStart, blockY, blockEnd, blockBottom);
 
@@ -223,7 +224,7 @@ namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
                         ClickableRectangles.Add(new ClickableRectangle { Rectangle = blockRect.ToSKRect(), 
                             EntryID = itemModel.EntryID, ItemID = itemModel.ID });
 
-                        float colorEnd = blockStart + StylesSheet.DISPATCH_ITEM_COLORSTRIP_SIZE * StylesSheet.DENSITY;
+                        float colorEnd = blockStart + StylesSheet.DISPATCH_ITEM_COLORSTRIP_SIZE * (float)StylesSheet.DENSITY;
 
                         RectF colorRect = new RectF(blockStart, blockY, colorEnd, blockBottom);
 
@@ -233,11 +234,11 @@ namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
 
                         // Despite its name this is the vertical offset that centres the icon
                         // within the block height.
-                        float iconHorizontalCenter = (blockHeight - StylesSheet.DISPATCH_ITEM_ICON_SIZE * StylesSheet.DENSITY) / 2;
-                        float iconLeft = colorEnd + StyleSheet.DISPATCH_ITEM_ICON_MARGIN * StylesSheet.DENSITY;
+                        float iconHorizontalCenter = (blockHeight - StylesSheet.DISPATCH_ITEM_ICON_SIZE * (float)StylesSheet.DENSITY) / 2;
+                        float iconLeft = colorEnd + StyleSheet.DISPATCH_ITEM_ICON_MARGIN * (float)StylesSheet.DENSITY;
                         float iconTop = blockY + iconHorizontalCenter;
-                        float iconRight = iconLeft + StylesSheet.DISPATCH_ITEM_ICON_SIZE * StylesSheet.DENSITY;
-                        float iconBottom = iconTop + StylesSheet.DISPATCH_ITEM_ICON_SIZE * StylesSheet.DENSITY;
+                        float iconRight = iconLeft + StylesSheet.DISPATCH_ITEM_ICON_SIZE * (float)StylesSheet.DENSITY;
+                        float iconBottom = iconTop + StylesSheet.DISPATCH_ITEM_ICON_SIZE * (float)StylesSheet.DENSITY;
 
                         RectF iconRect = new RectF(iconLeft, iconTop, iconRight, iconBottom);
 
@@ -289,14 +290,14 @@ namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
 
                         Paint textPaint = new Paint();
                         textPaint.Color = StylesSheet.DISPATCH_ITEM_FOREGROUND.ToColor();
-                        textPaint.TextSize = StyleSheet.DISPATCH_ITEM_TEXT_SIZE * StylesSheet.DENSITY;
+                        textPaint.TextSize = StyleSheet.DISPATCH_ITEM_TEXT_SIZE * (float)StylesSheet.DENSITY;
                         textPaint.TextAlign = Paint.Align.Center;
 
                         float maxTextWidth;
                         float centerText;
                         if (HasIcon)
                         {
-                            maxTextWidth = blockEnd - (iconRight + StyleSheet.DISPATCH_ITEM_ICON_MARGIN * StylesSheet.DENSITY);
+                            maxTextWidth = blockEnd - (iconRight + StyleSheet.DISPATCH_ITEM_ICON_MARGIN * (float)StylesSheet.DENSITY);
                         }
                         else
                         {
@@ -332,7 +333,7 @@ namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
                             ClickedRectangle.EntryID == itemModel.EntryID )
                         {
                             outlinePaint.Color = StylesSheet.SELECTED_DISPATCH_HIGHLIGHT.ToColor();
-                            outlinePaint.StrokeWidth = 2 * StylesSheet.DENSITY;
+                            outlinePaint.StrokeWidth = 2 * (float)StylesSheet.DENSITY;
                         }
                         else
                         {

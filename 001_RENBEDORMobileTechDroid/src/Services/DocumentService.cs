@@ -7,6 +7,7 @@ using System;
 using System.IO;
 using System.Net;
 
+[assembly: Xamarin.Forms.Dependency(typeof(RENBEDOR.Mobile.Tech.Droid.Services.DocumentService))]
 namespace RENBEDOR.Mobile.Tech.Droid.Services
 {
     public class DocumentService : IDocumentService

@@ -1,6 +1,7 @@
 using System.IO;
 using RENBEDOR.Mobile.Tech.Services;
 
+[assembly: Xamarin.Forms.Dependency(typeof(RENBEDOR.Mobile.Tech.Droid.Services.FileService))]
 namespace RENBEDOR.Mobile.Tech.Droid.Services
 {
     public class FileService : IFileService

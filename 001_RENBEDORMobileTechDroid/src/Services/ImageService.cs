@@ -16,6 +16,7 @@ using System;
 using System.IO;
 using System.Threading.Tasks;
 
+[assembly: Xamarin.Forms.Dependency(typeof(RENBEDOR.Mobile.Tech.Droid.Services.ImageService))]
 namespace RENBEDOR.Mobile.Tech.Droid.Services
 {
     /// <summary>

@@ -10,8 +10,6 @@
 
 namespace RENBEDOR.Mobile.Tech.Droid.UtilitiesWebService {
     using System;
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
     using System.Xml.Serialization;
 
     /// <remarks/>

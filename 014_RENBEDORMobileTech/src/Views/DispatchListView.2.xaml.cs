@@ -17,6 +17,7 @@ namespace RENBEDOR.Mobile.Tech.Views
             // applies.
             InitializeComponent();
             BindingContext = App.Container.Resolve<DispatchListViewModel>();
+            ((DispatchListViewModel)BindingContext).Init();
         }
     }
 }
