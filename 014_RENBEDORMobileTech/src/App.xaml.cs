@@ -33,6 +33,9 @@ namespace RENBEDOR.Mobile.Tech
 
             Globals.ApplicationType = Globals.AppType.Tech;
             InitializeComponent();
+            // The pages' top tab bar (the NavigationTabs named "navigationTab" their code fills)
+            // comes from LoadPageTemplate.
+            Resources["NavigationTopTabTemplate"] = new ControlTemplate(LoadPageTemplate);
             // Builds Container before IoCContainer.RegisterContainer runs. Keep this order.
             Initialize();
             IoCContainer.RegisterContainer();
