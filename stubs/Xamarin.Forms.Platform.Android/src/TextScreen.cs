@@ -66,8 +66,12 @@ namespace Xamarin.Forms.Platform.Android
 			bool dirty = true;
 			var lastShow = DateTime.UtcNow;
 			while (!quit) {
-				if (!Looper.Take (out var item, dirty ? 150 : Timeout.Infinite)) {
-					Show ();
+				if (!Looper.Take (out var item, dirty ? 150 : 1000)) {
+					try {
+						Show ();
+					} catch (Exception e) {
+						Console.Error.WriteLine ("[error] " + e);
+					}
 					dirty = false;
 					lastShow = DateTime.UtcNow;
 					continue;
@@ -101,7 +105,10 @@ namespace Xamarin.Forms.Platform.Android
 
 		static void Show ()
 		{
-			var leaf = UpdatePages ();
+			// A page that appears may open another at once.
+			for (int i = 0; i < 10 && UpdatePages (); i++) {
+			}
+			var leaf = shown.LastOrDefault ();
 			var text = new StringBuilder ();
 			targets = new List<Element> ();
 			rows = new Dictionary<Element, List<(object, Element)>> ();
@@ -128,15 +135,16 @@ namespace Xamarin.Forms.Platform.Android
 
 		/// <summary>
 		/// Lets every page take platform calls, and sends Appearing/Disappearing to the pages that came into view or
-		/// left it. Returns the page in view: the top modal page, or the main page down through flyout, navigation
-		/// and tabbed pages.
+		/// left it; true if the pages in view changed. In view: the top modal page, or the main page, and down
+		/// through flyout, navigation and tabbed pages.
 		/// </summary>
-		static Page UpdatePages ()
+		static bool UpdatePages ()
 		{
-			var app = Application.Current;
-			var root = app?.MainPage;
-			if (root == null)
-				return null;
+			var root = Application.Current?.MainPage;
+			if (root == null) {
+				shown = new List<Page> ();
+				return false;
+			}
 			var modals = root.Navigation.ModalStack;
 			foreach (var page in new[] { root }.Concat (modals))
 				Enable (page);
@@ -154,7 +162,7 @@ namespace Xamarin.Forms.Platform.Android
 				page.SendDisappearing ();
 			foreach (var page in chain.Where (p => !old.Contains (p)))
 				page.SendAppearing ();
-			return shown.Count > 0 ? shown[shown.Count - 1] : null;
+			return !chain.SequenceEqual (old);
 		}
 
 		static void Enable (Page page)
