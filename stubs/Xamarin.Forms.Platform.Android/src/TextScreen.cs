@@ -118,7 +118,7 @@ namespace Xamarin.Forms.Platform.Android
 				text.AppendLine ("== " + (leaf.Title ?? leaf.GetType ().Name) + (leaf.IsBusy ? " (busy)" : "") + " ==");
 				foreach (var page in shown)
 					foreach (var toolbarItem in page.ToolbarItems)
-						Add (text, toolbarItem, "toolbar: " + toolbarItem.Text, "");
+						Add (text, toolbarItem, "toolbar: " + (string.IsNullOrEmpty (toolbarItem.Text) ? Name (toolbarItem) : toolbarItem.Text), "");
 				Walk (text, leaf, "", null);
 			}
 			var screen = text.ToString ();
@@ -341,7 +341,8 @@ namespace Xamarin.Forms.Platform.Android
 		}
 
 		static string Name (Element element) => element.AutomationId ?? element.StyleId ?? element.ClassId ??
-			((element as Image)?.Source as FileImageSource)?.File ?? element.GetType ().Name;
+			(((element as Image)?.Source ?? (element as ImageButton)?.Source ?? (element as MenuItem)?.IconImageSource) as FileImageSource)?.File ??
+			element.GetType ().Name;
 
 		static bool HasTap (Element element) => element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer> ().Any ();
 
