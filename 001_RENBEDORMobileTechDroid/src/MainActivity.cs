@@ -1,6 +1,9 @@
 using Android.App;
+using Android.Content;
 using Android.OS;
 using Plugin.CurrentActivity;
+using RENBEDOR.Mobile.Tech.Droid.Services;
+using RENBEDOR.Mobile.Tech.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
@@ -18,6 +21,22 @@ namespace RENBEDOR.Mobile.Tech.Droid
             CrossCurrentActivity.Current.Init(this, savedInstanceState);
             Forms.Init(this, savedInstanceState);
             LoadApplication(new App());
+        }
+
+        /// <summary>
+        /// A photo taken or picked for ImageService comes back here; the camera on newer Android writes to
+        /// ImageService.PictureUri, the picker returns its content URI.
+        /// </summary>
+        protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        {
+            base.OnActivityResult(requestCode, resultCode, data);
+            var imageService = DependencyService.Get<IImageService>() as ImageService;
+            if (requestCode == ImageService.PICKER_REQUEST)
+                imageService?.SendImageReadyMessage(data?.Data?.ToString(), resultCode != Result.Ok);
+            else if (requestCode == ImageService.CAMERA_REQUEST && string.IsNullOrEmpty(ImageService.PictureUri))
+                imageService?.SendImageReadyMessage(resultCode != Result.Ok);
+            else if (requestCode == ImageService.CAMERA_REQUEST)
+                imageService?.SendImageReadyMessage(ImageService.PictureUri, resultCode != Result.Ok);
         }
     }
 }
