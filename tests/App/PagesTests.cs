@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
+using RalroVo.NET;
+using RENBEDOR.Mobile.Tech.Models;
+using RENBEDOR.Mobile.Tech.Navigation;
+using RENBEDOR.Mobile.Tech.ViewModels;
+using SolveTia.Models;
+using Xamarin.Forms;
+using Xunit;
+
+namespace RENBEDOR.Mobile.Tech.Tests.App
+{
+    [Collection("App")]
+    public class PagesTests
+    {
+        const string D = "100:1", Q = "Q1", C = "C1", L = "L1";
+
+        // The keys App configures, with the arguments their callers pass (none: a root page the menu swaps in) and the
+        // view model each page binds.
+        static IEnumerable<(string key, Type vm, object[] args)> Keys(Guid payment, Guid sale, Guid equipment) => new (string, Type, object[])[]
+        {
+            ("LoginView", typeof(LoginViewModel), new object[0]),
+            ("DispatchListView", typeof(DispatchListViewModel), null),
+            ("CustomersView", typeof(CustomersViewModel), null),
+            ("SettingsView", typeof(SettingsViewModel), null),
+            ("TimesheetView", typeof(TimesheetViewModel), null),
+            ("ManagerView", typeof(ManagerViewModel), null),
+            ("FeedbackView", typeof(FeedbackViewModel), null),
+            ("SendTextView", typeof(SendTextViewModel), new object[0]),
+            ("DispatchDetailsView", typeof(DispatchDetailsViewModel), new object[] { new DispatchDetailsViewParameters { DispatchId = D, EditableMode = true } }),
+            ("CustomerDetailsView", typeof(CustomerDetailsViewModel), new object[] { C, L, false }),
+            ("ChangeStatusView", typeof(ChangeStatusViewModel), new object[] { new ChangeStatusViewParameters { DispatchId = D } }),
+            ("CustomerContactView", typeof(CustomerContactViewModel), new object[0]),
+            ("AddNotesView", typeof(AddNotesViewModel), new object[] { D }),
+            ("InvoiceDetailsView", typeof(InvoiceDetailsViewModel), new object[] { new ViewParameters { DispatchId = D, EditableMode = true } }),
+            ("InvoiceEditDetailsView", typeof(InvoiceEditDetailsViewModel), new object[] { new ViewParameters { DispatchId = D } }),
+            ("InvoiceItemSearchView", typeof(InvoiceItemSearchViewModel), new object[] { new ViewParameters { DispatchId = D } }),
+            ("InvoiceItemDetailsView", typeof(InvoiceItemDetailsViewModel), new object[] { new InvoiceItemDetailsViewParameters { DispatchId = D, ListID = sale, Source = InvoiceItemDetailsViewModel.NavigationSource.Invoice } }),
+            ("InvoiceScanBarcodeView", typeof(InvoiceScanBarcodeViewModel), new object[] { new ViewParameters { DispatchId = D } }),
+            ("ScannerPage", typeof(ScannerPageViewModel), new object[0]),
+            ("InvoiceAuthorizationView", typeof(InvoiceAuthorizationViewModel), new object[] { new ViewParameters { DispatchId = D } }),
+            ("InvoiceAcceptanceView", typeof(InvoiceAcceptanceViewModel), new object[] { new ViewParameters { DispatchId = D } }),
+            ("AddCustomerView", typeof(AddCustomerViewModel), new object[0]),
+            ("DispatchRecentDetailsView", typeof(DispatchRecentDetailsViewModel), new object[] { new DispatchRecentDetailsViewParameters { DispatchNo = "100", Counter = "1" } }),
+            ("DocumentDownloadView", typeof(DocumentDownloadViewModel), new object[] { new DocumentDownloadViewParameters { Type = DocumentDownloadViewModel.DocumentType.Invoice, ID = D } }),
+            ("InvoiceAuthSignatureView", typeof(InvoiceAuthorizationSignatureViewModel), new object[] { D, null }),
+            ("InvoiceAcceptSignatureView", typeof(InvoiceAcceptanceSignatureViewModel), new object[] { D }),
+            ("HistoryDispatchTaskView", typeof(HistoryDispatchTaskViewModel), new object[] { "E1" }),
+            ("AddDispatchView", typeof(AddDispatchViewModel), new object[] { C, L, AddDispatchViewModel.NavigatedFromEnum.CustomerDetail }),
+            ("InvoiceEmailView", typeof(InvoiceEmailViewModel), new object[] { new InvoiceEmailViewParameters { DispatchId = D, EmailAddress = "office@example.test" } }),
+            ("QuoteListView", typeof(QuoteListViewModel), new object[] { new ViewParameters { DispatchId = D, EditableMode = true } }),
+            ("EquipmentListView", typeof(EquipmentListViewModel), new object[] { new EquipmentViewParameters { DispatchId = D, Source = EquipmentListSource.Dispatch, EditableMode = true } }),
+            ("PaymentView", typeof(PaymentViewModel), new object[] { new ViewParameters { DispatchId = D } }),
+            ("PaymentDetailsView", typeof(PaymentDetailsViewModel), new object[] { D, null, payment.ToString() }),
+            ("AgreementListView", typeof(AgreementListViewModel), new object[] { new ViewParameters { DispatchId = D } }),
+            ("AlverixACHPaymentView", typeof(AlverixACHPaymentViewModel), new object[] { D, null, payment.ToString(), 10.0, "1001" }),
+            // AlverixManualEntryView (AlverixManualEntryViewParameters) is left out until its view model can start: it reads the hosted card
+            // page from the embedded resource RENBEDOR.Mobile.Tech.Alverix.Resources.AlverixPayment.html, which the app does not hold yet.
+            ("DocumentListView", typeof(DocumentListViewModel), new object[] { new DocumentViewParameters { DispatchId = D, Source = DocumentListSource.Dispatch } }),
+            ("PicturePreviewView", typeof(PicturePreviewViewModel), new object[] { new PicturePreviewViewParameters { DispatchId = D, ImagePath = "picture.jpg" } }),
+            ("AlverixCreditCardView", typeof(AlverixCreditCardViewModel), new object[] { D, null, payment.ToString(), 10.0, false, "VISA" }),
+            ("HistoryListView", typeof(HistoryListViewModel), new object[] { new ViewParameters { CustNo = C, LocNo = L } }),
+            ("HistoryDispatchDetailsView", typeof(HistoryDispatchDetailsViewModel), new object[] { new ViewParameters { DispatchId = "100" } }),
+            ("HistoryCustomerDetailsView", typeof(CustomerDetailsViewModel), new object[] { new ViewParameters { CustNo = C, LocNo = L } }),
+            ("HistoryInvoiceDetailsView", typeof(HistoryInvoiceDetailsViewModel), new object[] { new ViewParameters { InvoiceNo = "I1" } }),
+            ("HistoryQuoteDetailsView", typeof(HistoryQuoteDetailsViewModel), new object[] { new ViewParameters { QuoteId = Q } }),
+            ("HistoryItemDetailsView", typeof(HistoryItemDetailsViewModel), new object[] { new ViewParameters { InvoiceNo = "I1" } }),
+            ("AgreementDetailsView", typeof(AgreementDetailsViewModel), new object[] { new ServiceAgreementEntry { Number = "A1" } }),
+            ("EquipmentDetailsView", typeof(EquipmentDetailsViewModel), new object[] { new EquipmentViewParameters { DispatchId = D, ListId = equipment.ToString(), Source = EquipmentListSource.Dispatch } }),
+            ("CustomerAgreementListView", typeof(CustomerAgreementListViewModel), new object[] { C, L }),
+            ("EquipmentEditView", typeof(EquipmentEditViewModel), new object[] { new ViewParameters { DispatchId = D, ListId = equipment.ToString() } }),
+            ("QuoteEmailView", typeof(QuoteEmailViewModel), new object[] { new ViewParameters { DispatchId = D, QuoteId = Q } }),
+            ("QuoteEditDetailsView", typeof(QuoteEditDetailsViewModel), new object[] { new QuoteEditViewParameters { DispatchId = D, QuoteId = Q, EditMode = QuoteMode.Edit } }),
+            ("ManageDispatchDetailsView", typeof(ManageDispatchDetailsViewModel), new object[] { "I1", "E1", "All Techs", DateTime.Today.ToString() }),
+            ("ManageEditDispatchView", typeof(ManageEditDispatchViewModel), new object[] { "E1" }),
+            ("TechGroupListView", typeof(TechGroupListViewModel), new object[0]),
+            ("TechGroupDetailsView", typeof(TechGroupDetailsViewModel), new object[] { new TechGroupDetailsViewParameters { GroupName = "Group", AddNew = true } }),
+            ("ManageTechMapView", typeof(ManageTechMapViewModel), new object[] { new SelectedTechMarker(), DateTime.Today.ToString(), "100", "E1", TechMapNavigatedFrom.DispatchDetails }),
+            ("ManageScheduleDispatchMapView", typeof(ManageScheduleDispatchMapViewModel), new object[] { new DispatchMobileAddModel() }),
+        };
+
+        [Fact]
+        public async Task EveryPageKeyOpensItsPageBoundToItsViewModel()
+        {
+            // No server is reached: the server calls the pages start fail fast on a closed loopback port.
+            Environment.SetEnvironmentVariable("RENBEDOR_MIDDLETIER_URL", "http://127.0.0.1:9/MiddleTier130000.ashx");
+            Environment.SetEnvironmentVariable("ALVERIX_GATEWAY_URL", "http://127.0.0.1:9");
+            Environment.SetEnvironmentVariable("XAMARIN_ESSENTIALS_PREFERENCES", Path.Combine(Path.GetTempPath(), "renbedor-app-tests", "preferences.json"));
+            Forms.Init(null, null);
+            new RENBEDOR.Mobile.Tech.App();
+            SpinWait.SpinUntil(() => Globals.MobileDispatches != null && Globals.MobileSettings != null, 10000);
+
+            // One downloaded dispatch with a quote, a payment, a sale line and a piece of equipment.
+            var dispatch = new MobileDispatch { Dispatch = "100", Ctr = "1", CustNo = C, LocNo = L };
+            var sale = new SaleEntry { Part = "P1", Quan = 1, Price = 10 };
+            dispatch.Sales.Add(sale);
+            var payment = dispatch.GetCashPayment();
+            var equipment = new EquipmentEntry();
+            dispatch.Equipment.Add(equipment);
+            dispatch.Quotes.Add(new MobileQuote { Invoice = Q });
+            Globals.MobileDispatches.Dispatches.Clear();
+            Globals.MobileDispatches.Dispatches.Add(dispatch);
+            Globals.SetCurrentCustomerLocationContact(new CustomerLocationContactModel());
+            // What the callers load before opening customer and history pages.
+            var customer = new CustomerModel { CustNo = C };
+            customer.Locations.Add(new CustomerLocationModel { LocNo = L });
+            Globals.MobileDispatches.CurrentCustomer = new CustomerLocationBundleModel { Customer = customer };
+            Globals.MobileDispatches.CurrentDispatchHistoryRecord = new DispatchModel
+            {
+                DispatchNo = "100",
+                Tasks = new List<DispatchTaskModel> { new DispatchTaskModel { EntryID = "E1" } }
+            };
+            Globals.MobileSettings.StatusCodes.Add(new StatusCode { Name = "Working" });
+
+            // What the history list loads before it opens an invoice or a quote.
+            var before = new Dictionary<string, Action>
+            {
+                ["HistoryInvoiceDetailsView"] = () => Globals.SetCurrentInvoicingBase(new MobileInvoice { Invoice = "I1" }),
+                ["HistoryQuoteDetailsView"] = () => Globals.SetCurrentInvoicingBase(new MobileQuote { Invoice = Q }),
+            };
+
+            var navigation = IoCContainer.Resolve<INavigationService>();
+            var failures = new List<string>();
+            foreach (var (key, vm, args) in Keys(payment.ListID, sale.ListID, equipment.ListID))
+            {
+                try
+                {
+                    if (before.TryGetValue(key, out var prepare))
+                        prepare();
+                    if (args == null)
+                        await navigation.SwapMainDetailsPage(key);
+                    else
+                        await navigation.NavigateToAsync(key, args);
+                    var page = navigation.GetCurrentPage();
+                    if (page?.BindingContext?.GetType() != vm)
+                        failures.Add($"{key}: bound to {page?.BindingContext?.GetType().Name ?? "nothing"}");
+                    // App restores a sleeping page from its bundle by this key.
+                    else if (!(page is IContentPage sleeping) || sleeping.OnSleep().PageKey != key)
+                        failures.Add($"{key}: sleeps under another key");
+                }
+                catch (Exception e)
+                {
+                    failures.Add($"{key}: {e.GetBaseException().GetType().Name} {e.GetBaseException().Message}");
+                }
+            }
+            Assert.True(failures.Count == 0, string.Join("\n", failures));
+        }
+    }
+}
