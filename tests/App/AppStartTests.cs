@@ -70,12 +70,14 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             var dispatches = new MobileDispatches();
             var dispatch = new MobileDispatch { Dispatch = "100", Ctr = "1", UnsentNotes = "arrived" };
             dispatch.Sales.Add(new SaleEntry { Part = "P1", Quan = 2, Price = 10 });
+            dispatch.Quotes.Add(new MobileQuote { Invoice = "Q1" });
             dispatches.Dispatches.Add(dispatch);
             await DataStore.SaveMobileDispatchesAsync(dispatches);
 
             var kept = (await DataStore.LoadMobileDispatches()).FindDispatch("100:1");
             Assert.Equal("arrived", kept.UnsentNotes);
             Assert.Equal("P1", Assert.Single(kept.Sales).Part);
+            Assert.Equal("Q1", Assert.Single(kept.Quotes).Invoice);
 
             await DataStore.PurgeAsync();
             Assert.Null(await DataStore.LoadMobileDispatches());

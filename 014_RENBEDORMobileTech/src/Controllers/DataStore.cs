@@ -22,9 +22,10 @@ namespace RENBEDOR.Mobile.Tech.Controllers
 
         static readonly object gate = new object();
 
+        // Collections the models expose without a setter (a dispatch's quotes, equipment, status
+        // entries...) are filled in place.
         static readonly JsonSerializerSettings settings = new JsonSerializerSettings
         {
-            ObjectCreationHandling = ObjectCreationHandling.Replace,
             ReferenceLoopHandling = ReferenceLoopHandling.Ignore,
         };
 
