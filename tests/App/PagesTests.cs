@@ -22,7 +22,6 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         // view model each page binds.
         static IEnumerable<(string key, Type vm, object[] args)> Keys(Guid payment, Guid sale, Guid equipment) => new (string, Type, object[])[]
         {
-            ("LoginView", typeof(LoginViewModel), new object[0]),
             ("DispatchListView", typeof(DispatchListViewModel), null),
             ("CustomersView", typeof(CustomersViewModel), null),
             ("SettingsView", typeof(SettingsViewModel), null),
@@ -80,6 +79,8 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             ("TechGroupDetailsView", typeof(TechGroupDetailsViewModel), new object[] { new TechGroupDetailsViewParameters { GroupName = "Group", AddNew = true } }),
             ("ManageTechMapView", typeof(ManageTechMapViewModel), new object[] { new SelectedTechMarker(), DateTime.Today.ToString(), "100", "E1", TechMapNavigatedFrom.DispatchDetails }),
             ("ManageScheduleDispatchMapView", typeof(ManageScheduleDispatchMapViewModel), new object[] { new DispatchMobileAddModel() }),
+            // Last: the login page opens over the whole shell.
+            ("LoginView", typeof(LoginViewModel), new object[0]),
         };
 
         [Fact]

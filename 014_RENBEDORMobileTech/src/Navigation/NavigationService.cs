@@ -53,7 +53,12 @@ namespace RENBEDOR.Mobile.Tech.Navigation
         public async Task NavigateToAsync(string pageKey, params object[] parameters)
         {
             var page = CreatePage(pageKey, parameters);
-            await Navigation.PushAsync(page);
+            // The login page covers the whole shell, menu included; when it closes MainPage returns to view and
+            // rebuilds its menu for the user who signed in (a manager's Manager entry).
+            if (pageKey == "LoginView")
+                await Navigation.PushModalAsync(page);
+            else
+                await Navigation.PushAsync(page);
         }
 
         public async Task CloseAsync()
