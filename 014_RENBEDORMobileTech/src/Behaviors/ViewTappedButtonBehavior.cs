@@ -46,7 +46,8 @@ namespace RENBEDOR.Mobile.Tech.Behaviors
             view = bindable;
             tap = new TapGestureRecognizer();
             tap.Tapped += OnTapped;
-            bindable.GestureRecognizers.Add(tap);
+            // A button takes the touch itself: its click is the tap.
+            if (bindable is Button button) button.Clicked += OnTapped; else bindable.GestureRecognizers.Add(tap);
             BindingContext = bindable.BindingContext;
             bindable.BindingContextChanged += OnViewBindingContextChanged;
         }
@@ -55,6 +56,7 @@ namespace RENBEDOR.Mobile.Tech.Behaviors
         {
             bindable.GestureRecognizers.Remove(tap);
             tap.Tapped -= OnTapped;
+            if (bindable is Button button) button.Clicked -= OnTapped;
             bindable.BindingContextChanged -= OnViewBindingContextChanged;
             view = null;
             base.OnDetachingFrom(bindable);
