@@ -20,11 +20,21 @@ namespace Android.App
 		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState) { }
 		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data) { }
 
-		/// <summary>No other activity runs here: the request is printed and answered as canceled.</summary>
+		/// <summary>No other activity runs here: the request is printed and answered as canceled. Only the camera
+		/// and the picture picker answer, when ANDROID_HOST_PICTURE names a picture file: the camera writes it to the
+		/// output the intent names, the picker hands back its URI.</summary>
 		public virtual void StartActivityForResult (Android.Content.Intent intent, int requestCode)
 		{
 			StartActivity (intent);
-			OnActivityResult (requestCode, Result.Canceled, null);
+			var picture = System.Environment.GetEnvironmentVariable ("ANDROID_HOST_PICTURE");
+			if (File.Exists (picture) && intent.Action == Android.Provider.MediaStore.ActionImageCapture
+				&& intent.GetExtra (Android.Provider.MediaStore.ExtraOutput) is Android.Net.Uri output) {
+				File.Copy (picture, output.LocalPath, true);
+				OnActivityResult (requestCode, Result.Ok, null);
+			} else if (File.Exists (picture) && intent.Action == Android.Content.Intent.ActionPick)
+				OnActivityResult (requestCode, Result.Ok, new Android.Content.Intent (intent.Action, Android.Net.Uri.FromFile (new Java.IO.File (picture))));
+			else
+				OnActivityResult (requestCode, Result.Canceled, null);
 		}
 	}
 
@@ -190,6 +200,7 @@ namespace Android.Content
 		public Intent SetFlags (ActivityFlags flags) { Flags = flags; return this; }
 		public Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
 		public Intent PutExtra (string name, Android.OS.IParcelable value) { extras [name] = value; return this; }
+		internal object GetExtra (string name) => extras.TryGetValue (name, out var value) ? value : null;
 
 		public override string ToString () => Action + (Data != null ? " " + Data : "") + (Type != null ? " (" + Type + ")" : "");
 	}
