@@ -92,8 +92,8 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                             return;
                         }
 
-                        // Opens the scanner as soon as the page starts.
-                        ScanBarcodeCommand.Execute(null);
+                        // Opens the scanner once the page is shown, so the scanner comes over it.
+                        Device.BeginInvokeOnMainThread(() => ScanBarcodeCommand.Execute(null));
                     }
                     catch (Exception ex)
                     {

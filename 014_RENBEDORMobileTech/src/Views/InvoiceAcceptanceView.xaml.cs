@@ -250,6 +250,10 @@ namespace RENBEDOR.Mobile.Tech.Views
                 Content = mainLayout
             };
             Content = MainScrollView;
+            // The item template finds MainScrollView by name, as an x:Name would register it.
+            var names = new Xamarin.Forms.Internals.NameScope();
+            Xamarin.Forms.Internals.NameScope.SetNameScope(this, names);
+            ((Xamarin.Forms.Internals.INameScope)names).RegisterName("MainScrollView", MainScrollView);
         }
 
         private static Label CreateColumnHeader(string text, int column, double fontSize)

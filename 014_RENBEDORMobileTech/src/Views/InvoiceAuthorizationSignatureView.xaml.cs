@@ -14,6 +14,7 @@ namespace RENBEDOR.Mobile.Tech.Views
         public InvoiceAuthorizationSignatureView(string dispatchId, string quoteId)
         {
             InitializeComponent();
+            CaptureSignature();
             viewModel = new InvoiceAuthorizationSignatureViewModel();
             viewModel.Init(dispatchId, quoteId);
             viewModel.Start();
@@ -23,10 +24,23 @@ namespace RENBEDOR.Mobile.Tech.Views
         public InvoiceAuthorizationSignatureView(SaveStateBundle saveStateBundle) : base(saveStateBundle)
         {
             InitializeComponent();
+            CaptureSignature();
             viewModel = new InvoiceAuthorizationSignatureViewModel();
             viewModel.ReloadFromBundle(saveStateBundle);
             viewModel.Start();
             BindingContext = viewModel;
+        }
+
+        // The customer signs by drawing on the signature view; Accept saves the strokes the view model holds.
+        void CaptureSignature()
+        {
+            Signature.Capture();
+            Signature.StrokeCompleted += (sender, e) =>
+            {
+                viewModel.Strokes = Signature.Strokes;
+                viewModel.Height = Signature.Height;
+                viewModel.Width = Signature.Width;
+            };
         }
 
         public SaveStateBundle OnSleep()

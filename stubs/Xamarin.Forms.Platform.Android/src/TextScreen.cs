@@ -1,7 +1,7 @@
 // Stand-in for the Android screen: shows the current page as numbered lines (title, toolbar items, and in tree
 // order each visible Label, Entry/Editor, Button, Switch/CheckBox, Picker/DatePicker and list rows) and reads one
 // command a line: tap N, type N text, pick N row, back, menu, quit. Alerts, action sheets and prompts print and
-// read their answer. No layout and no colours.
+// read their answer. A view that takes pans (draw: N) gets a short drag when tapped. No layout and no colours.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -231,6 +231,8 @@ namespace Xamarin.Forms.Platform.Android
 			case ItemsView itemsView:
 				Add (text, itemsView, "list:", indent);
 				ItemsRows (text, itemsView, indent + "    ");
+				if ((itemsView as StructuredItemsView)?.Footer is View footer)
+					Walk (text, footer, indent, null);
 				break;
 			case RefreshView refreshView:
 				Add (text, refreshView, "refresh", indent);
@@ -240,6 +242,8 @@ namespace Xamarin.Forms.Platform.Android
 				Children (text, element, indent, rowText);
 				if (targets.Count == before && HasTap (element))
 					Add (text, element, "tap: " + Name (element), indent);
+				else if (targets.Count == before && HasPan (element))
+					Add (text, element, "draw: " + Name (element), indent);
 				break;
 			}
 		}
@@ -345,6 +349,7 @@ namespace Xamarin.Forms.Platform.Android
 			element.GetType ().Name;
 
 		static bool HasTap (Element element) => element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer> ().Any ();
+		static bool HasPan (Element element) => element is View view && view.GestureRecognizers.OfType<PanGestureRecognizer> ().Any ();
 
 		// ---- commands ------------------------------------------------------------------------------------------
 
@@ -423,6 +428,16 @@ namespace Xamarin.Forms.Platform.Android
 				if (HasTap (element)) {
 					foreach (var recognizer in ((View) element).GestureRecognizers.OfType<TapGestureRecognizer> ().ToList ())
 						recognizer.SendTapped ((View) element);
+					return;
+				}
+				if (HasPan (element)) {
+					// A view that takes pans gets a short zigzag drag from the touch-down point.
+					foreach (IPanGestureController pan in ((View) element).GestureRecognizers.OfType<PanGestureRecognizer> ().ToList ()) {
+						pan.SendPanStarted (element, 1);
+						for (int i = 1; i <= 6; i++)
+							pan.SendPan (element, i * 15, i % 2 == 0 ? 10 : -10, 1);
+						pan.SendPanCompleted (element, 1);
+					}
 					return;
 				}
 				var command = element.GetType ().GetProperty ("Command")?.GetValue (element) as ICommand;
