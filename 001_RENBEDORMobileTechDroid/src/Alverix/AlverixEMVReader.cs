@@ -93,6 +93,8 @@ namespace RENBEDOR.Mobile.Tech.Droid.Alverix
 			catch(Exception ex)
 			{
 				Microsoft.AppCenter.Crashes.Crashes.TrackError(ex);   
+				// No reader from the SDK (none attached): the screen says so instead of waiting on "Connecting".
+				_feedback?.Invoke(new RENBEDOR.Mobile.Tech.Alverix.CardReaderStatusArgs(RENBEDOR.Mobile.Tech.Alverix.CardReaderStatusArgs.CardReaderStatus.Error, "Card reader is not available"));
 			}
 		}
 

@@ -56,6 +56,9 @@ namespace RENBEDOR.Mobile.Tech.Droid.Alverix
                 _magReader.SetXMLFileNameWithPath(xmlPath);
                 _magReader.LoadingConfigurationXMLFile(true);
                 var result = _magReader.Connect();
+                // Connect fails with no reader attached: the screen says so instead of waiting on "Connecting".
+                if (!result)
+                    _feedback?.Invoke(new CardReaderStatusArgs(CardReaderStatusArgs.CardReaderStatus.Error, "Card reader is not available"));
             }
             catch (Exception ex)
             {

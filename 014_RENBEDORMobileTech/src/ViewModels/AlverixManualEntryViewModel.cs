@@ -92,6 +92,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 		// The public key is substituted before the host swap, and a key ending in "4adc" points
 		// the page at the sandbox host instead of the live one.
 		sHTML = sHTML.Replace("[HPPPublicKey]", CTransaction.HPPPublicKey);
+		sHTML = sHTML.Replace("https://hpp.alverix.net", Environment.GetEnvironmentVariable("ALVERIX_GATEWAY_URL") ?? "https://hpp.alverix.net");
 		if( ! string.IsNullOrEmpty(CTransaction.HPPPublicKey) && CTransaction.HPPPublicKey.EndsWith("4adc"))
 			sHTML = sHTML.Replace("hpp.alverix.net", "hpp-sb.alverix.net");
 

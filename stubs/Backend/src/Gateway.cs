@@ -1,8 +1,10 @@
 // Stand-in for the Alverix card and ACH gateway (a billing service): it authorizes a well-formed transaction
 // (api-key header, JSON body with an amount) with a new id, declines one without an amount, and GET returns what POST stored.
+// Its hosted payment page (POST /payment) charges a card form the same way (the form's public key stands for the api-key).
 using System;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
@@ -26,6 +28,7 @@ namespace Backend
                         : Error(400, "Transaction not found");
             });
             app.MapPost("/rest/v2/ach/transactions", (HttpRequest r) => Ach(r, store));
+            app.MapPost("/payment", async (HttpRequest r) => HostedPage(await r.ReadFormAsync(), store));
             app.MapGet("/rest/v2/ach/transactions", (HttpRequest r) =>
             {
                 string po = r.Query["purchase-order"];
@@ -46,11 +49,13 @@ namespace Backend
                 var o = JsonNode.Parse(await new StreamReader(r.Body).ReadToEndAsync()) as JsonObject;
                 if (o == null) return (null, Error(400, "Request body is not a JSON object"));
                 var n = new JsonObject();
-                foreach (var kv in o) n[kv.Key.Replace("-", "").Replace("_", "").ToLowerInvariant()] = kv.Value?.DeepClone();
+                foreach (var kv in o) n[Key(kv.Key)] = kv.Value?.DeepClone();
                 return (n, null);
             }
             catch (JsonException e) { return (null, Error(400, "Malformed JSON: " + e.Message)); }
         }
+
+        static string Key(string name) => name.Replace("-", "").Replace("_", "").ToLowerInvariant();
 
         static string S(JsonObject o, string key) => o[key] is JsonValue v ? v.ToString() : "";
 
@@ -59,8 +64,25 @@ namespace Backend
             var (q, error) = await Read(r);
             if (error != null) return error;
             if (emv && string.IsNullOrWhiteSpace(r.Headers["mobilejwt"])) return Error(401, "Missing mobilejwt");
+            return Text(Charge(q, store));
+        }
+
+        /// <summary>The hosted payment page: the posted card form is charged, and the browser is sent back to the form's
+        /// return-url with ?result=(the reply as base64 JSON), or ?cancel=true.</summary>
+        static IResult HostedPage(IFormCollection form, Store store)
+        {
+            string back = form["return-url"];
+            if (form["cancel"] == "true") return Results.Redirect(back + "?cancel=true");
+            var q = new JsonObject();
+            foreach (var kv in form) q[Key(kv.Key)] = kv.Value.ToString();
+            JsonObject reply = S(q, "publickey").Trim() == "" ? ErrorReply(401, "Missing public key") : Charge(q, store);
+            return Results.Redirect(back + "?result=" + Convert.ToBase64String(Encoding.UTF8.GetBytes(reply.ToJsonString())).TrimEnd('='));
+        }
+
+        static JsonObject Charge(JsonObject q, Store store)
+        {
             double amount = Store.Num(S(q, "amount"));
-            if (amount <= 0) return Declined(400, "Declined: no amount");
+            if (amount <= 0) return DeclinedReply(400, "Declined: no amount");
             lock (store)
             {
                 // The card number comes from a saved token, or from the digits of the card / track data sent.
@@ -78,14 +100,13 @@ namespace Backend
                     ["order-id"] = S(q, "orderid"), ["purchase-order"] = S(q, "purchaseorder"), ["customer-id"] = S(q, "customerid"),
                     ["description"] = S(q, "description"), ["card"] = new string('X', 12) + last4, ["last-four"] = last4, ["card-type"] = type,
                     ["exp-date"] = exp, ["software-type"] = S(q, "softwaretypeversion"), ["card-number"] = digits,
-                    ["billing"] = new JsonObject { ["first-name"] = "", ["last-name"] = "", ["zip"] = "" },
+                    ["billing"] = new JsonObject { ["first-name"] = S(q, "firstname"), ["last-name"] = S(q, "lastname"), ["zip"] = S(q, "zip") },
                 };
                 if (S(q, "createtoken").Equals("true", StringComparison.OrdinalIgnoreCase)) t["token-id"] = "TK" + id;
                 store.Transactions[id] = t;
                 Console.WriteLine($"[alverix] sale {id} {t["amount"]} {type} {t["card"]} order {t["order-id"]}");
-                var reply = Reply(200, new JsonObject { ["payloadType"] = "transaction", ["transaction"] = Public(t) },
+                return Envelope(200, new JsonObject { ["payloadType"] = "transaction", ["transaction"] = Public(t) },
                     t["token-id"] == null ? null : new JsonArray(new JsonObject { ["rel"] = "token", ["href"] = "/rest/v2/tokens/TK" + id, ["id"] = "TK" + id }));
-                return reply;
             }
         }
 
@@ -121,18 +142,26 @@ namespace Backend
             return c;
         }
 
-        static IResult Reply(int code, JsonObject payload, JsonArray links = null, string status = "success")
+        static JsonObject Envelope(int code, JsonObject payload, JsonArray links = null, string status = "success")
         {
             var o = new JsonObject { ["code"] = code, ["status"] = status, ["exchange-id"] = Guid.NewGuid().ToString(), ["payload"] = payload };
             if (links != null) o["links"] = links;
-            return Results.Text(o.ToJsonString(), "application/json");
+            return o;
         }
 
-        static IResult Error(int code, string message) =>
-            Reply(code, new JsonObject { ["payloadType"] = "error", ["error"] = new JsonObject { ["error-message"] = message, ["result-code"] = code.ToString() } }, null, "error");
+        static IResult Text(JsonObject o) => Results.Text(o.ToJsonString(), "application/json");
 
-        static IResult Declined(int code, string message) =>
-            Reply(code, new JsonObject
+        static IResult Reply(int code, JsonObject payload, JsonArray links = null, string status = "success") => Text(Envelope(code, payload, links, status));
+
+        static IResult Error(int code, string message) => Text(ErrorReply(code, message));
+
+        static JsonObject ErrorReply(int code, string message) =>
+            Envelope(code, new JsonObject { ["payloadType"] = "error", ["error"] = new JsonObject { ["error-message"] = message, ["result-code"] = code.ToString() } }, null, "error");
+
+        static IResult Declined(int code, string message) => Text(DeclinedReply(code, message));
+
+        static JsonObject DeclinedReply(int code, string message) =>
+            Envelope(code, new JsonObject
             {
                 ["payloadType"] = "transaction",
                 ["transaction"] = new JsonObject { ["result"] = "DECLINED", ["result-code"] = "05", ["display-message"] = message },
