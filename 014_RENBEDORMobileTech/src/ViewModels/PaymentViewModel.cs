@@ -45,8 +45,8 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
         }
 
         /// <summary>
-        /// Totals are recalculated each time the view appears, so edits made in PaymentDetailsView
-        /// show up after returning.
+        /// Totals are recalculated and the payments read again each time the view appears, so edits
+        /// made in PaymentDetailsView show up after returning.
         /// </summary>
         public override ICommand OnAppearCommand => new RelayCommand(() =>
         {
@@ -54,6 +54,9 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             {
                 Model.CalculateSalesTotals();
                 Model.RaiseTotalsChanged();
+                RaisePropertyChanged(nameof(CashPayment));
+                RaisePropertyChanged(nameof(CheckPayment));
+                RaisePropertyChanged(nameof(CreditPayment));
             }
         });
 
