@@ -38,7 +38,9 @@ namespace RENBEDOR.Mobile.Tech.Views
 
         private void AddToolbarItems()
         {
-            ToolbarItems.Add(new ToolbarItem { Text = "Edit", Order = ToolbarItemOrder.Primary, Command = viewModel.EditEquipmentCommand });
+            // Only equipment the page may edit (a dispatch's) offers Edit.
+            if (viewModel.EditableMode)
+                ToolbarItems.Add(new ToolbarItem { Text = "Edit", Order = ToolbarItemOrder.Primary, Command = viewModel.EditEquipmentCommand });
         }
     }
 }

@@ -22,6 +22,9 @@ namespace Backend
         {
             XElement m = Obj(name, src, HeaderFields);
             m.AddFirst(new XElement("Invoice", A(src, "No")));
+            // The stored record's date is the client's PromDate/PromTime.
+            if (A(src, "PromDate") == "" && Date(A(src, "Date")) is DateTime when)
+                m.Add(new XElement("PromDate", when.ToString("MM/dd/yyyy", Inv)), new XElement("PromTime", when.ToString("h:mm tt", Inv)));
             m.Add(new XElement("InvoiceReadOnly", name == "MobileInvoice" ? "true" : "false"), Sales(src), Taxes(src, S.Location(A(src, "CustNo"), A(src, "LocNo"))));
             return m;
         }
