@@ -63,8 +63,6 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
 			Environment.SetEnvironmentVariable("XAMARIN_ESSENTIALS_PREFERENCES", Path.Combine(device, "preferences.json"));
 			// A new process holds no sign-in until the app loads the device's own (the last session's stays in memory here).
 			global::NorlaVo.RestControllers.RestBaseController.Credentials = null;
-			// A new process starts signed out: no credentials kept from an earlier session of this test process.
-			NorlaVo.RestControllers.RestBaseController.Credentials = null;
 			ui = new Thread(() => AndroidHost.Program.Start(Screen, Screen.Output));
 			ui.Start();
 			Screen.WaitFor("entry (Server ID)");
