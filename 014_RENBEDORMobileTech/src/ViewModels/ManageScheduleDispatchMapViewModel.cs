@@ -119,6 +119,9 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 
                         this.TempDispatch.Customer = this.Model;
                         this.TempDispatch.CustNo = this.Model.CustNo;
+                        // The draft job stands at the chosen location: its address is geocoded as the map's target.
+                        this.LocationModel = this.Model.Locations.FirstOrDefault(l => l.LocNo == this._parameters.LocNo);
+                        this.TempDispatch.ServiceLocation = new GeoLocationModel { Name = this.LocationModel?.Name, Address = this.LocationModel?.Address };
 
                         var dispatchTask = new DispatchTaskModel();
                         if (!string.IsNullOrEmpty(this._parameters.Task))

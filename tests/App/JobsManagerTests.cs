@@ -1,0 +1,146 @@
+using System;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace RENBEDOR.Mobile.Tech.Tests.App
+{
+    /// <summary>J23-J30 through the text screen: timesheet, settings and log out, feedback, and the manager's board, tech groups,
+    /// dispatch details and edit, maps and new dispatches.</summary>
+    [Collection("App")]
+    public class JobsManagerTests
+    {
+        /// <summary>Sends a line and waits for text printed after it; gives the screen that shows it.</summary>
+        static string After(AppSession app, Action act, string text)
+        {
+            int from = app.Screen.Text.Length;
+            act();
+            Assert.True(SpinWait.SpinUntil(() => app.Screen.Text.Substring(from).Contains(text), 30000), "never shown: " + text + "\n" + app.Screen.Text.Substring(from));
+            var all = app.Screen.Text;
+            return all.Substring(all.LastIndexOf("== ", all.IndexOf(text, from), StringComparison.Ordinal));
+        }
+
+        /// <summary>Opens a menu entry the way a user does: the menu, then its row.</summary>
+        static string Open(AppSession app, string entry, string shows)
+        {
+            var menu = After(app, () => app.Screen.Send("menu"), "== Menu ==");
+            var row = Regex.Match(menu, @"(\d+)\) " + entry + @"\n").Groups[1].Value;
+            Assert.True(row != "", entry + " is not in the menu\n" + menu);
+            return After(app, () => app.Screen.Do("pick", "list:", row), shows);
+        }
+
+        static string Board(AppSession app)
+        {
+            app.SignIn("mboss", "boss2");
+            return Open(app, "Manager", "Riverside Diner - REPAIR (ONSITE)");
+        }
+
+        [Fact]
+        public void J23_TimesheetShowsTheTechsClockedHoursByWeek()
+        {
+            using var app = new AppSession();
+            app.SignIn();
+            var sheet = Open(app, "Timesheet", "100103");
+            // 100103: en route 07:10, on site 07:35 until the next status change (100102 en route 10:40).
+            Assert.Contains("100103 | 07:10 | 07:35 | 0.42", sheet);
+            Assert.Contains("100103 | 07:35 | 10:40 | 3.08", sheet);
+        }
+
+        [Fact]
+        public void J24_SettingsAreSavedAndLoggingOutLetsAManagerSignIn()
+        {
+            using var app = new AppSession();
+            app.SignIn();
+            Open(app, "Settings", "button: Log out");
+            app.Screen.Do("tap", "switch: off");
+            After(app, () => app.Screen.Do("tap", "button: Save"), "== Dispatches ==");
+            Assert.Contains("switch: on", Open(app, "Settings", "button: Log out"));
+
+            After(app, () => app.Screen.Do("tap", "button: Log out"), "entry (Server ID)");
+            Assert.False(Globals.HasCredentials());
+            // The menu is rebuilt for the next user when the login page closes: the manager's entry.
+            var board = Board(app);
+            Assert.StartsWith("== Manager ==", board);
+        }
+
+        [Fact]
+        public void J25_FeedbackReachesTheFeedbackService()
+        {
+            using var app = new AppSession();
+            app.SignIn();
+            Open(app, "Submit Feedback", "button: Submit");
+            app.Screen.Do("type", "entry (Email)", "jane@example.com");
+            app.Screen.Do("type", "editor (Feedback)", "Bigger buttons please");
+            After(app, () => app.Screen.Do("tap", "button: Submit"), "Feedback submitted");
+            app.Screen.Send("OK");
+            var sent = app.Backend.Store.All("Feedback").Single();
+            Assert.Equal(("T01", "jane@example.com"), (Backend.Store.A(sent, "TechNo"), Backend.Store.A(sent, "Email")));
+            Assert.EndsWith("Bigger buttons please", sent.Value);
+        }
+
+        [Fact]
+        public void J26_TheBoardShowsEachTechsDayPageByPage()
+        {
+            using var app = new AppSession();
+            var board = Board(app);
+            Assert.Contains("Jane Doe", board);
+            Assert.Contains("Smith Residence - INSTALL (HOLD)", board);
+            var next = After(app, () => app.Screen.Do("tap", "button: Next techs"), "Acme Warehouse - REPAIR (ONSITE)");
+            Assert.Contains("Mark Boss", next);
+            Assert.DoesNotContain("Riverside Diner", next);
+        }
+
+        [Fact]
+        public void J27_ATechGroupNarrowsTheBoard()
+        {
+            using var app = new AppSession();
+            Board(app);
+            After(app, () => app.Screen.Do("tap", "button: Tech groups"), "button: Add group");
+            After(app, () => app.Screen.Do("tap", "button: Add group"), "Mark Boss");
+            app.Screen.Do("type", "entry (Group name)", "Field");
+            app.Screen.Do("tap", "switch: off");
+            After(app, () => app.Screen.Do("tap", "button: Save"), "2) Field");
+            After(app, () => app.Screen.Do("pick", "list:", "2"), "label: Field");
+            After(app, () => app.Screen.Do("tap", "button: Next techs"), "== Manager ==");
+            Thread.Sleep(2000);
+            var last = app.Screen.Text.Substring(app.Screen.Text.LastIndexOf("== Manager ==", StringComparison.Ordinal));
+            Assert.Contains("Jane Doe", last);
+            Assert.DoesNotContain("Mark Boss", last);
+        }
+
+        [Fact]
+        public void J28_AManagerReassignsAndReschedulesADispatch()
+        {
+            using var app = new AppSession();
+            Board(app);
+            After(app, () => app.Screen.Do("tap", "button: Riverside Diner - REPAIR"), "label: Cooler at 48F.");
+            After(app, () => app.Screen.Do("tap", "button: Edit"), "button: Update Dispatch");
+            app.Screen.Do("pick", "picker:", "2");
+            app.Screen.Do("type", "time:", "15:45");
+            var details = After(app, () => app.Screen.Do("tap", "button: Update Dispatch"), "label: Mark Boss");
+            Assert.Contains("label: 15:45", details);
+            var line = app.Backend.Store.Line(app.Backend.Store.Dispatch("100103"), "1");
+            Assert.Equal("T02", Backend.Store.A(line, "Tech"));
+            Assert.EndsWith("T15:45:00", Backend.Store.A(line, "Scheduled"));
+        }
+
+        [Fact]
+        public void J30_AManagerAddsADispatchForACustomer()
+        {
+            using var app = new AppSession();
+            Board(app);
+            After(app, () => app.Screen.Do("tap", "button: Add dispatch"), "button: Create dispatch");
+            After(app, () => app.Screen.Do("tap", "button: Select customer"), "== Customers ==");
+            app.Screen.Do("type", "entry (Name", "Acme");
+            After(app, () => app.Screen.Do("tap", "button: Search"), "C1002");
+            After(app, () => app.Screen.Do("pick", "list:", "1"), "button: Select customer");
+            After(app, () => app.Screen.Do("tap", "button: Select customer"), "label: Acme HQ");
+            app.Screen.Do("type", "entry (PO)", "PO-9");
+            After(app, () => app.Screen.Do("tap", "button: Create dispatch"), "== Manager ==");
+            var added = app.Backend.Store.Dispatch("100107");
+            Assert.Equal(("C1002", "1", "PO-9", "T02"), (Backend.Store.A(added, "CustNo"), Backend.Store.A(added, "LocNo"), Backend.Store.A(added, "PO"),
+                Backend.Store.A(added.Element("Line"), "Tech")));
+        }
+    }
+}
