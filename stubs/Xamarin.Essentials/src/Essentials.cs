@@ -12,6 +12,7 @@ namespace Xamarin.Essentials
     {
         static readonly object gate = new object();
         static Dictionary<string, string> values;
+        static string valuesPath;
 
         // File holding the preferences; XAMARIN_ESSENTIALS_PREFERENCES overrides it (tests use their own file).
         public static string FilePath =>
@@ -22,8 +23,9 @@ namespace Xamarin.Essentials
         {
             get
             {
-                if (values == null)
-                    values = File.Exists(FilePath)
+                // Read again when the file changes (a test's new device).
+                if (values == null || valuesPath != FilePath)
+                    values = File.Exists(valuesPath = FilePath)
                         ? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(FilePath)) ?? new Dictionary<string, string>()
                         : new Dictionary<string, string>();
                 return values;
