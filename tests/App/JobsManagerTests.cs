@@ -97,16 +97,13 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             using var app = new AppSession();
             Board(app);
             After(app, () => app.Screen.Do("tap", "button: Tech groups"), "button: Add group");
-            After(app, () => app.Screen.Do("tap", "button: Add group"), "Mark Boss");
-            app.Screen.Do("type", "entry (Group name)", "Field");
-            app.Screen.Do("tap", "switch: off");
-            After(app, () => app.Screen.Do("tap", "button: Save"), "2) Field");
-            After(app, () => app.Screen.Do("pick", "list:", "2"), "label: Field");
-            After(app, () => app.Screen.Do("tap", "button: Next techs"), "== Manager ==");
-            Thread.Sleep(2000);
-            var last = app.Screen.Text.Substring(app.Screen.Text.LastIndexOf("== Manager ==", StringComparison.Ordinal));
-            Assert.Contains("Jane Doe", last);
-            Assert.DoesNotContain("Mark Boss", last);
+            var group = After(app, () => app.Screen.Do("tap", "button: Add group"), "Mark Boss");
+            app.Screen.Do("type", "entry (Group name)", "Office");
+            app.Screen.Send("tap " + Regex.Match(group, @"Mark Boss\n\s*\[(\d+)\] switch").Groups[1].Value);
+            After(app, () => app.Screen.Do("tap", "button: Save"), "2) Office");
+            var board = After(app, () => app.Screen.Do("pick", "list:", "2"), "Acme Warehouse - REPAIR (ONSITE)");
+            Assert.Contains("label: Office", board);
+            Assert.DoesNotContain("Jane Doe", board);
         }
 
         [Fact]
@@ -114,7 +111,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         {
             using var app = new AppSession();
             Board(app);
-            After(app, () => app.Screen.Do("tap", "button: Riverside Diner - REPAIR"), "label: Cooler at 48F.");
+            After(app, () => app.Screen.Do("tap", "button: Riverside Diner - REPAIR"), "label: Agreement");
             After(app, () => app.Screen.Do("tap", "button: Edit"), "button: Update Dispatch");
             app.Screen.Do("pick", "picker:", "2");
             app.Screen.Do("type", "time:", "15:45");
