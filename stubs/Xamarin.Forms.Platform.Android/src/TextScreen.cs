@@ -231,8 +231,12 @@ namespace Xamarin.Forms.Platform.Android
 			case ItemsView itemsView:
 				Add (text, itemsView, "list:", indent);
 				ItemsRows (text, itemsView, indent + "    ");
-				if ((itemsView as StructuredItemsView)?.Footer is View footer)
+				if ((itemsView as StructuredItemsView)?.Footer is View footer) {
+					// As the renderer realizes it, the footer is the list's logical child (its binding context).
+					if (footer.Parent == null)
+						itemsView.AddLogicalChild (footer);
 					Walk (text, footer, indent, null);
+				}
 				break;
 			case RefreshView refreshView:
 				Add (text, refreshView, "refresh", indent);
