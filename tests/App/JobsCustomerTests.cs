@@ -1,0 +1,132 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using RENBEDOR.Mobile.Tech.ViewModels;
+using Xunit;
+
+namespace RENBEDOR.Mobile.Tech.Tests.App
+{
+    /// <summary>J18 equipment, J19 agreements, J20 documents and photos, J21 customers, J22 service history,
+    /// through the text screen against the back end.</summary>
+    [Collection("App")]
+    public class JobsCustomerTests
+    {
+        static string Last(Screen screen) { var all = screen.Text; return all.Substring(all.LastIndexOf("\n== ", StringComparison.Ordinal) + 1); }
+
+        /// <summary>Acts, then waits until the last screen shows text; gives that screen.</summary>
+        static string Step(Screen screen, Action act, string text)
+        {
+            act();
+            Assert.True(SpinWait.SpinUntil(() => Last(screen).Contains(text), 30000), "never shown: " + text + "\n" + screen.Text);
+            return Last(screen);
+        }
+
+        /// <summary>Signs in and opens the Smith dispatch (100101), then the page behind one of its buttons.</summary>
+        static Screen OpenFromDispatch(AppSession app, string button, string shows)
+        {
+            var screen = app.Screen;
+            app.SignIn();
+            Step(screen, () => { }, "Smith Residence");
+            var list = Autofac.ResolutionExtensions.Resolve<DispatchListViewModel>(RENBEDOR.Mobile.Tech.App.Container);
+            Assert.True(SpinWait.SpinUntil(() => !list.IsBusy && !list.IsBusyReload, 30000), "the list stays busy");
+            Step(screen, () => screen.Do("pick", "list:", "2"), "button: " + button);
+            Step(screen, () => screen.Do("tap", "button: " + button), shows);
+            return screen;
+        }
+
+        [Fact]
+        public void J18_EquipmentIsListedViewedAddedAndEdited()
+        {
+            using var app = new AppSession();
+            var screen = OpenFromDispatch(app, "Equipment", "Carrier 58STA");
+
+            Step(screen, () => screen.Do("tap", "button: Add equipment"), "entry (Enter Manufacturer)");
+            Step(screen, () => screen.Do("tap", "toolbar: Save"), "Manufacturer is required");
+            screen.Send("OK");
+            screen.Do("type", "entry (Enter Manufacturer)", "Lennox");
+            screen.Do("type", "entry (Enter Model)", "ML180");
+            Step(screen, () => screen.Do("tap", "toolbar: Save"), "Lennox ML180");
+
+            Step(screen, () => screen.Do("pick", "list:", "1"), "toolbar: Edit");
+            Step(screen, () => screen.Do("tap", "toolbar: Edit"), "editor (Enter your notes)");
+            screen.Do("type", "editor (Enter your notes)", "Replaced blower motor");
+            var details = Step(screen, () => screen.Do("tap", "toolbar: Save"), "Replaced blower motor");
+            Assert.Contains("CA1234", details);
+        }
+
+        [Fact]
+        public void J19_TheDispatchsAgreementOpensWithItsTerms()
+        {
+            using var app = new AppSession();
+            var screen = OpenFromDispatch(app, "Agreements", "AG-100");
+            var details = Step(screen, () => screen.Do("pick", "list:", "1"), "Two tune-ups a year");
+            Assert.Contains("12 months", details);
+        }
+
+        [Fact]
+        public void J20_ADocumentOpensAndATakenPhotoIsUploadedToTheDispatch()
+        {
+            var picture = Path.Combine(Path.GetTempPath(), "renbedor-camera-" + Guid.NewGuid().ToString("N") + ".png");
+            // A 1x1 PNG: the camera's picture.
+            File.WriteAllBytes(picture, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGP4z8AAAAMBAQDJ/pLvAAAAAElFTkSuQmCC"));
+            Environment.SetEnvironmentVariable("ANDROID_HOST_PICTURE", picture);
+            try
+            {
+                using var app = new AppSession();
+                var screen = OpenFromDispatch(app, "Documents", "Furnace warranty.pdf");
+
+                Step(screen, () => screen.Do("tap", "button: Take picture"), "Please select the image quality");
+                Step(screen, () => screen.Send("Normal"), "== Picture ==");
+                screen.Do("type", "entry (Name)", "Blower");
+                Step(screen, () => screen.Do("tap", "button: Upload"), "Blower.jpg");
+                var document = app.Backend.Store.All("Document").Single(d => (string)d.Attribute("Name") == "Blower.jpg");
+                Assert.Equal("100101", (string)document.Attribute("Dispatch"));
+                Assert.Equal(File.ReadAllBytes(picture), Convert.FromBase64String((string)document.Attribute("Data")));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ANDROID_HOST_PICTURE", null);
+                File.Delete(picture);
+            }
+        }
+
+        [Fact]
+        public void J21_ACustomerIsAddedThenFoundBySearchAndOpened()
+        {
+            using var app = new AppSession();
+            var screen = app.Screen;
+            app.SignIn();
+            Step(screen, () => screen.Send("menu"), "== Menu ==");
+            Step(screen, () => screen.Do("pick", "list:", "2"), "button: Add customer");
+            Step(screen, () => screen.Do("tap", "button: Add customer"), "entry (First name)");
+            screen.Do("type", "entry (First name)", "Paul");
+            screen.Do("type", "entry (Last name)", "Novak");
+            screen.Do("type", "entry (Address)", "12 Oak St");
+            screen.Do("type", "entry (City)", "Springfield");
+            screen.Do("type", "entry (Phone)", "555-0500");
+            Step(screen, () => screen.Do("tap", "button: Create customer"), "Paul Novak");
+            var customer = app.Backend.Store.All("Customer").Single(c => (string)c.Attribute("LastName") == "Novak");
+
+            Step(screen, () => screen.Send("back"), "entry (Name, phone or address)");
+            screen.Do("type", "entry (Name, phone or address)", "Novak");
+            Step(screen, () => screen.Do("tap", "button: Search"), (string)customer.Attribute("CustNo") + " | 1");
+            var details = Step(screen, () => screen.Do("pick", "list:", "1"), "12 Oak St");
+            Assert.Contains("label: 555-0500", details);
+        }
+
+        [Fact]
+        public void J22_TheLocationsHistoryOpensAPastDispatchAndItsInvoice()
+        {
+            using var app = new AppSession();
+            var screen = OpenFromDispatch(app, "History", "100090");
+            Assert.Contains("INV5001", Last(screen));
+            Assert.Contains("Q3001", Last(screen));
+
+            Step(screen, () => screen.Do("pick", "list:", "3"), "Tune-up done, replaced filter.");
+            var invoice = Step(screen, () => screen.Do("tap", "label: view invoice"), "Invoice No");
+            Assert.Contains("Pleated filter 16x25x1", invoice);
+            Assert.Contains(DateTime.Today.AddDays(-120).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), invoice);
+        }
+    }
+}
