@@ -22,6 +22,7 @@ namespace Backend
         {
             XElement m = Obj(name, src, HeaderFields);
             m.AddFirst(new XElement("Invoice", A(src, "No")));
+            if (A(src, "PromDate") == "") m.Add(E("PromDate", Day(A(src, "Date"))));
             // The stored record's date is the client's PromDate/PromTime.
             if (A(src, "PromDate") == "" && Date(A(src, "Date")) is DateTime when)
                 m.Add(new XElement("PromDate", when.ToString("MM/dd/yyyy", Inv)), new XElement("PromTime", when.ToString("h:mm tt", Inv)));
