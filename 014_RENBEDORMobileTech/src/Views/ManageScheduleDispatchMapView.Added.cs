@@ -9,7 +9,7 @@ using Xamarin.Forms.GoogleMaps;
 
 namespace RENBEDOR.Mobile.Tech.Views
 {
-    // The page's content (the app's map with the dispatch and the technicians' jobs), the
+    // The page's content (a map with the new job and the technicians, free from a time), the
     // constructors its callers use, and the state it saves when the app sleeps.
     // Its view model's OnAppearCommand runs each time it appears (RenbedorContentPage).
     public partial class ManageScheduleDispatchMapView : RenbedorContentPage, IContentPage
@@ -20,19 +20,37 @@ namespace RENBEDOR.Mobile.Tech.Views
         private void InitializeComponent()
         {
             Title = "Schedule on map";
-            var customMap = new CustomMap();
-            customMap.SetBinding(CustomMap.MarkersDetailsListProperty, new Binding(nameof(ManageScheduleDispatchMapViewModel.MapLocations)));
-            customMap.SetBinding(CustomMap.ClustersProperty, new Binding(nameof(ManageScheduleDispatchMapViewModel.Clusters)));
-            customMap.SetBinding(CustomMap.GoToTechMapCommandProperty, new Binding(nameof(ManageScheduleDispatchMapViewModel.GetTechMapDataCommand)));
-            map = ((Layout<View>)customMap.Content).Children.OfType<Map>().First();
+            // The page's own map: a pin per technician (with the time they are free) and one for the new job.
+            map = new Map { VerticalOptions = LayoutOptions.FillAndExpand };
+            map.PinClicked += (s, e) =>
+            {
+                if (e.Pin.Tag is GoogleMaps.Models.LocationMarkerDetailsModel marker && marker.Type != GoogleMaps.Models.LocationMarkerDetailsModel.TypeEnum.Target)
+                    viewModel.GetTechMapDataCommand.Execute(new SelectedTechMarker { TechId = marker.ID, TechName = marker.Name, TimeSpan = marker.TimeSpan });
+            };
+            BindingContextChanged += (s, e) => viewModel.PropertyChanged += (o, a) =>
+            {
+                if (a.PropertyName == nameof(ManageScheduleDispatchMapViewModel.MapLocations))
+                    Device.BeginInvokeOnMainThread(DrawPins);
+            };
 
             var errorLabel = new Label();
             errorLabel.SetBinding(Label.TextProperty, new Binding(nameof(ManageScheduleDispatchMapViewModel.GeocodeError)));
             var layout = new StackLayout();
             layout.Children.Add(errorLabel);
-            customMap.VerticalOptions = LayoutOptions.FillAndExpand;
-            layout.Children.Add(customMap);
+            layout.Children.Add(map);
             Content = layout;
+        }
+
+        private void DrawPins()
+        {
+            map.Pins.Clear();
+            pins.Clear();
+            foreach (var marker in viewModel.MapLocations ?? new System.Collections.Generic.List<GoogleMaps.Models.LocationMarkerDetailsModel>())
+            {
+                var pin = new CustomPin { Position = new Position(marker.Lat, marker.Lng), Label = (marker.Name + " " + marker.TimeSpan).Trim(), Address = marker.Description, Tag = marker };
+                pins[marker.Type + marker.ID] = pin;
+                map.Pins.Add(pin);
+            }
         }
 
         public ManageScheduleDispatchMapView(DispatchMobileAddModel model) : this()

@@ -25,6 +25,7 @@ namespace Xamarin.Forms.Platform.Android
 		static readonly Dictionary<ItemsView, Dictionary<object, View>> rowViews = new Dictionary<ItemsView, Dictionary<object, View>> ();
 		static readonly List<object> dialogs = new List<object> ();
 		static List<Element> targets = new List<Element> ();
+		static Dictionary<int, (GoogleMaps.Map map, GoogleMaps.Pin pin)> pins = new Dictionary<int, (GoogleMaps.Map, GoogleMaps.Pin)> ();
 		static Dictionary<Element, List<(object item, Element row)>> rows = new Dictionary<Element, List<(object, Element)>> ();
 		static List<Page> shown = new List<Page> ();
 		static string lastScreen;
@@ -111,6 +112,7 @@ namespace Xamarin.Forms.Platform.Android
 			var leaf = shown.LastOrDefault ();
 			var text = new StringBuilder ();
 			targets = new List<Element> ();
+			pins = new Dictionary<int, (GoogleMaps.Map, GoogleMaps.Pin)> ();
 			rows = new Dictionary<Element, List<(object, Element)>> ();
 			if (leaf == null)
 				text.AppendLine ("== (no page) ==");
@@ -236,6 +238,13 @@ namespace Xamarin.Forms.Platform.Android
 					if (footer.Parent == null)
 						itemsView.AddLogicalChild (footer);
 					Walk (text, footer, indent, null);
+				}
+				break;
+			case GoogleMaps.Map map:
+				// A map shows its pins; tapping one touches it.
+				foreach (var pin in map.Pins.Where (p => p.IsVisible).ToList ()) {
+					Add (text, map, "pin: " + pin.Label + (string.IsNullOrEmpty (pin.Address) ? "" : " | " + pin.Address), indent);
+					pins[targets.Count] = (map, pin);
 				}
 				break;
 			case RefreshView refreshView:
@@ -381,6 +390,9 @@ namespace Xamarin.Forms.Platform.Android
 			case "menu":
 				if (Application.Current?.MainPage is FlyoutPage flyout)
 					flyout.IsPresented = !flyout.IsPresented;
+				return;
+			case "tap" when target is GoogleMaps.Map && pins.TryGetValue (int.Parse (parts[1]), out var touched):
+				touched.map.SendPinClicked (touched.pin);
 				return;
 			case "tap" when target != null:
 				Tap (target);
