@@ -68,7 +68,7 @@ namespace Xamarin.Forms.Platform.Android
 			Prepare ();
 			Thread = Thread.CurrentThread;
 			Running = true;
-			SynchronizationContext.SetSynchronizationContext (new LooperContext ());
+			SynchronizationContext.SetSynchronizationContext (new LooperContext (++runs));
 		}
 
 		internal static void Stop ()
@@ -87,9 +87,18 @@ namespace Xamarin.Forms.Platform.Android
 
 		internal static bool Take (out object item, int millisecondsTimeout) => queue.TryTake (out item, millisecondsTimeout);
 
+		static int runs;
+
+		/// <summary>Continuations of one run: once that app has quit (its process gone), they run no more.</summary>
 		sealed class LooperContext : SynchronizationContext
 		{
-			public override void Post (SendOrPostCallback d, object state) => Looper.Post ((Action) (() => d (state)));
+			readonly int run;
+			public LooperContext (int run) { this.run = run; }
+			public override void Post (SendOrPostCallback d, object state)
+			{
+				if (Running && run == runs)
+					Looper.Post ((Action) (() => d (state)));
+			}
 			public override SynchronizationContext CreateCopy () => this;
 		}
 	}

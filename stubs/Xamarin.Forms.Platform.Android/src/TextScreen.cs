@@ -311,10 +311,11 @@ namespace Xamarin.Forms.Platform.Android
 				return null;
 			if (!rowViews.TryGetValue (itemsView, out var views))
 				rowViews[itemsView] = views = new Dictionary<object, View> ();
+			// A selector picks again on each screen: its choice may follow the page's state.
+			if (template is DataTemplateSelector selector)
+				template = selector.SelectTemplate (item, itemsView);
 			var key = (template, item);
 			if (!views.TryGetValue (key, out var view)) {
-				if (template is DataTemplateSelector selector)
-					template = selector.SelectTemplate (item, itemsView);
 				view = template.CreateContent () as View;
 				if (view == null)
 					return null;
