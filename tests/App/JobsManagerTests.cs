@@ -123,6 +123,23 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
+        public void J29_TheScheduleMapShowsTheTechsAndOpensATechsDay()
+        {
+            using var app = new AppSession();
+            Board(app);
+            After(app, () => app.Screen.Do("tap", "button: Add dispatch"), "button: Create dispatch");
+            After(app, () => app.Screen.Do("tap", "button: Select customer"), "== Customers ==");
+            app.Screen.Do("type", "entry (Name", "Acme");
+            After(app, () => app.Screen.Do("tap", "button: Search"), "C1002");
+            After(app, () => app.Screen.Do("pick", "list:", "1"), "button: Select customer");
+            After(app, () => app.Screen.Do("tap", "button: Select customer"), "button: Schedule using map");
+            var map = After(app, () => app.Screen.Do("tap", "button: Schedule using map"), "pin: Acme HQ | Current Location");
+            Assert.Contains("pin: Mark Boss | Last position", map);
+            var day = After(app, () => app.Screen.Do("tap", "pin: Jane Doe"), "== Jane Doe - " + DateTime.Today.ToShortDateString());
+            Assert.Contains("label: Travel time", day);
+        }
+
+        [Fact]
         public void J30_AManagerAddsADispatchForACustomer()
         {
             using var app = new AppSession();
