@@ -78,6 +78,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             Until(screen, "tap", "button: Quotes", "", "button: Add quote");
             After(screen, () => screen.Do("tap", "button: Add quote"), "toolbar: Add item");
             AddItem(screen, "drain", "DRN-VLV");
+            Assert.Matches(@"label: Total\n\[\d+\] label: \$14\.00", screen.Text);
             screen.Do("tap", "toolbar: Save");
             screen.WaitFor("Quote Q3003 added.");
             After(screen, () => screen.Send("OK"), "1) Q3003");
@@ -112,6 +113,9 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             bool Shown() => screen.Text.IndexOf(text, from, StringComparison.Ordinal) >= 0;
             for (int i = 0; i < 15 && !Shown(); i++)
             {
+                // The page may still be printing as it loads: act on a screen that has stopped changing.
+                for (int length = -1; length != screen.Text.Length; Thread.Sleep(500))
+                    length = screen.Text.Length;
                 screen.Do(command, label, argument);
                 SpinWait.SpinUntil(Shown, 2000);
             }
