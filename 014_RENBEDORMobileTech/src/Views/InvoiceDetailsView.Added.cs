@@ -25,6 +25,7 @@ namespace RENBEDOR.Mobile.Tech.Views
             InitializeComponent();
             viewModel = new InvoiceDetailsViewModel();
             viewModel.ReloadFromBundle(bundle);
+            viewModel.StartCommand.Execute(null);
             BindingContext = viewModel;
             AddToolbarItems();
         }

@@ -25,6 +25,7 @@ namespace RENBEDOR.Mobile.Tech.Views
             InitializeComponent();
             viewModel = new InvoiceEditDetailsViewModel();
             viewModel.ReloadFromBundle(bundle);
+            viewModel.Start();
             BindingContext = viewModel;
             AddToolbarItems();
         }
