@@ -92,7 +92,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                 app.Screen.WaitFor("== Contact ==");
                 app.Screen.Do("type", "entry (Email)", "bob@example.com");
                 app.Screen.Do("tap", "button: Save");
-                app.Screen.WaitFor("Bob Smith | 555-0101 | bob@example.com");
+                Assert.Contains("label: bob@example.com", app.Screen.WaitFor("Bob Smith | 555-0101 | bob@example.com"));
                 Assert.Equal("bob@example.com", (string)app.Backend.Store.Location("C1001", "1").Elements("Contact").Last().Attribute("Email"));
 
                 app.Screen.Do("tap", "button: Change status");

@@ -19,6 +19,7 @@ namespace RENBEDOR.Mobile.Tech.Views
             viewModel.UpdateDispatchOnAppear = parameters.UpdateDispatchOnAppear;
             viewModel.StartCommand.Execute(null);
             BindingContext = viewModel;
+            ShowContactsAsEdited();
         }
 
         public DispatchDetailsView(SaveStateBundle saveStateBundle) : base(saveStateBundle)
@@ -28,6 +29,7 @@ namespace RENBEDOR.Mobile.Tech.Views
             viewModel.ReloadFromBundle(saveStateBundle);
             viewModel.StartCommand.Execute(null);
             BindingContext = viewModel;
+            ShowContactsAsEdited();
         }
 
         public SaveStateBundle OnSleep()
@@ -36,6 +38,10 @@ namespace RENBEDOR.Mobile.Tech.Views
             viewModel.SaveStateToBundle(saveStateBundle);
             return saveStateBundle;
         }
+
+        // The contact slots show the dispatch's fields: they are read again when the edited contacts are copied into them.
+        void ShowContactsAsEdited() =>
+            viewModel.PropertyChanged += (sender, e) => { if (e.PropertyName == nameof(viewModel.Contacts)) viewModel.InvalidateDispatch(); };
 
         // A tapped contact opens for editing, as the contact list does in edit mode.
         private void OnContactTapped(object sender, ItemTappedEventArgs e)
