@@ -123,7 +123,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J29_TheScheduleMapShowsTheTechsAndOpensATechsDay()
+        public void J29_ANewDispatchIsScheduledOnTheMapForATech()
         {
             using var app = new AppSession();
             Board(app);
@@ -135,8 +135,11 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             After(app, () => app.Screen.Do("tap", "button: Select customer"), "button: Schedule using map");
             var map = After(app, () => app.Screen.Do("tap", "button: Schedule using map"), "pin: Acme HQ | Current Location");
             Assert.Contains("pin: Mark Boss | Last position", map);
-            var day = After(app, () => app.Screen.Do("tap", "pin: Jane Doe"), "== Jane Doe - " + DateTime.Today.ToShortDateString());
-            Assert.Contains("label: Travel time", day);
+            After(app, () => app.Screen.Do("tap", "pin: Jane Doe"), "button: Schedule dispatch");
+            // The chosen tech and time come back to the new dispatch (the map stays open under the tech's day).
+            After(app, () => app.Screen.Do("tap", "button: Schedule dispatch"), "== Schedule on map ==");
+            var add = After(app, () => app.Screen.Send("back"), "picker (Tech): Jane Doe");
+            Assert.Contains("label: Acme HQ", add);
         }
 
         [Fact]

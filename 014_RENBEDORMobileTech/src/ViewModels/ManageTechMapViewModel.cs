@@ -90,15 +90,15 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             IsBusy = true;
             try
             {
-                // An in-memory dispatch record is used when one exists. In that case the dispatch
-                // is not reloaded, and IsEditable and DispatchTask are left unchanged.
+                // An in-memory dispatch record is used when one exists, and then the dispatch is
+                // not reloaded; IsEditable and DispatchTask are set from it either way.
                 Model = Globals.MobileDispatches.CurrentDispatchHistoryRecord;
 
-                if (Model == null)
                 {
                     try
                     {
-                        Model = await NorlaVo.RestControllers.DispatchController.Load(_dispatchId);
+                        if (Model == null)
+                            Model = await NorlaVo.RestControllers.DispatchController.Load(_dispatchId);
                         if (Model != null && _navigation == TechMapNavigatedFrom.DispatchDetails)
                         {
                             // This assumes a task with _entryID exists. If none does, DispatchTask
@@ -426,6 +426,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             set
             {
                 _currentTime = value;
+                RaisePropertyChanged("CurrentTime");
             }
         }
 
