@@ -107,12 +107,38 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             screen.Do("type", "entry (Phone)", "555-0500");
             Step(screen, () => screen.Do("tap", "button: Create customer"), "Paul Novak");
             var customer = app.Backend.Store.All("Customer").Single(c => (string)c.Attribute("LastName") == "Novak");
+            Assert.NotNull(customer.Element("Location").Attribute("Lat"));
 
             Step(screen, () => screen.Send("back"), "entry (Name, phone or address)");
             screen.Do("type", "entry (Name, phone or address)", "Novak");
             Step(screen, () => screen.Do("tap", "button: Search"), (string)customer.Attribute("CustNo") + " | 1");
             var details = Step(screen, () => screen.Do("pick", "list:", "1"), "12 Oak St");
             Assert.Contains("label: 555-0500", details);
+        }
+
+        [Fact]
+        public void J21_AnAddressTheMapsCannotFindIsSavedOnlyWhenConfirmed()
+        {
+            using var app = new AppSession();
+            var screen = app.Screen;
+            app.SignIn();
+            Step(screen, () => screen.Send("menu"), "== Menu ==");
+            Step(screen, () => screen.Do("pick", "list:", "2"), "button: Add customer");
+            Step(screen, () => screen.Do("tap", "button: Add customer"), "entry (First name)");
+            screen.Do("type", "entry (Last name)", "Hermit");
+            screen.Do("type", "entry (Address)", "1 Lost Rd");
+            screen.Do("type", "entry (City)", "Nowhere");
+            Step(screen, () => screen.Do("tap", "button: Create customer"), "could not be validated");
+            screen.Send("Cancel");
+            var page = RENBEDOR.Mobile.Tech.IoCContainer.Resolve<RENBEDOR.Mobile.Tech.Navigation.INavigationService>().GetCurrentPage();
+            Assert.True(SpinWait.SpinUntil(() => !((AddCustomerViewModel)page.BindingContext).IsBusy, 30000), "the page stays busy");
+            Assert.DoesNotContain(app.Backend.Store.All("Customer"), c => (string)c.Attribute("LastName") == "Hermit");
+            screen.Do("tap", "button: Create customer");
+            Assert.True(SpinWait.SpinUntil(() => screen.Text.Split("could not be validated").Length == 3, 30000), "not asked again");
+            screen.Send("OK");
+            screen.WaitFor("== Customer ==");
+            var customer = app.Backend.Store.All("Customer").Single(c => (string)c.Attribute("LastName") == "Hermit");
+            Assert.Null(customer.Element("Location").Attribute("Lat"));
         }
 
         [Fact]
