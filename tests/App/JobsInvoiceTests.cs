@@ -61,7 +61,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J10_ItemsFoundBySearchAndByScannedBarcodesJoinTheInvoice()
+        public void J10_ItemsFoundBySearchOrScannedJoinTheInvoiceAndAnEditedPriceShows()
         {
             using var app = new AppSession();
             var screen = OpenInvoice(app);
@@ -71,6 +71,9 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             Step(screen, () => screen.Do("tap", "button: Search"), "2) FLT-2020");
             Step(screen, () => screen.Do("pick", "list:", "2"), "label: FLT-2020");
             Step(screen, () => screen.Do("tap", "toolbar: Save"), "FLT-2020 | 1 | $13.50");
+            Step(screen, () => screen.Do("pick", "list:", "1"), "entry (Enter Price)");
+            Step(screen, () => screen.Do("type", "entry (Enter Price)", "15"), "label: $15.00");
+            Step(screen, () => screen.Do("tap", "toolbar: Save"), "FLT-1625 | 1 | $15.00");
 
             // The scanner opens over the Scanned page; the same code scanned twice is one line of 2.
             Step(screen, () => screen.Do("tap", "toolbar: Scan"), "== Scan ==");
@@ -82,7 +85,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             Step(screen, () => screen.Do("tap", "toolbar: Done"), "CAP-4505 | 2 | $76.00");
 
             var invoice = Step(screen, () => screen.Do("tap", "toolbar: Save"), "label: Invoice INV5003");
-            Assert.Matches(@"label: Subtotal\n\[\d+\] label: \$102\.00\n", invoice);
+            Assert.Matches(@"label: Subtotal\n\[\d+\] label: \$104\.50\n", invoice);
         }
 
         [Fact]

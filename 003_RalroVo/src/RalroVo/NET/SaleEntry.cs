@@ -16,10 +16,16 @@ namespace RalroVo.NET
         private double m_dblQuan = 0;
         private double m_dblPrice = 0;
         private string m_szRepair = "";
+        private string m_szDescription = "";
+        private double m_dblAmount = 0;
 
         public Guid ListID { get; set; } = Guid.NewGuid();
         public string Part { get; set; } = "";
-        public string Description { get; set; } = "";
+        public string Description
+        {
+            get { return m_szDescription; }
+            set { m_szDescription = value; RaisePropertyChanged("Description"); }
+        }
         public string CustomerDescription { get; set; } = "";
         public string Serial { get; set; } = "";
         public string SalesType { get; set; } = "";
@@ -60,7 +66,11 @@ namespace RalroVo.NET
         }
 
         public double PriceFromInventory { get; set; }
-        public double Amount { get; set; }
+        public double Amount
+        {
+            get { return m_dblAmount; }
+            set { m_dblAmount = value; RaisePropertyChanged("Amount"); }
+        }
         public double Usage { get; set; }
         public double DiscountPercent { get; set; }
         public double DiscountAmount { get; set; }
