@@ -120,6 +120,11 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             var line = app.Backend.Store.Line(app.Backend.Store.Dispatch("100103"), "1");
             Assert.Equal("T02", Backend.Store.A(line, "Tech"));
             Assert.EndsWith("T15:45:00", Backend.Store.A(line, "Scheduled"));
+
+            // The dispatch on the map with the techs; a tech's pin opens their day.
+            After(app, () => app.Screen.Do("tap", "button: Map"), "pin: Riverside Diner | Current Dispatch");
+            var day = After(app, () => app.Screen.Do("tap", "pin: Jane Doe"), "== Jane Doe - ");
+            Assert.Contains("label: Travel time", day);
         }
 
         [Fact]

@@ -1,7 +1,9 @@
 using RENBEDOR.Mobile.Tech.Models;
 using RENBEDOR.Mobile.Tech.Navigation;
 using RENBEDOR.Mobile.Tech.ViewModels;
+using RENBEDOR.GoogleMaps.Models;
 using Xamarin.Forms;
+using Xamarin.Forms.GoogleMaps;
 using Xamarin.Forms.Xaml;
 
 namespace RENBEDOR.Mobile.Tech.Views
@@ -11,12 +13,33 @@ namespace RENBEDOR.Mobile.Tech.Views
     {
         private ManageDispatchDetailsViewModel viewModel;
 
+        // The map shows the dispatch and the technicians (free from a time); a technician's pin opens their day.
+        private void ShowMarkers()
+        {
+            map.PinClicked += (s, e) =>
+            {
+                if (e.Pin.Tag is LocationMarkerDetailsModel marker && marker.Type != LocationMarkerDetailsModel.TypeEnum.Task)
+                    viewModel.GetTechMapDataCommand.Execute(new SelectedTechMarker { TechId = marker.ID, TechName = marker.Name, TimeSpan = marker.TimeSpan });
+            };
+            viewModel.PropertyChanged += (o, a) =>
+            {
+                if (a.PropertyName == nameof(ManageDispatchDetailsViewModel.MapLocations))
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        map.Pins.Clear();
+                        foreach (var marker in viewModel.MapLocations ?? new System.Collections.Generic.List<LocationMarkerDetailsModel>())
+                            map.Pins.Add(new Pin { Position = new Position(marker.Lat, marker.Lng), Label = (marker.Name + " " + marker.TimeSpan).Trim(), Address = marker.Description, Tag = marker });
+                    });
+            };
+        }
+
         public ManageDispatchDetailsView(string itemId, string entryId, string techGroupName, string boardDate)
         {
             InitializeComponent();
             viewModel = new ManageDispatchDetailsViewModel();
             viewModel.Init(itemId, entryId, techGroupName, boardDate);
             viewModel.Start();
+            ShowMarkers();
             BindingContext = viewModel;
         }
 
@@ -26,6 +49,7 @@ namespace RENBEDOR.Mobile.Tech.Views
             viewModel = new ManageDispatchDetailsViewModel();
             viewModel.ReloadFromBundle(saveStateBundle);
             viewModel.Start();
+            ShowMarkers();
             BindingContext = viewModel;
         }
 
