@@ -65,6 +65,13 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             }
         }
 
+        // Lines added on other pages (item search, scanner) show with their totals when the page appears again.
+        public override ICommand OnAppearCommand => new RelayCommand(() =>
+        {
+            if (Model != null)
+                NotifyModelChanged();
+        });
+
         private void NotifyModelChanged()
         {
             // Totals are recalculated before they are raised, so the view never shows stale sums.
