@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Xml.Linq;
 using RENBEDOR.Mobile.Tech.ViewModels;
 using Xunit;
 
@@ -153,6 +154,24 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             var invoice = Step(screen, () => screen.Do("tap", "label: view invoice"), "Invoice No");
             Assert.Contains("Pleated filter 16x25x1", invoice);
             Assert.Contains(DateTime.Today.AddDays(-120).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), invoice);
+        }
+
+        [Fact]
+        public void J22_ShowMoreAppendsTheNextBlockOfHistory()
+        {
+            using var app = new AppSession();
+            // Ten more quotes at the location: its history no longer fits one block of ten.
+            lock (app.Backend.Store)
+                for (int i = 1; i <= 10; i++)
+                    app.Backend.Store.Db.Add(new XElement("Quote", new XAttribute("No", "QH" + i), new XAttribute("CustNo", "C1001"), new XAttribute("LocNo", "1"),
+                        new XAttribute("Date", global::Backend.Store.Iso(DateTime.Today.AddDays(-i)))));
+            var screen = OpenFromDispatch(app, "History", "button: Show more");
+            Assert.Contains("10) Quo | QH10", Last(screen));
+            Assert.DoesNotContain("11) ", Last(screen));
+
+            var all = Step(screen, () => screen.Do("tap", "button: Show more"), "13) ");
+            Assert.Contains("1) Quo | QH1\n", all);
+            Assert.DoesNotContain("button: Show more", all);
         }
     }
 }
