@@ -56,8 +56,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             ("PaymentDetailsView", typeof(PaymentDetailsViewModel), new object[] { D, null, payment.ToString() }),
             ("AgreementListView", typeof(AgreementListViewModel), new object[] { new ViewParameters { DispatchId = D } }),
             ("AlverixACHPaymentView", typeof(AlverixACHPaymentViewModel), new object[] { D, null, payment.ToString(), 10.0, "1001" }),
-            // AlverixManualEntryView (AlverixManualEntryViewParameters) is left out until its view model can start: it reads the hosted card
-            // page from the embedded resource RENBEDOR.Mobile.Tech.Alverix.Resources.AlverixPayment.html, which the app does not hold yet.
+            ("AlverixManualEntryView", typeof(AlverixManualEntryViewModel), new object[] { new AlverixManualEntryViewParameters { DispatchId = D, PaymentListId = payment.ToString(), Amount = 10.0 } }),
             ("DocumentListView", typeof(DocumentListViewModel), new object[] { new DocumentViewParameters { DispatchId = D, Source = DocumentListSource.Dispatch } }),
             ("PicturePreviewView", typeof(PicturePreviewViewModel), new object[] { new PicturePreviewViewParameters { DispatchId = D, ImagePath = "picture.jpg" } }),
             ("AlverixCreditCardView", typeof(AlverixCreditCardViewModel), new object[] { D, null, payment.ToString(), 10.0, false, "VISA" }),
@@ -90,6 +89,8 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             Environment.SetEnvironmentVariable("RENBEDOR_MIDDLETIER_URL", "http://127.0.0.1:9/MiddleTier130000.ashx");
             Environment.SetEnvironmentVariable("ALVERIX_GATEWAY_URL", "http://127.0.0.1:9");
             Environment.SetEnvironmentVariable("XAMARIN_ESSENTIALS_PREFERENCES", Path.Combine(Path.GetTempPath(), "renbedor-app-tests", "preferences.json"));
+            // The Android head's services (card readers, the web view's base path) are found as under AndroidHost, also by later sessions.
+            System.Reflection.Assembly.Load(AndroidHost.Program.AppAssembly);
             Forms.Init(null, null);
             new RENBEDOR.Mobile.Tech.App();
             SpinWait.SpinUntil(() => Globals.MobileDispatches != null && Globals.MobileSettings != null, 10000);
