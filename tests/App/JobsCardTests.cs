@@ -95,6 +95,10 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             Step(screen, () => screen.Do("tap", "button: Check"), "entry (enter amount): 12.50");
             screen.Do("type", "entry (enter check #)", "1234");
             Step(screen, () => screen.Do("tap", "button: Enter Manually"), "== ACH Payment ==");
+            // Nothing goes to the gateway without the bank's routing number.
+            Step(screen, () => screen.Do("tap", "button: Submit"), "The Routing number is required");
+            screen.Send("OK");
+            Assert.Empty(app.Backend.Store.AchTransactions);
             screen.Do("type", "entry (Routing number)", "011000015");
             screen.Do("type", "entry (Account number)", "123456789");
             screen.Do("type", "entry (Account holder)", "Ann Smith");
