@@ -18,6 +18,7 @@ namespace RalroVo.NET
         private string m_szRepair = "";
         private string m_szDescription = "";
         private double m_dblAmount = 0;
+        private bool m_bAccepted;
 
         public Guid ListID { get; set; } = Guid.NewGuid();
         public string Part { get; set; } = "";
@@ -36,7 +37,11 @@ namespace RalroVo.NET
         public string JobClass { get; set; } = "";
 
         public bool Taxable { get; set; }
-        public bool Accepted { get; set; }
+        public bool Accepted
+        {
+            get { return m_bAccepted; }
+            set { m_bAccepted = value; RaisePropertyChanged("Accepted"); }
+        }
         public bool EnteredOffline { get; set; }
         public bool NotFound { get; set; }
         public bool NeedsAttention { get; set; }
