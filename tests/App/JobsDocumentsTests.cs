@@ -90,7 +90,11 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
 
             After(screen, () => { }, "label: edit quote");
             After(screen, () => screen.Do("tap", "label: edit quote"), "toolbar: Add item");
-            AddItem(screen, "gas", "VLV-GAS");
+            After(screen, () => screen.Do("tap", "toolbar: Scan"), "entry (Barcode)");
+            screen.Do("type", "entry (Barcode)", "012345678911");
+            After(screen, () => screen.Do("tap", "button: Done"), "== Scanned ==");
+            After(screen, () => screen.Do("tap", "toolbar: Done"), "VLV-GAS | 1");
+            After(screen, () => { }, "label: $159.00");
             screen.Do("tap", "toolbar: Save");
             screen.WaitFor("Quote Q3003 updated.");
             var stored = app.Backend.Store.Find("Quote", "No", "Q3003");
