@@ -102,7 +102,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J12_CashAndCheckPaymentsAreRecordedAndReachTheServer_ACheckNeedsItsNumber()
+        public void J12_CashAndCheckPaymentsAreRecordedAndReachTheServer_ACheckNeedsItsNumber_APaidInvoiceIsNotEdited()
         {
             using var app = new AppSession();
             var screen = OpenInvoice(app);
@@ -121,6 +121,8 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             Assert.Matches(@"label: Outstanding\n\[\d+\] label: 0\n", payments);
 
             Step(screen, () => screen.Send("back"), "toolbar: Payments");
+            Step(screen, () => screen.Do("tap", "toolbar: Edit"), "Invoice is read-only because there are payments entered.");
+            screen.Send("OK");
             var invoice = Complete(app, "Authorization signature\nAcceptance signature");
             var paid = invoice.Elements("Payment").ToDictionary(p => (string)p.Attribute("Type"));
             Assert.Equal("10", (string)paid["Cash"].Attribute("Amount"));
