@@ -23,6 +23,13 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             return Last(screen);
         }
 
+        /// <summary>Waits until the page on top is no longer busy (an answered dialog's work is done).</summary>
+        static void Idle()
+        {
+            var page = RENBEDOR.Mobile.Tech.IoCContainer.Resolve<RENBEDOR.Mobile.Tech.Navigation.INavigationService>().GetCurrentPage();
+            Assert.True(SpinWait.SpinUntil(() => !((RenbedorViewModel)page.BindingContext).IsBusy, 30000), "the page stays busy");
+        }
+
         /// <summary>Signs in and opens the Smith dispatch (100101), then the page behind one of its buttons.</summary>
         static Screen OpenFromDispatch(AppSession app, string button, string shows)
         {
@@ -79,6 +86,9 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
 
                 Step(screen, () => screen.Do("tap", "button: Take picture"), "Please select the image quality");
                 Step(screen, () => screen.Send("Normal"), "== Picture ==");
+                Step(screen, () => screen.Do("tap", "button: Upload"), "The Image Name is required.");
+                screen.Send("OK");
+                Idle();
                 screen.Do("type", "entry (Name)", "Blower");
                 Step(screen, () => screen.Do("tap", "button: Upload"), "Blower.jpg");
                 var document = app.Backend.Store.All("Document").Single(d => (string)d.Attribute("Name") == "Blower.jpg");
@@ -131,8 +141,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             screen.Do("type", "entry (City)", "Nowhere");
             Step(screen, () => screen.Do("tap", "button: Create customer"), "could not be validated");
             screen.Send("Cancel");
-            var page = RENBEDOR.Mobile.Tech.IoCContainer.Resolve<RENBEDOR.Mobile.Tech.Navigation.INavigationService>().GetCurrentPage();
-            Assert.True(SpinWait.SpinUntil(() => !((AddCustomerViewModel)page.BindingContext).IsBusy, 30000), "the page stays busy");
+            Idle();
             Assert.DoesNotContain(app.Backend.Store.All("Customer"), c => (string)c.Attribute("LastName") == "Hermit");
             screen.Do("tap", "button: Create customer");
             Assert.True(SpinWait.SpinUntil(() => screen.Text.Split("could not be validated").Length == 3, 30000), "not asked again");
