@@ -77,23 +77,27 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             try
             {
                 using var app = new AppSession();
+                // A dispatch at the second location of a customer with two.
+                Line(app, "100105").SetAttributeValue("Tech", "T01");
                 app.SignIn();
-                Open(app, "2", "100101");
+                Open(app, "3", "100105");
+                app.Screen.Do("tap", "button: Edit contacts");
+                app.Screen.WaitFor("button: Add contact");
+                app.Screen.Do("pick", "list:", "1");
+                app.Screen.WaitFor("== Contact ==");
+                app.Screen.Do("type", "entry (Email)", "dana@acme.example.com");
+                app.Screen.Do("tap", "button: Save");
+                var details = app.Screen.WaitFor("Dana Lee | 555-0211 | dana@acme.example.com");
+                Assert.Contains("label: dana@acme.example.com", details);
+                Assert.DoesNotContain("Carl Jones", details);
+                Assert.Equal("dana@acme.example.com", (string)app.Backend.Store.Location("C1002", "2").Element("Contact").Attribute("Email"));
+
                 app.Screen.Do("tap", "button: Call");
                 app.Screen.Do("tap", "button: Email");
                 app.Screen.Do("tap", "button: Map");
-                Until(() => printed.ToString().Contains("[open] https://maps.google.com/maps?q=1 Main St"), "the map opened");
-                Assert.Contains("[dial] 555-0100", printed.ToString());
-                Assert.Contains("[e-mail] to ann.smith@example.com", printed.ToString());
-
-                app.Screen.Do("tap", "button: Edit contacts");
-                app.Screen.WaitFor("button: Add contact");
-                app.Screen.Do("pick", "list:", "2");
-                app.Screen.WaitFor("== Contact ==");
-                app.Screen.Do("type", "entry (Email)", "bob@example.com");
-                app.Screen.Do("tap", "button: Save");
-                Assert.Contains("label: bob@example.com", app.Screen.WaitFor("Bob Smith | 555-0101 | bob@example.com"));
-                Assert.Equal("bob@example.com", (string)app.Backend.Store.Location("C1001", "1").Elements("Contact").Last().Attribute("Email"));
+                Until(() => printed.ToString().Contains("[open] https://maps.google.com/maps?q=45 Rail Ave"), "the map opened");
+                Assert.Contains("[dial] 555-0211", printed.ToString());
+                Assert.Contains("[e-mail] to dana@acme.example.com", printed.ToString());
 
                 app.Screen.Do("tap", "button: Change status");
                 app.Screen.WaitFor("== Change Status ==");
@@ -103,10 +107,10 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                 app.Screen.Do("tap", "button: Complete");
                 app.Screen.WaitFor("Acceptance signature");
                 app.Screen.Send("OK");
-                app.Screen.WaitFor("saved for dispatch 100101");
+                app.Screen.WaitFor("saved for dispatch 100105");
                 app.Screen.Send("OK");
-                Assert.NotEqual("", (string)Line(app, "100101").Attribute("Complete") ?? "");
-                Assert.Contains(app.Backend.Store.All("Invoice"), i => (string)i.Attribute("Dispatch") == "100101");
+                Assert.NotEqual("", (string)Line(app, "100105").Attribute("Complete") ?? "");
+                Assert.Contains(app.Backend.Store.All("Invoice"), i => (string)i.Attribute("Dispatch") == "100105");
             }
             finally
             {

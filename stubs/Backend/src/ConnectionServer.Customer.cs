@@ -16,11 +16,11 @@ namespace Backend
         void AddCustomerActions(Dictionary<string, Action<XElement, XElement>> actions)
         {
             actions["MobileCustomerListRequest"] = CustomerList;
-            actions["MobileCustomerLoadRequest"] = (req, msg) => msg.Add(CustomerModel("CustomerModel", CustomerOrFail(V(req, "CustNo"))));
+            actions["MobileCustomerLoadRequest"] = (req, msg) => msg.Add(CustomerModel("CustomerModel", CustomerOrFail(V(req, "CustNo")), S.Location(V(req, "CustNo"), V(req, "LocNo"))));
             actions["MobileCustomerLoadBundleRequest"] = (req, msg) =>
             {
                 XElement loc = LocationOrFail(V(req, "CustNo"), V(req, "LocNo"));
-                msg.Add(new XElement("CustomerLocationBundleModel", CustomerModel("Customer", loc.Parent),
+                msg.Add(new XElement("CustomerLocationBundleModel", CustomerModel("Customer", loc.Parent, loc),
                     new XElement("CreditRating", new XElement("RestrictDispatch", B(loc.Parent, "RestrictDispatch") ? "true" : "false"))));
             };
             actions["MobileCustomerAddRequest"] = CustomerAdd;

@@ -144,12 +144,13 @@ namespace Backend
             E("CardMaskedNum", A(loc, "CardMaskedNum")), E("CardName", A(loc, "CardName")),
             contacts ? new XElement("Contacts", loc.Elements("Contact").Select(c => Obj("CustomerLocationContactModel", c, "Name", "Number", "Extension", "Email", "JobTitle", "Salutation"))) : null);
 
-        static XElement CustomerModel(string name, XElement cust) => new XElement(name,
+        /// <summary>A customer with its locations; the one asked for (<paramref name="first"/>) leads, as the app reads Locations[0] as it.</summary>
+        static XElement CustomerModel(string name, XElement cust, XElement first = null) => new XElement(name,
             E("CustNo", A(cust, "CustNo")), E("OriginalCustNo", A(cust, "CustNo")), E("FirstName", A(cust, "FirstName")), E("LastName", A(cust, "LastName")),
             E("FullName", (A(cust, "FirstName") + " " + A(cust, "LastName")).Trim()), E("Terms", A(cust, "Terms")), E("CreditRating", A(cust, "CreditRating")),
             E("PriceCode", "Price" + (A(cust, "PriceCode") == "" ? "A" : A(cust, "PriceCode"))), E("Active", true), Address(cust),
             new XElement("Phones", cust.Elements("Phone").Select(p => Obj("CustomerPhoneModel", p, "Label", "Number"))),
-            new XElement("Locations", cust.Elements("Location").Select(l => LocationModel("CustomerLocationModel", l))));
+            new XElement("Locations", cust.Elements("Location").OrderBy(l => l != first).Select(l => LocationModel("CustomerLocationModel", l))));
 
         /// <summary>The 6 TaxEntry slots of a location's tax code (or of a stored invoice/quote).</summary>
         XElement Taxes(XElement owner, XElement loc)
