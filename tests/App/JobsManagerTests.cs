@@ -33,6 +33,8 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         static string Board(AppSession app)
         {
             app.SignIn("mboss", "boss2");
+            // The list has loaded (the board loads only when the list is not loading).
+            app.Screen.WaitFor("Acme Warehouse");
             return Open(app, "Manager", "Riverside Diner - REPAIR (ONSITE)");
         }
 

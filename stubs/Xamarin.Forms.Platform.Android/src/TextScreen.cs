@@ -28,6 +28,7 @@ namespace Xamarin.Forms.Platform.Android
 		static Dictionary<int, (GoogleMaps.Map map, GoogleMaps.Pin pin)> pins = new Dictionary<int, (GoogleMaps.Map, GoogleMaps.Pin)> ();
 		static Dictionary<Element, List<(object item, Element row)>> rows = new Dictionary<Element, List<(object, Element)>> ();
 		static List<Page> shown = new List<Page> ();
+		static List<Page> alive = new List<Page> ();
 		static string lastScreen;
 		static bool dialogPrinted, quit;
 
@@ -145,6 +146,7 @@ namespace Xamarin.Forms.Platform.Android
 			var root = Application.Current?.MainPage;
 			if (root == null) {
 				shown = new List<Page> ();
+				alive = new List<Page> ();
 				return false;
 			}
 			var modals = root.Navigation.ModalStack;
@@ -160,11 +162,29 @@ namespace Xamarin.Forms.Platform.Android
 			}
 			var old = shown;
 			shown = chain;
-			foreach (var page in old.AsEnumerable ().Reverse ().Where (p => !chain.Contains (p)))
+			var inView = new List<Page> ();
+			InView (modals.LastOrDefault () ?? root, inView);
+			var before = alive;
+			alive = inView;
+			foreach (var page in before.AsEnumerable ().Reverse ().Where (p => !inView.Contains (p)))
 				page.SendDisappearing ();
-			foreach (var page in chain.Where (p => !old.Contains (p)))
+			foreach (var page in inView.Where (p => !before.Contains (p)))
 				page.SendAppearing ();
-			return !chain.SequenceEqual (old);
+			return !chain.SequenceEqual (old) || !inView.SequenceEqual (before);
+		}
+
+		/// <summary>The pages that have appeared: as on Android, a flyout page's menu and detail are in view together, so
+		/// opening or closing the menu makes no page appear or disappear.</summary>
+		static void InView (Page page, List<Page> list)
+		{
+			for (; page != null; page = (page as IPageContainer<Page>)?.CurrentPage) {
+				list.Add (page);
+				if (page is FlyoutPage flyout) {
+					list.Add (flyout.Flyout);
+					InView (flyout.Detail, list);
+					return;
+				}
+			}
 		}
 
 		static void Enable (Page page)
