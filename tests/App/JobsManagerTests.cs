@@ -88,6 +88,9 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             var board = Board(app);
             Assert.Contains("Jane Doe", board);
             Assert.Contains("Smith Residence - INSTALL (HOLD)", board);
+            // Each day's dispatches under a heading with the day.
+            Assert.Contains(DateTime.Today.AddDays(2).ToString("ddd MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), board);
+            Assert.DoesNotContain("button: \n", board);
             var next = After(app, () => app.Screen.Do("tap", "button: Next techs"), "Acme Warehouse - REPAIR (ONSITE)");
             Assert.Contains("Mark Boss", next);
             Assert.DoesNotContain("Riverside Diner", next);
