@@ -40,11 +40,12 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         public void J3_TheListShowsTheTechniciansOpenDispatchesAndRefreshesFromTheServer()
         {
             using var app = new AppSession();
-            Assert.DoesNotContain("Acme Warehouse", app.SignIn());
+            app.SignIn();
+            Idle(app);
+            Assert.DoesNotContain("Acme Warehouse", app.Screen.Text);
 
             // The office hands dispatch 100105 to this technician.
             Line(app, "100105").SetAttributeValue("Tech", "T01");
-            Idle(app);
             app.Screen.Do("tap", "refresh");
             app.Screen.WaitFor("Acme Warehouse");
         }
