@@ -139,8 +139,9 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             }
         }
         /// <summary>
-        /// Loads the customer bundle for the dispatch into the shared dispatch state and persists
-        /// it. IsBusy is cleared after a failure too, because the catch swallows the exception.
+        /// Loads the customer bundle for the dispatch into the shared dispatch state, persists it
+        /// and opens the customer. IsBusy is cleared after a failure too, because the catch
+        /// swallows the exception.
         /// </summary>
         public async Task ShowCustomerDetails(DispatchModel m)
         {
@@ -168,6 +169,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                 // Persisting only runs after CurrentCustomer has been replaced, so a failed load
                 // leaves the stored state unchanged.
                 await Globals.PersistMobileDispatches();
+                await IoCContainer.Resolve<INavigationService>().NavigateToAsync(nameof(HistoryCustomerDetailsView), new ViewParameters { CustNo = m.CustNo, LocNo = m.LocNo });
             }
             catch (Exception ex)
             {
