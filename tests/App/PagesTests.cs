@@ -116,6 +116,8 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                 Tasks = new List<DispatchTaskModel> { new DispatchTaskModel { EntryID = "E1" } }
             };
             Globals.MobileSettings.StatusCodes.Add(new StatusCode { Name = "Working" });
+            // The invoice e-mail and document pages open for a dispatch completed on the device.
+            await IoCContainer.Resolve<RENBEDOR.Mobile.Tech.Services.ISQLiteService>().GetConnection().InsertOrReplaceAsync(new RecentDispatchModel { DispatchID = D, DispatchNo = "100", Counter = "1" });
 
             // What the history list loads before it opens an invoice or a quote.
             var before = new Dictionary<string, Action>
