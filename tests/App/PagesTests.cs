@@ -105,16 +105,20 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             dispatch.Quotes.Add(new MobileQuote { Invoice = Q });
             Globals.MobileDispatches.Dispatches.Clear();
             Globals.MobileDispatches.Dispatches.Add(dispatch);
-            Globals.SetCurrentCustomerLocationContact(new CustomerLocationContactModel());
-            // What the callers load before opening customer and history pages.
-            var customer = new CustomerModel { CustNo = C };
-            customer.Locations.Add(new CustomerLocationModel { LocNo = L });
-            Globals.MobileDispatches.CurrentCustomer = new CustomerLocationBundleModel { Customer = customer };
-            Globals.MobileDispatches.CurrentDispatchHistoryRecord = new DispatchModel
+            // The app's own loads and failed server calls still running may replace what is current: it is set again before each page.
+            void Arrange()
             {
-                DispatchNo = "100",
-                Tasks = new List<DispatchTaskModel> { new DispatchTaskModel { EntryID = "E1" } }
-            };
+                Globals.SetCurrentCustomerLocationContact(new CustomerLocationContactModel());
+                // What the callers load before opening customer and history pages.
+                var customer = new CustomerModel { CustNo = C };
+                customer.Locations.Add(new CustomerLocationModel { LocNo = L });
+                Globals.MobileDispatches.CurrentCustomer = new CustomerLocationBundleModel { Customer = customer };
+                Globals.MobileDispatches.CurrentDispatchHistoryRecord = new DispatchModel
+                {
+                    DispatchNo = "100",
+                    Tasks = new List<DispatchTaskModel> { new DispatchTaskModel { EntryID = "E1" } }
+                };
+            }
             Globals.MobileSettings.StatusCodes.Add(new StatusCode { Name = "Working" });
             // The invoice e-mail and document pages open for a dispatch completed on the device.
             await IoCContainer.Resolve<RENBEDOR.Mobile.Tech.Services.ISQLiteService>().GetConnection().InsertOrReplaceAsync(new RecentDispatchModel { DispatchID = D, DispatchNo = "100", Counter = "1" });
@@ -132,6 +136,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             {
                 try
                 {
+                    Arrange();
                     if (before.TryGetValue(key, out var prepare))
                         prepare();
                     if (args == null)
@@ -147,7 +152,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                 }
                 catch (Exception e)
                 {
-                    failures.Add($"{key}: {e.GetBaseException().GetType().Name} {e.GetBaseException().Message}");
+                    failures.Add($"{key}: {e.GetBaseException().GetType().Name} {e.GetBaseException().Message} {e.GetBaseException().StackTrace?.Split('\n')[0]}");
                 }
             }
             Assert.True(failures.Count == 0, string.Join("\n", failures));
