@@ -37,6 +37,19 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
 		}
 
 		public void Send(string line) => lines.Add(line);
+
+		/// <summary>The screen printed last.</summary>
+		public string Last { get { var all = Text; return all.Substring(all.LastIndexOf("\n== ", StringComparison.Ordinal) + 1); } }
+
+		/// <summary>Once the screen has settled (its numbers hold), acts, then waits until the last screen shows text; gives that screen.</summary>
+		public string Step(Action act, string text)
+		{
+			for (int printed = -1; printed != Text.Length; Thread.Sleep(400))
+				printed = Text.Length;
+			act();
+			Assert.True(SpinWait.SpinUntil(() => Last.Contains(text), 30000), "never shown: " + text + "\n" + Text);
+			return Last;
+		}
 	}
 
 	/// <summary>

@@ -14,34 +14,24 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
     [Collection("App")]
     public class JobsCardTests
     {
-        static string Last(Screen screen) { var all = screen.Text; return all.Substring(all.LastIndexOf("\n== ", StringComparison.Ordinal) + 1); }
-
-        /// <summary>Acts, then waits until the last screen shows text; gives that screen.</summary>
-        static string Step(Screen screen, Action act, string text)
-        {
-            act();
-            Assert.True(SpinWait.SpinUntil(() => Last(screen).Contains(text), 30000), "never shown: " + text + "\n" + screen.Text);
-            return Last(screen);
-        }
-
         /// <summary>Signs in and opens the Smith dispatch's payments (invoice total 12.50).</summary>
         static Screen OpenPayments(AppSession app)
         {
             var screen = app.Screen;
             app.SignIn();
-            Step(screen, () => { }, "Smith Residence");
+            screen.Step(() => { }, "Smith Residence");
             // A tap while the list is still loading is ignored, so it is tapped again until the dispatch opens.
             Assert.True(SpinWait.SpinUntil(() =>
             {
-                if (Last(screen).StartsWith("== Dispatches =="))
+                if (screen.Last.StartsWith("== Dispatches =="))
                     screen.Do("pick", "list:", "2");
-                return SpinWait.SpinUntil(() => Last(screen).Contains("button: Invoice"), 3000);
+                return SpinWait.SpinUntil(() => screen.Last.Contains("button: Invoice"), 3000);
             }, 30000), screen.Text);
             // The dispatch page fills in (contacts) after it opens: its buttons are numbered once it is still.
             for (int shown = -1; shown != screen.Text.Length; Thread.Sleep(1500))
                 shown = screen.Text.Length;
-            Step(screen, () => screen.Do("tap", "button: Invoice"), "toolbar: Payments");
-            Step(screen, () => screen.Do("tap", "toolbar: Payments"), "== Payments ==");
+            screen.Step(() => screen.Do("tap", "button: Invoice"), "toolbar: Payments");
+            screen.Step(() => screen.Do("tap", "toolbar: Payments"), "== Payments ==");
             return screen;
         }
 
@@ -68,15 +58,15 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         {
             using var app = new AppSession();
             var screen = OpenPayments(app);
-            Step(screen, () => screen.Do("tap", "button: Credit card"), "button: Swipe Card");
-            Step(screen, () => screen.Do("tap", "button: Swipe Card"), "Alverix Device Type");
-            var reader = Step(screen, () => screen.Send("EMV Headphone"), "label: Unavailable");
+            screen.Step(() => screen.Do("tap", "button: Credit card"), "button: Swipe Card");
+            screen.Step(() => screen.Do("tap", "button: Swipe Card"), "Alverix Device Type");
+            var reader = screen.Step(() => screen.Send("EMV Headphone"), "label: Unavailable");
             Assert.Contains("label: Card reader is not available", reader);
-            Step(screen, () => screen.Do("tap", "button: Close"), "button: Enter Manually");
+            screen.Step(() => screen.Do("tap", "button: Close"), "button: Enter Manually");
 
-            Step(screen, () => screen.Do("tap", "button: Enter Manually"), "== Card Payment ==");
+            screen.Step(() => screen.Do("tap", "button: Enter Manually"), "== Card Payment ==");
             screen.Do("type", "editor", PostCardPage("4111111111111111"));
-            var payments = Step(screen, () => screen.Do("tap", "button: Submit response"), "== Payments ==");
+            var payments = screen.Step(() => screen.Do("tap", "button: Submit response"), "== Payments ==");
             Assert.Matches(@"label: Credit card\n\[\d+\] label: 12.5\n", payments);
             Assert.Matches(@"label: Outstanding\n\[\d+\] label: 0\n", payments);
 
@@ -92,18 +82,18 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         {
             using var app = new AppSession();
             var screen = OpenPayments(app);
-            Step(screen, () => screen.Do("tap", "button: Check"), "entry (enter amount): 12.50");
+            screen.Step(() => screen.Do("tap", "button: Check"), "entry (enter amount): 12.50");
             screen.Do("type", "entry (enter check #)", "1234");
-            Step(screen, () => screen.Do("tap", "button: Enter Manually"), "== ACH Payment ==");
+            screen.Step(() => screen.Do("tap", "button: Enter Manually"), "== ACH Payment ==");
             // Nothing goes to the gateway without the bank's routing number.
-            Step(screen, () => screen.Do("tap", "button: Submit"), "The Routing number is required");
+            screen.Step(() => screen.Do("tap", "button: Submit"), "The Routing number is required");
             screen.Send("OK");
             Assert.Empty(app.Backend.Store.AchTransactions);
             screen.Do("type", "entry (Routing number)", "011000015");
             screen.Do("type", "entry (Account number)", "123456789");
             screen.Do("type", "entry (Account holder)", "Ann Smith");
-            Step(screen, () => screen.Do("tap", "button: Savings"), "label: Savings");
-            var payments = Step(screen, () => screen.Do("tap", "button: Submit"), "== Payments ==");
+            screen.Step(() => screen.Do("tap", "button: Savings"), "label: Savings");
+            var payments = screen.Step(() => screen.Do("tap", "button: Submit"), "== Payments ==");
             Assert.Matches(@"label: Check\n\[\d+\] label: 12.5\n", payments);
             Assert.Matches(@"label: Outstanding\n\[\d+\] label: 0\n", payments);
 

@@ -13,16 +13,6 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
     [Collection("App")]
     public class JobsCustomerTests
     {
-        static string Last(Screen screen) { var all = screen.Text; return all.Substring(all.LastIndexOf("\n== ", StringComparison.Ordinal) + 1); }
-
-        /// <summary>Acts, then waits until the last screen shows text; gives that screen.</summary>
-        static string Step(Screen screen, Action act, string text)
-        {
-            act();
-            Assert.True(SpinWait.SpinUntil(() => Last(screen).Contains(text), 30000), "never shown: " + text + "\n" + screen.Text);
-            return Last(screen);
-        }
-
         /// <summary>Waits until the page on top is no longer busy (an answered dialog's work is done).</summary>
         static void Idle()
         {
@@ -35,11 +25,11 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         {
             var screen = app.Screen;
             app.SignIn();
-            Step(screen, () => { }, "Smith Residence");
+            screen.Step(() => { }, "Smith Residence");
             var list = Autofac.ResolutionExtensions.Resolve<DispatchListViewModel>(RENBEDOR.Mobile.Tech.App.Container);
             Assert.True(SpinWait.SpinUntil(() => !list.IsBusy && !list.IsBusyReload, 30000), "the list stays busy");
-            Step(screen, () => screen.Do("pick", "list:", "2"), "button: " + button);
-            Step(screen, () => screen.Do("tap", "button: " + button), shows);
+            screen.Step(() => screen.Do("pick", "list:", "2"), "button: " + button);
+            screen.Step(() => screen.Do("tap", "button: " + button), shows);
             return screen;
         }
 
@@ -49,17 +39,17 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             using var app = new AppSession();
             var screen = OpenFromDispatch(app, "Equipment", "Carrier 58STA");
 
-            Step(screen, () => screen.Do("tap", "button: Add equipment"), "entry (Enter Manufacturer)");
-            Step(screen, () => screen.Do("tap", "toolbar: Save"), "Manufacturer is required");
+            screen.Step(() => screen.Do("tap", "button: Add equipment"), "entry (Enter Manufacturer)");
+            screen.Step(() => screen.Do("tap", "toolbar: Save"), "Manufacturer is required");
             screen.Send("OK");
             screen.Do("type", "entry (Enter Manufacturer)", "Lennox");
             screen.Do("type", "entry (Enter Model)", "ML180");
-            Step(screen, () => screen.Do("tap", "toolbar: Save"), "Lennox ML180");
+            screen.Step(() => screen.Do("tap", "toolbar: Save"), "Lennox ML180");
 
-            Step(screen, () => screen.Do("pick", "list:", "1"), "toolbar: Edit");
-            Step(screen, () => screen.Do("tap", "toolbar: Edit"), "editor (Enter your notes)");
+            screen.Step(() => screen.Do("pick", "list:", "1"), "toolbar: Edit");
+            screen.Step(() => screen.Do("tap", "toolbar: Edit"), "editor (Enter your notes)");
             screen.Do("type", "editor (Enter your notes)", "Replaced blower motor");
-            var details = Step(screen, () => screen.Do("tap", "toolbar: Save"), "Replaced blower motor");
+            var details = screen.Step(() => screen.Do("tap", "toolbar: Save"), "Replaced blower motor");
             Assert.Contains("CA1234", details);
         }
 
@@ -68,7 +58,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         {
             using var app = new AppSession();
             var screen = OpenFromDispatch(app, "Agreements", "AG-100");
-            var details = Step(screen, () => screen.Do("pick", "list:", "1"), "Two tune-ups a year");
+            var details = screen.Step(() => screen.Do("pick", "list:", "1"), "Two tune-ups a year");
             Assert.Contains("12 months", details);
         }
 
@@ -84,13 +74,13 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                 using var app = new AppSession();
                 var screen = OpenFromDispatch(app, "Documents", "Furnace warranty.pdf");
 
-                Step(screen, () => screen.Do("tap", "button: Take picture"), "Please select the image quality");
-                Step(screen, () => screen.Send("Normal"), "== Picture ==");
-                Step(screen, () => screen.Do("tap", "button: Upload"), "The Image Name is required.");
+                screen.Step(() => screen.Do("tap", "button: Take picture"), "Please select the image quality");
+                screen.Step(() => screen.Send("Normal"), "== Picture ==");
+                screen.Step(() => screen.Do("tap", "button: Upload"), "The Image Name is required.");
                 screen.Send("OK");
                 Idle();
                 screen.Do("type", "entry (Name)", "Blower");
-                Step(screen, () => screen.Do("tap", "button: Upload"), "Blower.jpg");
+                screen.Step(() => screen.Do("tap", "button: Upload"), "Blower.jpg");
                 var document = app.Backend.Store.All("Document").Single(d => (string)d.Attribute("Name") == "Blower.jpg");
                 Assert.Equal("100101", (string)document.Attribute("Dispatch"));
                 Assert.Equal(File.ReadAllBytes(picture), Convert.FromBase64String((string)document.Attribute("Data")));
@@ -108,22 +98,22 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             using var app = new AppSession();
             var screen = app.Screen;
             app.SignIn();
-            Step(screen, () => screen.Send("menu"), "== Menu ==");
-            Step(screen, () => screen.Do("pick", "list:", "2"), "button: Add customer");
-            Step(screen, () => screen.Do("tap", "button: Add customer"), "entry (First name)");
+            screen.Step(() => screen.Send("menu"), "== Menu ==");
+            screen.Step(() => screen.Do("pick", "list:", "2"), "button: Add customer");
+            screen.Step(() => screen.Do("tap", "button: Add customer"), "entry (First name)");
             screen.Do("type", "entry (First name)", "Paul");
             screen.Do("type", "entry (Last name)", "Novak");
             screen.Do("type", "entry (Address)", "12 Oak St");
             screen.Do("type", "entry (City)", "Springfield");
             screen.Do("type", "entry (Phone)", "555-0500");
-            Step(screen, () => screen.Do("tap", "button: Create customer"), "Paul Novak");
+            screen.Step(() => screen.Do("tap", "button: Create customer"), "Paul Novak");
             var customer = app.Backend.Store.All("Customer").Single(c => (string)c.Attribute("LastName") == "Novak");
             Assert.NotNull(customer.Element("Location").Attribute("Lat"));
 
-            Step(screen, () => screen.Send("back"), "entry (Name, phone or address)");
+            screen.Step(() => screen.Send("back"), "entry (Name, phone or address)");
             screen.Do("type", "entry (Name, phone or address)", "Novak");
-            Step(screen, () => screen.Do("tap", "button: Search"), (string)customer.Attribute("CustNo") + " | 1");
-            var details = Step(screen, () => screen.Do("pick", "list:", "1"), "12 Oak St");
+            screen.Step(() => screen.Do("tap", "button: Search"), (string)customer.Attribute("CustNo") + " | 1");
+            var details = screen.Step(() => screen.Do("pick", "list:", "1"), "12 Oak St");
             Assert.Contains("label: 555-0500", details);
         }
 
@@ -133,13 +123,13 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             using var app = new AppSession();
             var screen = app.Screen;
             app.SignIn();
-            Step(screen, () => screen.Send("menu"), "== Menu ==");
-            Step(screen, () => screen.Do("pick", "list:", "2"), "button: Add customer");
-            Step(screen, () => screen.Do("tap", "button: Add customer"), "entry (First name)");
+            screen.Step(() => screen.Send("menu"), "== Menu ==");
+            screen.Step(() => screen.Do("pick", "list:", "2"), "button: Add customer");
+            screen.Step(() => screen.Do("tap", "button: Add customer"), "entry (First name)");
             screen.Do("type", "entry (Last name)", "Hermit");
             screen.Do("type", "entry (Address)", "1 Lost Rd");
             screen.Do("type", "entry (City)", "Nowhere");
-            Step(screen, () => screen.Do("tap", "button: Create customer"), "could not be validated");
+            screen.Step(() => screen.Do("tap", "button: Create customer"), "could not be validated");
             screen.Send("Cancel");
             Idle();
             Assert.DoesNotContain(app.Backend.Store.All("Customer"), c => (string)c.Attribute("LastName") == "Hermit");
@@ -156,11 +146,11 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         {
             using var app = new AppSession();
             var screen = OpenFromDispatch(app, "History", "100090");
-            Assert.Contains("INV5001", Last(screen));
-            Assert.Contains("Q3001", Last(screen));
+            Assert.Contains("INV5001", screen.Last);
+            Assert.Contains("Q3001", screen.Last);
 
-            Step(screen, () => screen.Do("pick", "list:", "3"), "Tune-up done, replaced filter.");
-            var invoice = Step(screen, () => screen.Do("tap", "label: view invoice"), "Invoice No");
+            screen.Step(() => screen.Do("pick", "list:", "3"), "Tune-up done, replaced filter.");
+            var invoice = screen.Step(() => screen.Do("tap", "label: view invoice"), "Invoice No");
             Assert.Contains("Pleated filter 16x25x1", invoice);
             Assert.Contains(DateTime.Today.AddDays(-120).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), invoice);
         }
@@ -175,10 +165,10 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                     app.Backend.Store.Db.Add(new XElement("Quote", new XAttribute("No", "QH" + i), new XAttribute("CustNo", "C1001"), new XAttribute("LocNo", "1"),
                         new XAttribute("Date", global::Backend.Store.Iso(DateTime.Today.AddDays(-i)))));
             var screen = OpenFromDispatch(app, "History", "button: Show more");
-            Assert.Contains("10) Quo | QH10", Last(screen));
-            Assert.DoesNotContain("11) ", Last(screen));
+            Assert.Contains("10) Quo | QH10", screen.Last);
+            Assert.DoesNotContain("11) ", screen.Last);
 
-            var all = Step(screen, () => screen.Do("tap", "button: Show more"), "13) ");
+            var all = screen.Step(() => screen.Do("tap", "button: Show more"), "13) ");
             Assert.Contains("1) Quo | QH1\n", all);
             Assert.DoesNotContain("button: Show more", all);
         }

@@ -11,26 +11,14 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
     [Collection("App")]
     public class JobsInvoiceTests
     {
-        static string Last(Screen screen) { var all = screen.Text; return all.Substring(all.LastIndexOf("\n== ", StringComparison.Ordinal) + 1); }
-
-        /// <summary>Once the screen has settled (its numbers hold), acts, then waits until the last screen shows text; gives that screen.</summary>
-        static string Step(Screen screen, Action act, string text)
-        {
-            for (int printed = -1; printed != screen.Text.Length; Thread.Sleep(400))
-                printed = screen.Text.Length;
-            act();
-            Assert.True(SpinWait.SpinUntil(() => Last(screen).Contains(text), 30000), "never shown: " + text + "\n" + screen.Text);
-            return Last(screen);
-        }
-
         /// <summary>Signs in and opens the Smith dispatch's invoice.</summary>
         static Screen OpenInvoice(AppSession app)
         {
             var screen = app.Screen;
             app.SignIn();
-            Step(screen, () => { }, "Smith Residence");
-            Step(screen, () => screen.Do("pick", "list:", "2"), "button: Invoice");
-            Step(screen, () => screen.Do("tap", "button: Invoice"), "toolbar: Payments");
+            screen.Step(() => { }, "Smith Residence");
+            screen.Step(() => screen.Do("pick", "list:", "2"), "button: Invoice");
+            screen.Step(() => screen.Do("tap", "button: Invoice"), "toolbar: Payments");
             return screen;
         }
 
@@ -38,13 +26,13 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         static XElement Complete(AppSession app, string notCollected)
         {
             var screen = app.Screen;
-            Step(screen, () => screen.Send("back"), "button: Change status");
-            Step(screen, () => screen.Do("tap", "button: Change status"), "picker (New status)");
+            screen.Step(() => screen.Send("back"), "button: Change status");
+            screen.Step(() => screen.Do("tap", "button: Change status"), "picker (New status)");
             screen.Do("pick", "picker (New status)", "COMPLETE");
-            Step(screen, () => screen.Do("tap", "button: Change status"), "label: COMPLETE");
-            var note = Step(screen, () => screen.Do("tap", "button: Complete"), "not collected:");
+            screen.Step(() => screen.Do("tap", "button: Change status"), "label: COMPLETE");
+            var note = screen.Step(() => screen.Do("tap", "button: Complete"), "not collected:");
             Assert.Equal(notCollected, Regex.Match(note, @"collected:\n+(.*?)\nIf you", RegexOptions.Singleline).Groups[1].Value.Trim());
-            Step(screen, () => screen.Send("OK"), "Invoice INV5003 saved");
+            screen.Step(() => screen.Send("OK"), "Invoice INV5003 saved");
             screen.Send("OK");
             return app.Backend.Store.All("Invoice").Single(i => (string)i.Attribute("Dispatch") == "100101");
         }
@@ -52,12 +40,12 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         /// <summary>Signs on the signature page the invoice's n-th signature view opens (draws a stroke, Accept) and comes back to the invoice.</summary>
         static void Sign(Screen screen, int n, string page)
         {
-            var number = Regex.Matches(Last(screen), @"\[(\d+)\] tap: SignatureDisplayView")[n].Groups[1].Value;
-            Step(screen, () => screen.Send("tap " + number), "button: Take Signature");
-            Step(screen, () => screen.Do("tap", "button: Take Signature"), "== " + page + " Signature ==");
+            var number = Regex.Matches(screen.Last, @"\[(\d+)\] tap: SignatureDisplayView")[n].Groups[1].Value;
+            screen.Step(() => screen.Send("tap " + number), "button: Take Signature");
+            screen.Step(() => screen.Do("tap", "button: Take Signature"), "== " + page + " Signature ==");
             screen.Do("tap", "draw: Signature");
-            Step(screen, () => screen.Do("tap", "button: Accept"), "button: Clear Signature");
-            Step(screen, () => screen.Send("back"), "toolbar: Payments");
+            screen.Step(() => screen.Do("tap", "button: Accept"), "button: Clear Signature");
+            screen.Step(() => screen.Send("back"), "toolbar: Payments");
         }
 
         [Fact]
@@ -65,26 +53,26 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         {
             using var app = new AppSession();
             var screen = OpenInvoice(app);
-            Step(screen, () => screen.Do("tap", "toolbar: Edit"), "== Invoice Items ==");
-            Step(screen, () => screen.Do("tap", "toolbar: Add item"), "== Item Search ==");
-            Step(screen, () => screen.Do("type", "entry (Search)", "filter"), "entry (Search): filter");
-            Step(screen, () => screen.Do("tap", "button: Search"), "2) FLT-2020");
-            Step(screen, () => screen.Do("pick", "list:", "2"), "label: FLT-2020");
-            Step(screen, () => screen.Do("tap", "toolbar: Save"), "FLT-2020 | 1 | $13.50");
-            Step(screen, () => screen.Do("pick", "list:", "1"), "entry (Enter Price)");
-            Step(screen, () => screen.Do("type", "entry (Enter Price)", "15"), "label: $15.00");
-            Step(screen, () => screen.Do("tap", "toolbar: Save"), "FLT-1625 | 1 | $15.00");
+            screen.Step(() => screen.Do("tap", "toolbar: Edit"), "== Invoice Items ==");
+            screen.Step(() => screen.Do("tap", "toolbar: Add item"), "== Item Search ==");
+            screen.Step(() => screen.Do("type", "entry (Search)", "filter"), "entry (Search): filter");
+            screen.Step(() => screen.Do("tap", "button: Search"), "2) FLT-2020");
+            screen.Step(() => screen.Do("pick", "list:", "2"), "label: FLT-2020");
+            screen.Step(() => screen.Do("tap", "toolbar: Save"), "FLT-2020 | 1 | $13.50");
+            screen.Step(() => screen.Do("pick", "list:", "1"), "entry (Enter Price)");
+            screen.Step(() => screen.Do("type", "entry (Enter Price)", "15"), "label: $15.00");
+            screen.Step(() => screen.Do("tap", "toolbar: Save"), "FLT-1625 | 1 | $15.00");
 
             // The scanner opens over the Scanned page; the same code scanned twice is one line of 2.
-            Step(screen, () => screen.Do("tap", "toolbar: Scan"), "== Scan ==");
+            screen.Step(() => screen.Do("tap", "toolbar: Scan"), "== Scan ==");
             screen.Do("type", "entry (Barcode)", "012345678903");
-            Step(screen, () => screen.Do("tap", "button: Done"), "012345678903 | 1");
-            Step(screen, () => screen.Do("tap", "label: Scan Another Barcode"), "== Scan ==");
+            screen.Step(() => screen.Do("tap", "button: Done"), "012345678903 | 1");
+            screen.Step(() => screen.Do("tap", "label: Scan Another Barcode"), "== Scan ==");
             screen.Do("type", "entry (Barcode)", "012345678903");
-            Step(screen, () => screen.Do("tap", "button: Done"), "012345678903 | 2");
-            Step(screen, () => screen.Do("tap", "toolbar: Done"), "CAP-4505 | 2 | $76.00");
+            screen.Step(() => screen.Do("tap", "button: Done"), "012345678903 | 2");
+            screen.Step(() => screen.Do("tap", "toolbar: Done"), "CAP-4505 | 2 | $76.00");
 
-            var invoice = Step(screen, () => screen.Do("tap", "toolbar: Save"), "label: Invoice INV5003");
+            var invoice = screen.Step(() => screen.Do("tap", "toolbar: Save"), "label: Invoice INV5003");
             Assert.Matches(@"label: Subtotal\n\[\d+\] label: \$104\.50\n", invoice);
         }
 
@@ -106,22 +94,22 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         {
             using var app = new AppSession();
             var screen = OpenInvoice(app);
-            Step(screen, () => screen.Do("tap", "toolbar: Payments"), "== Payments ==");
-            Step(screen, () => screen.Do("tap", "button: Cash"), "entry (enter amount): 12.50");
+            screen.Step(() => screen.Do("tap", "toolbar: Payments"), "== Payments ==");
+            screen.Step(() => screen.Do("tap", "button: Cash"), "entry (enter amount): 12.50");
             screen.Do("type", "entry (enter amount)", "10");
-            var payments = Step(screen, () => screen.Do("tap", "button: Save"), "== Payments ==");
+            var payments = screen.Step(() => screen.Do("tap", "button: Save"), "== Payments ==");
             Assert.Matches(@"label: Cash\n\[\d+\] label: 10\n", payments);
 
-            Step(screen, () => screen.Do("tap", "button: Check"), "entry (enter amount): 2.50");
-            Step(screen, () => screen.Do("tap", "button: Save"), "Check number is required");
+            screen.Step(() => screen.Do("tap", "button: Check"), "entry (enter amount): 2.50");
+            screen.Step(() => screen.Do("tap", "button: Save"), "Check number is required");
             screen.Send("OK");
             screen.Do("type", "entry (enter check #)", "1234");
-            payments = Step(screen, () => screen.Do("tap", "button: Save"), "== Payments ==");
+            payments = screen.Step(() => screen.Do("tap", "button: Save"), "== Payments ==");
             Assert.Matches(@"label: Check\n\[\d+\] label: 2.5\n", payments);
             Assert.Matches(@"label: Outstanding\n\[\d+\] label: 0\n", payments);
 
-            Step(screen, () => screen.Send("back"), "toolbar: Payments");
-            Step(screen, () => screen.Do("tap", "toolbar: Edit"), "Invoice is read-only because there are payments entered.");
+            screen.Step(() => screen.Send("back"), "toolbar: Payments");
+            screen.Step(() => screen.Do("tap", "toolbar: Edit"), "Invoice is read-only because there are payments entered.");
             screen.Send("OK");
             var invoice = Complete(app, "Authorization signature\nAcceptance signature");
             var paid = invoice.Elements("Payment").ToDictionary(p => (string)p.Attribute("Type"));

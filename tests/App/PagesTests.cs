@@ -92,8 +92,12 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             // The Android head's services (card readers, the web view's base path) are found as under AndroidHost, also by later sessions.
             System.Reflection.Assembly.Load(AndroidHost.Program.AppAssembly);
             Forms.Init(null, null);
+            var startedWith = Globals.MobileDispatches;
             new RENBEDOR.Mobile.Tech.App();
-            SpinWait.SpinUntil(() => Globals.MobileDispatches != null && Globals.MobileSettings != null, 10000);
+            // The app loads the device's dispatches and settings in the background: wait until they are loaded and stay.
+            SpinWait.SpinUntil(() => Globals.MobileDispatches != startedWith && Globals.MobileSettings != null, 10000);
+            for (var loaded = startedWith; loaded != Globals.MobileDispatches; Thread.Sleep(1000))
+                loaded = Globals.MobileDispatches;
 
             // One downloaded dispatch with a quote, a payment, a sale line and a piece of equipment.
             var dispatch = new MobileDispatch { Dispatch = "100", Ctr = "1", CustNo = C, LocNo = L };
@@ -144,6 +148,13 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                     else
                         await navigation.NavigateToAsync(key, args);
                     var page = navigation.GetCurrentPage();
+                    if (key == "InvoiceScanBarcodeView")
+                    {
+                        // It opens the scanner over itself as soon as it shows.
+                        SpinWait.SpinUntil(() => navigation.GetCurrentPage() is RENBEDOR.Mobile.Tech.Views.ScannerPage, 10000);
+                        var stack = navigation.GetCurrentPage().Navigation.NavigationStack;
+                        page = stack[stack.Count - 2];
+                    }
                     if (page?.BindingContext?.GetType() != vm)
                         failures.Add($"{key}: bound to {page?.BindingContext?.GetType().Name ?? "nothing"}");
                     // App restores a sleeping page from its bundle by this key.
