@@ -132,16 +132,22 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             Assert.Contains("label: Travel time", day);
         }
 
-        [Fact]
-        public void J29_ANewDispatchIsScheduledOnTheMapForATech()
+        /// <summary>From the board, starts a new dispatch and finds customer Acme (C1002) for it.</summary>
+        static void PickAcmeForANewDispatch(AppSession app)
         {
-            using var app = new AppSession();
             Board(app);
             After(app, () => app.Screen.Do("tap", "button: Add dispatch"), "button: Create dispatch");
             After(app, () => app.Screen.Do("tap", "button: Select customer"), "== Customers ==");
             app.Screen.Do("type", "entry (Name", "Acme");
             After(app, () => app.Screen.Do("tap", "button: Search"), "C1002");
             After(app, () => app.Screen.Do("pick", "list:", "1"), "button: Select customer");
+        }
+
+        [Fact]
+        public void J29_ANewDispatchIsScheduledOnTheMapForATech()
+        {
+            using var app = new AppSession();
+            PickAcmeForANewDispatch(app);
             After(app, () => app.Screen.Do("tap", "button: Select customer"), "button: Schedule using map");
             var map = After(app, () => app.Screen.Do("tap", "button: Schedule using map"), "pin: Acme HQ | Current Location");
             Assert.Contains("pin: Mark Boss | Last position", map);
@@ -156,12 +162,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         public void J30_AManagerAddsADispatchForACustomer()
         {
             using var app = new AppSession();
-            Board(app);
-            After(app, () => app.Screen.Do("tap", "button: Add dispatch"), "button: Create dispatch");
-            After(app, () => app.Screen.Do("tap", "button: Select customer"), "== Customers ==");
-            app.Screen.Do("type", "entry (Name", "Acme");
-            After(app, () => app.Screen.Do("tap", "button: Search"), "C1002");
-            After(app, () => app.Screen.Do("pick", "list:", "1"), "button: Select customer");
+            PickAcmeForANewDispatch(app);
             After(app, () => app.Screen.Do("tap", "button: Select customer"), "label: Acme HQ");
             app.Screen.Do("type", "entry (PO)", "PO-9");
             After(app, () => app.Screen.Do("tap", "button: Create dispatch"), "== Manager ==");
