@@ -1,5 +1,4 @@
 using RENBEDOR.Mobile.Tech.CustomControls;
-using RENBEDOR.Mobile.Tech.Forms;
 using RENBEDOR.Mobile.Tech.Navigation;
 using RENBEDOR.Mobile.Tech.TemplateSelectors;
 using RENBEDOR.Mobile.Tech.Utilities;
@@ -9,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RENBEDOR.Mobile.Tech.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class InvoiceItemDetailsView : RenbedorContentPage, IContentPage
     {
         public InvoiceItemDetailsView()
@@ -54,7 +52,7 @@ namespace RENBEDOR.Mobile.Tech.Views
             resources.Add("InvoiceItemDetailsDataTemplateSelector", templateSelector);
 
             Title = "Details";
-            ControlTemplate = (ControlTemplate)Application.Current.Resources["NavigationBottomTabTemplate"];
+            ControlTemplate = (ControlTemplate)Application.Current.Resources["NavigationTopTabTemplate"];
 
             var saveItem = new ToolbarItem
             {

@@ -17,11 +17,6 @@ namespace RENBEDOR.Mobile.Tech.Views
         /// </summary>
         private static readonly Color EntryTextColor = Color.FromHex("#757575");
 
-        public InvoiceItemDetailsView()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Page-level resources take precedence over application resources; returns null when
         /// neither dictionary has the key, so callers that cast the result must use keys that

@@ -1,6 +1,4 @@
 using RENBEDOR.Mobile.Tech.CustomControls;
-using RENBEDOR.Mobile.Tech.Framework;
-using RENBEDOR.Mobile.Tech.Models.Invoicing;
 using RENBEDOR.Mobile.Tech.Navigation;
 using RENBEDOR.Mobile.Tech.ViewModels;
 using Xamarin.Forms;
@@ -8,16 +6,9 @@ using Xamarin.Forms.Xaml;
 
 namespace RENBEDOR.Mobile.Tech.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class InvoiceItemDetailsView : RenbedorContentPage, IContentPage
     {
-        /// <summary>
-        /// Shared by the description editor and the usage entry so both input fields keep the same
-        /// color.
-        /// </summary>
-        private static readonly Color EntryTextColor = Color.FromHex("#757575");
-
-        private DataTemplate CreateSaleEntryTemplate()
+        private DataTemplate CreateSaleEntryHistoryTemplate()
         {
             // The factory runs once per rendered item, so every control and binding is built fresh
             // each time and nothing is shared between items.

@@ -6,13 +6,7 @@ namespace RENBEDOR.Mobile.Tech.Views {
     using RENBEDOR.Mobile.Tech.CustomControls;
     
     
-    public partial class InvoiceItemDetailsView : RENBEDOR.Mobile.Tech.Views.RenbedorContentPage, RENBEDOR.Mobile.Tech.Navigation.IContentPage {
-        
-        /// <summary>
-        /// Shared text colour for the editable description, usage, price and quantity inputs so
-        /// they look alike.
-        /// </summary>
-        private static readonly Color EntryTextColor = Color.FromRgb(0x75, 0x75, 0x75);
+    public partial class InvoiceItemDetailsView : RenbedorContentPage, RENBEDOR.Mobile.Tech.Navigation.IContentPage {
         
         /// <summary>
         /// Looks up a resource on this page first, then application-wide, so a page-level key
@@ -28,15 +22,6 @@ namespace RENBEDOR.Mobile.Tech.Views {
                 return value;
             }
             return null;
-        }
-        
-        private Label CreateSectionLabel(string text) {
-            var label = new Label();
-            // The cast yields a null Style when the key is missing, leaving the default look. A
-            // resource of another type under this key would throw.
-            label.Style = (Style)FindTemplateResource("GreenSectionLabel");
-            label.Text = text;
-            return label;
         }
         
         /// <summary>
