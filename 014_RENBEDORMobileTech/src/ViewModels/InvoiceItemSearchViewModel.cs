@@ -360,6 +360,8 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             // Kept before any edits so the price from the catalogue stays known after the user
             // changes it.
             saleEntry.PriceFromInventory = saleEntry.Price;
+            // The line's own price, which a flat-rate line goes back to when no repair is picked (SetRepair).
+            saleEntry.FRPPrice = saleEntry.Price;
             // Example: price 12.50 times quantity 1 gives an amount of 12.50.
             saleEntry.Amount = saleEntry.Price * saleEntry.Quan;
 

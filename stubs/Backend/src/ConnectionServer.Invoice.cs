@@ -92,8 +92,9 @@ namespace Backend
         {
             string term = V(req, "SearchTerm");
             var hits = S.All("Item").Where(i => new[] { "Name", "Description", "CustomerDescription", "Barcode" }.Any(f => A(i, f).Contains(term, StringComparison.OrdinalIgnoreCase)));
-            msg.Add(new XElement("ArrayOfInventoryItemListModel", hits.Select(i => Obj("InventoryItemListModel", i,
-                "Name", "Description", "CustomerDescription", "UsageType", "Taxable", "Price", "PriceB", "PriceC", "ItemType", "PartType", "SalesType"))));
+            msg.Add(new XElement("ArrayOfInventoryItemListModel", hits.Select(i => new XElement("InventoryItemListModel", Obj("Item", i,
+                "Name", "Description", "CustomerDescription", "UsageType", "Taxable", "Price", "PriceB", "PriceC", "ItemType", "PartType", "SalesType").Elements(),
+                new XElement("FlatRateList", i.Elements("FlatRate").Select(f => Obj("InventoryFlatRateBreakdownModel", f)))))));
         }
 
         void InventoryBatch(XElement req, XElement msg)
