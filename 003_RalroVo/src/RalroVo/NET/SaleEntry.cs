@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
+using Newtonsoft.Json;
 
 namespace RalroVo.NET
 {
@@ -99,9 +100,10 @@ namespace RalroVo.NET
         }
 
         /// <summary>
-        /// The flat rate picked for the line; picking one prices the line by it.
+        /// The flat rate picked for the line; picking one prices the line by it. Repair holds the
+        /// choice, so the device's file keeps this out as the XML does (read back, it would reprice).
         /// </summary>
-        [XmlIgnore]
+        [XmlIgnore, JsonIgnore]
         public FRP SelectedFRPType
         {
             get { return FRPTypes.FirstOrDefault(f => f.RepType == Repair); }
