@@ -3,8 +3,8 @@ using Xamarin.Forms;
 namespace RENBEDOR.Mobile.Tech.Views
 {
     /// <summary>
-    /// Rows shared by the invoice and quote pages: the item list's column captions, one sale line,
-    /// and the totals of the view model's MobileInvoicingBase.
+    /// Rows shared by the invoice and quote pages: the item list's column captions and the totals
+    /// of the view model's MobileInvoicingBase.
     /// </summary>
     internal static class InvoiceTemplates
     {
@@ -34,18 +34,6 @@ namespace RENBEDOR.Mobile.Tech.Views
             Cell(grid, 0, text: "Item", style: "RegularBoldLabel");
             Cell(grid, 1, text: "Qty", style: "RegularBoldLabel");
             Cell(grid, 2, text: "Amount", style: "RegularBoldLabel").SetBinding(VisualElement.IsVisibleProperty, "ShowPrices");
-            return grid;
-        }
-
-        /// <summary>A SaleEntry: part, quantity and amount, with its description below.</summary>
-        public static View SaleLine()
-        {
-            var grid = Columns();
-            Cell(grid, 0, path: "Part", style: "RegularBoldLabel");
-            Cell(grid, 1, path: "Quan");
-            Cell(grid, 2, path: "Amount", converter: "MoneyDollarValueConverter");
-            var description = Cell(grid, 0, 1, path: "Description");
-            Grid.SetColumnSpan(description, 3);
             return grid;
         }
 
