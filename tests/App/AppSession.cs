@@ -61,7 +61,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
 	{
 		public readonly Backend.BackendHost Backend;
 		public readonly Screen Screen = new Screen();
-		readonly Thread ui;
+		Thread ui;
 
 		public AppSession()
 		{
@@ -89,6 +89,16 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
 			Screen.Do("type", "entry (Password)", password);
 			Screen.Do("tap", "button: Log in");
 			return Screen.WaitFor("== Dispatches ==");
+		}
+
+		/// <summary>Quits the app and starts it again on the same device, as a new process (no sign-in in memory).</summary>
+		public void Restart()
+		{
+			Screen.Send("quit");
+			Assert.True(ui.Join(10000), "the app did not quit");
+			global::NorlaVo.RestControllers.RestBaseController.Credentials = null;
+			ui = new Thread(() => AndroidHost.Program.Start(Screen, Screen.Output));
+			ui.Start();
 		}
 
 		public void Dispose()

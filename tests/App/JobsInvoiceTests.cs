@@ -11,11 +11,12 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
     [Collection("App")]
     public class JobsInvoiceTests
     {
-        /// <summary>Signs in and opens the Smith dispatch's invoice.</summary>
-        static Screen OpenInvoice(AppSession app)
+        /// <summary>Signs in (unless the device holds a sign-in) and opens the Smith dispatch's invoice.</summary>
+        static Screen OpenInvoice(AppSession app, bool signIn = true)
         {
             var screen = app.Screen;
-            app.SignIn();
+            if (signIn)
+                app.SignIn();
             screen.Step(() => { }, "Smith Residence");
             screen.Step(() => screen.Do("pick", "list:", "2"), "button: Invoice");
             screen.Step(() => screen.Do("tap", "button: Invoice"), "toolbar: Payments");
@@ -49,7 +50,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J10_ItemsFoundBySearchOrScannedJoinTheInvoiceAndAnEditedPriceShows()
+        public void J10_ItemsFoundBySearchOrScannedJoinTheInvoice_AnEditedPriceAndQuantityShow_TheyStayAfterARestart()
         {
             using var app = new AppSession();
             var screen = OpenInvoice(app);
@@ -61,7 +62,8 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             screen.Step(() => screen.Do("tap", "toolbar: Save"), "FLT-2020 | 1 | $13.50");
             screen.Step(() => screen.Do("pick", "list:", "1"), "entry (Enter Price)");
             screen.Step(() => screen.Do("type", "entry (Enter Price)", "15"), "label: $15.00");
-            screen.Step(() => screen.Do("tap", "toolbar: Save"), "FLT-1625 | 1 | $15.00");
+            screen.Step(() => screen.Do("type", "entry (Enter Quantity)", "3"), "label: $45.00");
+            screen.Step(() => screen.Do("tap", "toolbar: Save"), "FLT-1625 | 3 | $45.00");
 
             // The scanner opens over the Scanned page; the same code scanned twice is one line of 2.
             screen.Step(() => screen.Do("tap", "toolbar: Scan"), "== Scan ==");
@@ -73,7 +75,13 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             screen.Step(() => screen.Do("tap", "toolbar: Done"), "CAP-4505 | 2 | $76.00");
 
             var invoice = screen.Step(() => screen.Do("tap", "toolbar: Save"), "label: Invoice INV5003");
-            Assert.Matches(@"label: Subtotal\n\[\d+\] label: \$104\.50\n", invoice);
+            Assert.Matches(@"label: Total\n\[\d+\] label: \$134\.50\n", invoice);
+
+            // Started again on the same device, the invoice keeps its lines' prices (the scanned line's too).
+            app.Restart();
+            invoice = OpenInvoice(app, signIn: false).Last;
+            Assert.Matches(@"label: CAP-4505\n\[\d+\] label: 2\n\[\d+\] label: \$76\.00\n", invoice);
+            Assert.Matches(@"label: Total\n\[\d+\] label: \$134\.50\n", invoice);
         }
 
         [Fact]
