@@ -51,6 +51,7 @@ namespace Backend
             int begin = Math.Max(1, (int)Num(V(c, "BeginRow"))), rows = (int)Num(V(c, "RowsToReturn")) is int r && r > 0 ? r : 10;
             bool onlyOpen = V(c, "OnlyOpenDispatches") == "true";
             DateTime? from = Date(V(c, "DateLBound")) is DateTime f && f.Year > 1 ? f.Date : null;
+            // A day's schedule: each tech's jobs of that day; the unassigned ones from that day on.
             var techs = c.Element("TechIDList")?.Elements("string").Select(s => s.Value).ToList();
             var columns = new[] { (id: "0000", name: "Unassigned", tech: "") }
                 .Concat(S.All("Tech").Where(t => techs == null || techs.Contains(A(t, "Number"))).Select(t => (id: A(t, "Number"), name: A(t, "Name"), tech: A(t, "Number"))));
@@ -62,7 +63,7 @@ namespace Backend
                 new XElement("ItemType", "Dispatch"));
             msg.Add(new XElement("DispatchScheduleModel", new XElement("Columns", columns.Select(col => new XElement("DispatchScheduleColumnModel",
                 new XElement("ID", col.id), new XElement("Name", col.name), new XElement("ColumnType", col.tech == "" ? "Unassigned" : "Assigned"),
-                new XElement("Items", Lines(col.tech).Where(x => (!onlyOpen || IsOpen(x.line)) && (from == null || x.when >= from)).Skip(begin - 1).Take(rows).Select(Item)))))));
+                new XElement("Items", Lines(col.tech).Where(x => (!onlyOpen || IsOpen(x.line)) && (from == null || (col.tech == "" ? x.when >= from : x.when.Date == from))).Skip(begin - 1).Take(rows).Select(Item)))))));
         }
 
         /// <summary>A MapLocationModel: Type Location (= CALL, Tech) with micro-degree coordinates when the place has them, else Address (= LOCATION, Dispatch) to geocode.</summary>
