@@ -1,12 +1,14 @@
 // Stand-in for the Android host (Mono.Android), Android.* part: the app's context, files, intents, resources,
 // Bluetooth, graphics and views as the Android head calls them. The device it models has no Bluetooth and no
 // card reader; files live under the user's local application data; an activity that would open prints itself.
+// A view's canvas draws through SkiaSharp onto the frame the host gives it.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Runtime;
+using SkiaSharp;
 
 namespace Android.App
 {
@@ -447,16 +449,29 @@ namespace Android.Graphics
 	{
 		public Paint () { }
 		public Paint (PaintFlags flags) { AntiAlias = flags.HasFlag (PaintFlags.AntiAlias); }
-		public Color Color { get; set; }
+		public Color Color { get; set; } = Color.Black;
 		public Align TextAlign { get; set; }
 		public Cap StrokeCap { get; set; }
 		public bool AntiAlias { get; set; }
 		public float StrokeWidth { get; set; }
-		public float TextSize { get; set; }
+		public float TextSize { get; set; } = 12;
 		public Style PaintStyle { get; private set; }
 		public void SetStyle (Style style) => PaintStyle = style;
-		/// <summary>An estimate: half the text size per character.</summary>
-		public float MeasureText (string text) => (text?.Length ?? 0) * TextSize / 2;
+		public float MeasureText (string text)
+		{
+			using (var paint = ToSKPaint ())
+				return paint.MeasureText (text);
+		}
+
+		internal SKPaint ToSKPaint () => new SKPaint {
+			Color = new SKColor (Color.R, Color.G, Color.B, Color.A),
+			TextSize = TextSize,
+			TextAlign = TextAlign == Align.Center ? SKTextAlign.Center : SKTextAlign.Left,
+			IsAntialias = AntiAlias,
+			StrokeWidth = StrokeWidth,
+			StrokeCap = StrokeCap == Cap.Round ? SKStrokeCap.Round : SKStrokeCap.Butt,
+			Style = PaintStyle == Style.Stroke ? SKPaintStyle.Stroke : PaintStyle == Style.FillAndStroke ? SKPaintStyle.StrokeAndFill : SKPaintStyle.Fill,
+		};
 
 		public sealed class Align : Java.Lang.Enum
 		{
@@ -478,17 +493,36 @@ namespace Android.Graphics
 		}
 	}
 
-	/// <summary>There is no screen: drawing calls leave the bitmap as it is.</summary>
+	/// <summary>A view's canvas draws through SkiaSharp onto the frame the host gives it. A bitmap has no pixels
+	/// here: drawing on a canvas made for one leaves the bitmap as it is.</summary>
 	public class Canvas : Java.Lang.Object
 	{
+		readonly SKCanvas frame;
 		public Canvas (Bitmap bitmap) { Height = bitmap.Height; }
+		/// <summary>The host's canvas for a view's frame.</summary>
+		public Canvas (SKCanvas frame, int height) { this.frame = frame; Height = height; }
 		public int Height { get; }
-		public void DrawBitmap (Bitmap bitmap, Rect src, RectF dst, Paint paint) { }
-		public void DrawLines (float[] pts, Paint paint) { }
+
+		static SKRect Rect (RectF r) => new SKRect (r.Left, r.Top, r.Right, r.Bottom);
+
+		void Draw (Paint paint, Action<SKPaint> draw)
+		{
+			if (frame == null)
+				return;
+			using (var p = paint?.ToSKPaint ())
+				draw (p);
+		}
+
+		public void DrawBitmap (Bitmap bitmap, Rect src, RectF dst, Paint paint) => Draw (paint, p => {
+			using (var image = SKImage.FromEncodedData (bitmap.Data))
+				frame.DrawImage (image, Rect (dst), p);
+		});
+		public void DrawLines (float[] pts, Paint paint) => Draw (paint, p =>
+			frame.DrawPoints (SKPointMode.Lines, Enumerable.Range (0, pts.Length / 2).Select (i => new SKPoint (pts [2 * i], pts [2 * i + 1])).ToArray (), p));
 		public void DrawPath (Path path, Paint paint) { }
-		public void DrawRect (RectF rect, Paint paint) { }
-		public void DrawRoundRect (RectF rect, float rx, float ry, Paint paint) { }
-		public void DrawText (string text, float x, float y, Paint paint) { }
+		public void DrawRect (RectF rect, Paint paint) => Draw (paint, p => frame.DrawRect (Rect (rect), p));
+		public void DrawRoundRect (RectF rect, float rx, float ry, Paint paint) => Draw (paint, p => frame.DrawRoundRect (Rect (rect), rx, ry, p));
+		public void DrawText (string text, float x, float y, Paint paint) => Draw (paint, p => frame.DrawText (text, x, y, p));
 	}
 }
 
@@ -661,7 +695,14 @@ namespace Android.Views
 		public bool LongClickable { get; set; }
 		public bool WillNotDraw { get; private set; }
 		public void SetWillNotDraw (bool willNotDraw) => WillNotDraw = willNotDraw;
-		public void Invalidate () { }
+		/// <summary>Asks for a new frame: the host draws the view again when it next shows it.</summary>
+		public void Invalidate () => IsDirty = true;
+		public bool IsDirty { get; private set; }
+		public void Draw (Android.Graphics.Canvas canvas)
+		{
+			IsDirty = false;
+			OnDraw (canvas);
+		}
 		protected virtual void OnAttachedToWindow () { }
 		protected virtual void OnDraw (Android.Graphics.Canvas canvas) { }
 		public virtual bool OnTouchEvent (MotionEvent e) => false;
@@ -669,7 +710,8 @@ namespace Android.Views
 
 	public class ViewGroup : View
 	{
-		public ViewGroup (Android.Content.Context context) : base (context) { }
+		/// <summary>As on Android, a view group does not draw itself until SetWillNotDraw(false).</summary>
+		public ViewGroup (Android.Content.Context context) : base (context) { SetWillNotDraw (true); }
 	}
 }
 

@@ -1,5 +1,6 @@
 // Stand-in for SkiaSharp.Views.Forms: SKCanvasView is a Forms view that paints into an in-memory
-// raster surface of its current size whenever InvalidateSurface is called (no screen behind it).
+// raster surface of its current size in pixels whenever InvalidateSurface is called or its size
+// changes (no screen behind it). With no layout here, a size not requested is the screen's.
 using System;
 using Xamarin.Forms;
 
@@ -37,22 +38,57 @@ namespace SkiaSharp.Views.Forms
 
         public bool EnableTouchEvents { get; set; }
 
+        bool painting, again;
+
+        public SKCanvasView()
+        {
+            PropertyChanged += (sender, e) =>
+            {
+                if (e.PropertyName == nameof(WidthRequest) || e.PropertyName == nameof(HeightRequest))
+                    InvalidateSurface();
+            };
+        }
+
         // The last painted frame, kept so a host can show or save it.
         public SKImage LastFrame { get; private set; }
 
+        /// <summary>A view's size in pixels: its laid-out size, else the one requested, else the screen's.</summary>
+        public static SKSizeI PixelSize(VisualElement view)
+        {
+            var screen = Device.Info.ScaledScreenSize;
+            double w = view.Width > 0 ? view.Width : view.WidthRequest > 0 ? view.WidthRequest : screen.Width;
+            double h = view.Height > 0 ? view.Height : view.HeightRequest > 0 ? view.HeightRequest : screen.Height;
+            return new SKSizeI((int)Math.Ceiling(w * Device.Info.ScalingFactor), (int)Math.Ceiling(h * Device.Info.ScalingFactor));
+        }
+
         public void InvalidateSurface()
         {
-            int w = (int)Math.Ceiling(Width > 0 ? Width : WidthRequest);
-            int h = (int)Math.Ceiling(Height > 0 ? Height : HeightRequest);
-            if (w <= 0 || h <= 0)
-                return;
-            var info = new SKImageInfo(w, h);
-            using (var surface = SKSurface.Create(info))
+            // A size changed while painting paints again once this paint is done.
+            if (painting)
             {
-                OnPaintSurface(new SKPaintSurfaceEventArgs(surface, info));
-                LastFrame?.Dispose();
-                LastFrame = surface.Snapshot();
+                again = true;
+                return;
             }
+            do
+            {
+                again = false;
+                painting = true;
+                var size = PixelSize(this);
+                var info = new SKImageInfo(size.Width, size.Height);
+                try
+                {
+                    using (var surface = SKSurface.Create(info))
+                    {
+                        OnPaintSurface(new SKPaintSurfaceEventArgs(surface, info));
+                        LastFrame?.Dispose();
+                        LastFrame = surface.Snapshot();
+                    }
+                }
+                finally
+                {
+                    painting = false;
+                }
+            } while (again);
         }
 
         // Delivers a touch, as the platform view would.

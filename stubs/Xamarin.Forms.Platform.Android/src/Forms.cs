@@ -21,9 +21,12 @@ namespace Xamarin.Forms
 	{
 		public static bool IsInitialized { get; private set; }
 
-		
+		/// <summary>The activity the renderers are made for.</summary>
+		internal static Context Activity { get; private set; }
+
 		public static void Init (Context activity, Bundle bundle)
 		{
+			Activity = activity;
 			Looper.Prepare ();
 			Device.PlatformServices = new AndroidPlatformServices ();
 			Device.Info = new AndroidDeviceInfo ();

@@ -1,5 +1,6 @@
 // Stand-in for Xamarin.Forms.Platform.Android's activity and renderer bases: the activity starts the app, whose
-// pages the text screen shows; renderers keep their element and native control (nothing is laid out or drawn).
+// pages the text screen shows; renderers keep their element and native control (nothing is laid out; the text
+// screen draws a renderer that draws itself).
 using System;
 using System.ComponentModel;
 using Android.Content;
@@ -41,11 +42,18 @@ namespace Xamarin.Forms.Platform.Android
 		public FormsViewGroup (Context context) : base (context) { }
 	}
 
-	public abstract class VisualElementRenderer<TElement> : FormsViewGroup where TElement : VisualElement
+	/// <summary>A renderer as the platform holds it: the text screen gives it its element.</summary>
+	public interface IVisualElementRenderer
+	{
+		void SetElement (VisualElement element);
+	}
+
+	public abstract class VisualElementRenderer<TElement> : FormsViewGroup, IVisualElementRenderer where TElement : VisualElement
 	{
 		protected VisualElementRenderer (Context context) : base (context) { }
 
 		public TElement Element { get; private set; }
+		void IVisualElementRenderer.SetElement (VisualElement element) => SetElement ((TElement) element);
 		public event EventHandler<ElementChangedEventArgs<TElement>> ElementChanged;
 
 		public void SetElement (TElement element)

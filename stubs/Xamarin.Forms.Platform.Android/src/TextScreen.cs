@@ -1,7 +1,8 @@
 // Stand-in for the Android screen: shows the current page as numbered lines (title, toolbar items, and in tree
 // order each visible Label, Entry/Editor, Button, Switch/CheckBox, Picker/DatePicker and list rows) and reads one
 // command a line: tap N, type N text, pick N row, back, menu, quit. Alerts, action sheets and prompts print and
-// read their answer. A view that takes pans (draw: N) gets a short drag when tapped. No layout and no colours.
+// read their answer. A view that takes pans (draw: N) gets a short drag when tapped. No layout and no colours; a
+// canvas is saved as a picture (TextScreen.Canvas.cs).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -16,7 +17,7 @@ using Xamarin.Forms.Internals;
 
 namespace Xamarin.Forms.Platform.Android
 {
-	public static class TextScreen
+	public static partial class TextScreen
 	{
 		public static TextReader Input { get; set; } = Console.In;
 		public static TextWriter Output { get; set; } = Console.Out;
@@ -271,12 +272,17 @@ namespace Xamarin.Forms.Platform.Android
 				Add (text, refreshView, "refresh", indent);
 				Children (text, refreshView, indent, rowText);
 				break;
+			case SkiaSharp.Views.Forms.SKCanvasView canvas:
+				Add (text, canvas, CanvasLine (canvas), indent);
+				break;
 			default:
 				Children (text, element, indent, rowText);
 				if (targets.Count == before && HasTap (element))
 					Add (text, element, "tap: " + Name (element), indent);
 				else if (targets.Count == before && HasPan (element))
 					Add (text, element, "draw: " + Name (element), indent);
+				else if (targets.Count == before && element is View view && CanvasLine (view) is string line)
+					Add (text, element, line, indent);
 				break;
 			}
 		}
@@ -414,6 +420,8 @@ namespace Xamarin.Forms.Platform.Android
 				return;
 			case "tap" when target is GoogleMaps.Map && pins.TryGetValue (int.Parse (parts[1]), out var touched):
 				touched.map.SendPinClicked (touched.pin);
+				return;
+			case "tap" when TapCanvas (target, argument):
 				return;
 			case "tap" when target != null:
 				Tap (target);
