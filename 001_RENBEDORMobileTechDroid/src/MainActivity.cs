@@ -4,6 +4,7 @@ using Android.OS;
 using Plugin.CurrentActivity;
 using RENBEDOR.Mobile.Tech.Droid.Services;
 using RENBEDOR.Mobile.Tech.Services;
+using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
@@ -20,6 +21,8 @@ namespace RENBEDOR.Mobile.Tech.Droid
             base.OnCreate(savedInstanceState);
             CrossCurrentActivity.Current.Init(this, savedInstanceState);
             Forms.Init(this, savedInstanceState);
+            // The manager's board sizes its columns from the screen, in units, held upright.
+            App.ScreenSize = new Size(DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density, DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density);
             LoadApplication(new App());
         }
 

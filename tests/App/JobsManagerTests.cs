@@ -35,8 +35,24 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             app.SignIn("mboss", "boss2");
             // The list has loaded (the board loads only when the list is not loading).
             app.Screen.WaitFor("Acme Warehouse");
-            return Open(app, "Manager", "Riverside Diner - REPAIR (ONSITE)");
+            Open(app, "Manager", "canvas: board");
+            // Its first picture is drawn before the day's schedule comes.
+            return Drawn(app, 1);
         }
+
+        /// <summary>How many pictures of the board the screen has saved (0 when the board is not shown).</summary>
+        static int Frames(AppSession app) => int.Parse("0" + Regex.Match(app.Screen.Last, @"canvas: board \S+ \(frame (\d+)\)").Groups[1].Value);
+
+        /// <summary>Waits until the board's picture is drawn again after the given one; gives that screen.</summary>
+        static string Drawn(AppSession app, int frames)
+        {
+            Assert.True(SpinWait.SpinUntil(() => Frames(app) > frames, 30000), "the board was not drawn again\n" + app.Screen.Last);
+            return app.Screen.Last;
+        }
+
+        /// <summary>Taps the board's picture at a pixel: blocks stand at their times (7:30 at y 660 to 825) in their
+        /// tech's column (the first 496 pixels wide).</summary>
+        static string TapBoard(AppSession app, string point, string shows) => After(app, () => app.Screen.Do("tap", "canvas: board", point), shows);
 
         [Fact]
         public void J23_TimesheetShowsTheTechsClockedHoursByWeek()
@@ -85,15 +101,14 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         public void J26_TheBoardShowsEachTechsDayPageByPage()
         {
             using var app = new AppSession();
-            var board = Board(app);
-            Assert.Contains("Jane Doe", board);
-            Assert.Contains("Smith Residence - INSTALL (HOLD)", board);
-            // Each day's dispatches under a heading with the day.
-            Assert.Contains(DateTime.Today.AddDays(2).ToString("ddd MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), board);
-            Assert.DoesNotContain("button: \n", board);
-            var next = After(app, () => app.Screen.Do("tap", "button: Next techs"), "Acme Warehouse - REPAIR (ONSITE)");
-            Assert.Contains("Mark Boss", next);
-            Assert.DoesNotContain("Riverside Diner", next);
+            Board(app);
+            // The next day's: Mark Boss's column holds 100104 at 8:00.
+            int frames = Frames(app);
+            app.Screen.Do("tap", "button: Next day");
+            Drawn(app, frames);
+            var details = TapBoard(app, "700 750", "== Dispatch ==");
+            Assert.Contains("label: 100104", details);
+            Assert.Contains("label: " + DateTime.Today.AddDays(1).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), details);
         }
 
         [Fact]
@@ -101,14 +116,16 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         {
             using var app = new AppSession();
             Board(app);
+            int frames = Frames(app);
             After(app, () => app.Screen.Do("tap", "button: Tech groups"), "button: Add group");
             var group = After(app, () => app.Screen.Do("tap", "button: Add group"), "Mark Boss");
             app.Screen.Do("type", "entry (Group name)", "Office");
             app.Screen.Send("tap " + Regex.Match(group, @"Mark Boss\n\s*\[(\d+)\] switch").Groups[1].Value);
             After(app, () => app.Screen.Do("tap", "button: Save"), "2) Office");
-            var board = After(app, () => app.Screen.Do("pick", "list:", "2"), "Acme Warehouse - REPAIR (ONSITE)");
-            Assert.Contains("label: Office", board);
-            Assert.DoesNotContain("Jane Doe", board);
+            app.Screen.Do("pick", "list:", "2");
+            Assert.Contains("label: Office", Drawn(app, frames));
+            // Mark Boss's column comes first: 100105 at 10:00.
+            Assert.Contains("label: 100105", TapBoard(app, "100 920", "== Dispatch =="));
         }
 
         [Fact]
@@ -116,7 +133,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         {
             using var app = new AppSession();
             Board(app);
-            After(app, () => app.Screen.Do("tap", "button: Riverside Diner - REPAIR"), "label: Agreement");
+            TapBoard(app, "100 700", "label: Agreement");
             After(app, () => app.Screen.Do("tap", "button: Edit"), "button: Update Dispatch");
             app.Screen.Do("pick", "picker:", "2");
             app.Screen.Do("type", "time:", "15:45");

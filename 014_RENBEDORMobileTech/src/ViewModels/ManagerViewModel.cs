@@ -1575,6 +1575,8 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             {
                 ShowSchedule = false;
             }
+            // The board's controls draw again only when DrawToggle flips.
+            ToggleDrawToggle();
         }
 
         /// <summary>

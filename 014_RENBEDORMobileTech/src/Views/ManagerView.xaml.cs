@@ -1,16 +1,17 @@
 using System;
 using Autofac;
+using RENBEDOR.Mobile.Tech.Controllers;
+using RENBEDOR.Mobile.Tech.Helpers;
 using RENBEDOR.Mobile.Tech.Models;
 using RENBEDOR.Mobile.Tech.Navigation;
 using RENBEDOR.Mobile.Tech.ViewModels;
-using SolveTia.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace RENBEDOR.Mobile.Tech.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class ManagerView : RenbedorContentPage, IContentPage
+    public partial class ManagerView : RenbedorContentPage, IContentPage, OnDispatchSelectedListener
     {
         private ManagerViewModel viewModel;
 
@@ -19,6 +20,11 @@ namespace RENBEDOR.Mobile.Tech.Views
             InitializeComponent();
             viewModel = App.Container.Resolve<ManagerViewModel>();
             viewModel.Init();
+            // The board's controls: the page hears of a dispatch picked on the unassigned strip, and the
+            // board is what the view model slides when it is dragged.
+            unassignedList.SetOnDispatchSelectedListener(this);
+            board.UnderlyingViewModel = viewModel;
+            viewModel.AnimController = new AnimationController(board, StylesSheet.MIN_COLUMN_WIDTH);
             BindingContext = viewModel;
         }
 
@@ -29,14 +35,10 @@ namespace RENBEDOR.Mobile.Tech.Views
             return saveStateBundle;
         }
 
-        // A dispatch on the board opens its details, as a tap on the drawn schedule does.
-        private void OnBoardItemClicked(object sender, EventArgs e)
+        // A dispatch picked on the board opens its details.
+        public void OnDispatchSelected(ClickableRectangle clickedRectangle, int viewId)
         {
-            var item = (DispatchScheduleItemModel)((Button)sender).BindingContext;
-            if (item.ItemType == DispatchScheduleItemModel.ItemTypeEnum.Item)
-            {
-                viewModel.GoToDispatchDetails.Execute(new DispatchIdentifier { EntryID = item.EntryID, ItemID = item.ID });
-            }
+            viewModel.GoToDispatchDetails.Execute(new DispatchIdentifier { EntryID = clickedRectangle.EntryID, ItemID = clickedRectangle.ItemID });
         }
     }
 }
