@@ -266,6 +266,7 @@ namespace RENBEDOR.Mobile.Tech
             // Local data is purged before InitAsync, so the reload finds empty stores and creates
             // fresh objects.
             await DataStore.PurgeAsync();
+            SQLiteController.DeleteSQLiteTables();
             await InitAsync();
         }
     }

@@ -15,6 +15,7 @@ namespace RENBEDOR.Mobile.Tech.Controllers
 
         public static void DeleteSQLiteTables()
         {
+            IoCContainer.Resolve<ISQLiteService>().GetConnection().DeleteAllAsync<RecentDispatchModel>().Wait();
         }
     }
 }
