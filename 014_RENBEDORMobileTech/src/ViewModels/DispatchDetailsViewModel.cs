@@ -508,6 +508,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 				m_CompleteMode = completeMode;
 
 				List<string> missingItems = new List<string>();
+				dsp.CalculateSalesTotals();
 				// Rounded to cents so a rounding remainder does not demand payment. For example,
 				// 0.004 rounds to 0 and no payment is required.
 				decimal total = Math.Round((decimal)dsp.SalesTotal, 2);
@@ -670,9 +671,8 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 				switch (m_CompleteMode)
 				{
 					case CompleteModeEnum.GoBack:
-						// CloseAction is never assigned in this class, so GoBack only clears the
-						// busy and editable state unless the action is set elsewhere.
 						CloseAction?.Invoke();
+						await CloseView();
 						break;
 
 					case CompleteModeEnum.PrintInvoice:
