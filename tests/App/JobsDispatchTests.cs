@@ -80,6 +80,9 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                 using var app = new AppSession();
                 // A dispatch at the second location of a customer with two.
                 Line(app, "100105").SetAttributeValue("Tech", "T01");
+                // Its invoice has a line, unpaid: the note asks for payment though the invoice page was never opened.
+                app.Backend.Store.Dispatch("100105").Add(new XElement("SaleEntry", new XAttribute("ListID", Guid.NewGuid()), new XAttribute("Part", "LAB-HR"),
+                    new XAttribute("Quan", "1"), new XAttribute("Price", "110"), new XAttribute("Amount", "110"), new XAttribute("SalesType", "L"), new XAttribute("Accepted", "true")));
                 app.SignIn();
                 Open(app, "3", "100105");
                 app.Screen.Do("tap", "button: Edit contacts");
@@ -107,9 +110,10 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                 app.Screen.WaitFor("label: COMPLETE");
                 app.Screen.Do("tap", "button: Complete");
                 app.Screen.WaitFor("Acceptance signature");
+                Assert.Contains("collected:\n\nPayment\n", app.Screen.Text);
                 app.Screen.Send("OK");
                 app.Screen.WaitFor("saved for dispatch 100105");
-                app.Screen.Send("OK");
+                app.Screen.Step(() => app.Screen.Send("OK"), "== Dispatches ==");
                 Assert.NotEqual("", (string)Line(app, "100105").Attribute("Complete") ?? "");
                 Assert.Contains(app.Backend.Store.All("Invoice"), i => (string)i.Attribute("Dispatch") == "100105");
             }

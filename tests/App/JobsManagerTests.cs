@@ -47,6 +47,13 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             // 100103: en route 07:10, on site 07:35 until the next status change (100102 en route 10:40).
             Assert.Contains("100103 | 07:10 | 07:35 | 0.42", sheet);
             Assert.Contains("100103 | 07:35 | 10:40 | 3.08", sheet);
+
+            // Another technician signs in on the device: the timesheet is theirs.
+            Open(app, "Settings", "button: Log out");
+            After(app, () => app.Screen.Do("tap", "button: Log out"), "entry (Server ID)");
+            app.SignIn("mboss", "boss2");
+            app.Screen.WaitFor("Acme Warehouse");
+            Assert.DoesNotContain("100103", Open(app, "Timesheet", "100105 | 09:30 | 09:50 | 0.33"));
         }
 
         [Fact]
@@ -59,8 +66,12 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             After(app, () => app.Screen.Do("tap", "button: Save"), "== Dispatches ==");
             Assert.Contains("switch: on", Open(app, "Settings", "button: Log out"));
 
+            // A dispatch completed on the device is in its recent list until the technician logs out.
+            var recent = IoCContainer.Resolve<RENBEDOR.Mobile.Tech.Services.ISQLiteService>().GetConnection();
+            recent.InsertOrReplaceAsync(new RENBEDOR.Mobile.Tech.Models.RecentDispatchModel { DispatchID = "100101:1", DispatchNo = "100101", Counter = "1" }).Wait();
             After(app, () => app.Screen.Do("tap", "button: Log out"), "entry (Server ID)");
             Assert.False(Globals.HasCredentials());
+            Assert.Equal(0, recent.Table<RENBEDOR.Mobile.Tech.Models.RecentDispatchModel>().CountAsync().Result);
             // The menu is rebuilt for the next user when the login page closes: the manager's entry.
             var board = Board(app);
             Assert.StartsWith("== Manager ==", board);

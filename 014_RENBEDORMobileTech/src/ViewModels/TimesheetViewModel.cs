@@ -52,13 +52,13 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 
 			try
 			{
+				m_techID = RestBaseController.Credentials.TechNo;
 				List<ViewListDispatchesModel> viewListDispatchesList =
 					await DispatchController.ListViewListDispatches(m_techID);
 
 				var groupedViewListDispatchesList = new List<WeekEntry>();
 				double grandTotalHours = 0;
 
-				// An empty result leaves the previous list and total in place.
 				if (viewListDispatchesList.Any())
 				{
 					// Group by Week
@@ -89,10 +89,10 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 						// 5/12" in a US format.
 						groupedViewListDispatchesList.Add(new WeekEntry(weekEntry.Key.ToShortDateString() + " - " + weekEntry.Key.AddDays(6).ToShortDateString(), totalWeekHours, timesheetEntries));
 					}
-
-					TimesheetList = groupedViewListDispatchesList;
-					GrandTotalHours = grandTotalHours;
 				}
+
+				TimesheetList = groupedViewListDispatchesList;
+				GrandTotalHours = grandTotalHours;
 			}
 			catch(Exception ex)
 			{
