@@ -44,7 +44,11 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             screen.Send("OK");
             screen.Do("type", "entry (Enter Manufacturer)", "Lennox");
             screen.Do("type", "entry (Enter Model)", "ML180");
+            // The install date is left at the day the picker shows, and confirmed.
+            screen.Do("tap", "date: ");
             screen.Step(() => screen.Do("tap", "toolbar: Save"), "Lennox ML180");
+            var added = Globals.MobileDispatches.Dispatches.Single(d => d.Dispatch == "100101").Equipment.Single(e => e.Mfg == "Lennox");
+            Assert.Equal(DateTime.Today, DateTime.Parse(added.Install, System.Globalization.CultureInfo.InvariantCulture));
 
             screen.Step(() => screen.Do("pick", "list:", "1"), "toolbar: Edit");
             screen.Step(() => screen.Do("tap", "toolbar: Edit"), "editor (Enter your notes)");
@@ -112,9 +116,9 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
 
             screen.Step(() => screen.Send("back"), "entry (Name, phone or address)");
             screen.Do("type", "entry (Name, phone or address)", "Novak");
-            screen.Step(() => screen.Do("tap", "button: Search"), (string)customer.Attribute("CustNo") + " | 1");
-            var details = screen.Step(() => screen.Do("pick", "list:", "1"), "12 Oak St");
-            Assert.Contains("label: 555-0500", details);
+            screen.Step(() => screen.Do("tap", "button: Search"), (string)customer.Attribute("CustNo") + " | 1 | Paul Novak | Paul Novak | 12 Oak St");
+            var details = screen.Step(() => screen.Do("pick", "list:", "1"), "label: 555-0500");
+            Assert.Contains("12 Oak St", details);
         }
 
         [Fact]

@@ -59,5 +59,8 @@ namespace SolveTia.Models
     {
         public string CustNo { get; set; }
         public string LocNo { get; set; }
+        public string CustomerName { get; set; }
+        public string Name { get; set; }
+        public string Address { get; set; }
     }
 }

@@ -57,6 +57,8 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
         {
             Format = "d";
             DateSelected += (s, e) => NullableDate = e.NewDate;
+            // A date left as shown is recorded once the user confirms it (the picker's dialog closes).
+            Unfocused += (s, e) => NullableDate = Date;
         }
 
         void ShowNullableDate()
