@@ -37,7 +37,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
 
         /// <summary>What the web view does with the card page the screen shows: posts its form with the card typed in and
         /// gives the address the hosted page sends it on to.</summary>
-        static string PostCardPage(string card)
+        static string PostCardPage(string card, string expires)
         {
             Page page = Application.Current.MainPage;
             page = page.Navigation.ModalStack.LastOrDefault() ?? page;
@@ -47,7 +47,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             var fields = Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]+)\" value=\"([^\"]*)\">")
                 .ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
             fields["card"] = card;
-            fields["exp-date"] = "0927";
+            fields["exp-date"] = expires;
             using var http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
             var reply = http.PostAsync(Regex.Match(html, "<form method=\"post\" action=\"([^\"]+)\"").Groups[1].Value, new FormUrlEncodedContent(fields)).Result;
             return reply.Headers.Location.OriginalString;
@@ -64,11 +64,16 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             Assert.Contains("label: Card reader is not available", reader);
             screen.Step(() => screen.Do("tap", "button: Close"), "button: Enter Manually");
 
+            // A card past its expiry is declined, and the app says so.
             screen.Step(() => screen.Do("tap", "button: Enter Manually"), "== Card Payment ==");
-            screen.Do("type", "editor", PostCardPage("4111111111111111"));
+            screen.Do("type", "editor", PostCardPage("4111111111111111", DateTime.Today.AddMonths(-1).ToString("MMyy")));
+            screen.Step(() => screen.Do("tap", "button: Submit response"), "Declined: the card's expiry date is not valid or has passed");
+            screen.Step(() => screen.Send("OK"), "button: Enter Manually");
+            screen.Step(() => screen.Do("tap", "button: Enter Manually"), "== Card Payment ==");
+            screen.Do("type", "editor", PostCardPage("4111111111111111", DateTime.Today.AddYears(2).ToString("MMyy")));
             var payments = screen.Step(() => screen.Do("tap", "button: Submit response"), "== Payments ==");
             Assert.Matches(@"label: Credit card\n\[\d+\] label: 12.5\n", payments);
-            Assert.Matches(@"label: Outstanding\n\[\d+\] label: 0\n", payments);
+            Assert.Matches(@"label: Outstanding\n\[\d+\] label: \$0\.00\n", payments);
 
             // The gateway charged the dispatch's order, and the payment on the device carries its authorization.
             var sale = app.Backend.Store.Transactions.Values.Single();
@@ -95,7 +100,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             screen.Step(() => screen.Do("tap", "button: Savings"), "label: Savings");
             var payments = screen.Step(() => screen.Do("tap", "button: Submit"), "== Payments ==");
             Assert.Matches(@"label: Check\n\[\d+\] label: 12.5\n", payments);
-            Assert.Matches(@"label: Outstanding\n\[\d+\] label: 0\n", payments);
+            Assert.Matches(@"label: Outstanding\n\[\d+\] label: \$0\.00\n", payments);
 
             var ach = app.Backend.Store.AchTransactions.Single();
             var dispatch = Globals.MobileDispatches.Dispatches.Single(d => d.MWOrder == (string)ach["purchase-order"]);

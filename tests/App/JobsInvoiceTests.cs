@@ -106,7 +106,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             screen.Do("type", "entry (enter check #)", "1234");
             payments = screen.Step(() => screen.Do("tap", "button: Save"), "== Payments ==");
             Assert.Matches(@"label: Check\n\[\d+\] label: 2.5\n", payments);
-            Assert.Matches(@"label: Outstanding\n\[\d+\] label: 0\n", payments);
+            Assert.Matches(@"label: Outstanding\n\[\d+\] label: \$0\.00\n", payments);
 
             screen.Step(() => screen.Send("back"), "toolbar: Payments");
             screen.Step(() => screen.Do("tap", "toolbar: Edit"), "Invoice is read-only because there are payments entered.");

@@ -1,7 +1,9 @@
 // Stand-in for the Alverix card and ACH gateway (a billing service): it authorizes a well-formed transaction
-// (api-key header, JSON body with an amount) with a new id, declines one without an amount, and GET returns what POST stored.
+// (api-key header, JSON body with an amount) with a new id, declines one without an amount or with an ill-formed or past
+// expiry, and GET returns what POST stored.
 // Its hosted payment page (POST /payment) charges a card form the same way (the form's public key stands for the api-key).
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -89,6 +91,9 @@ namespace Backend
                 string card = S(q, "card"), exp = S(q, "expdate");
                 if (store.Transactions.Values.FirstOrDefault(t => (string)t["token-id"] == card) is JsonObject saved)
                 { card = (string)saved["card-number"]; if (exp == "") exp = (string)saved["exp-date"]; }
+                // A card is good through its expiry month (MMYY).
+                if (exp != "" && !(DateTime.TryParseExact(exp, "MMyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime month) && month.AddMonths(1) > DateTime.Today))
+                    return DeclinedReply(400, "Declined: the card's expiry date is not valid or has passed");
                 string digits = new string((card != "" ? card : S(q, "encryptedtrackdata")).Where(char.IsDigit).ToArray());
                 string last4 = digits.Length >= 4 ? digits[^4..] : digits;
                 string type = S(q, "cardtype") != "" ? S(q, "cardtype") : digits.StartsWith("4") ? "VISA" : digits.StartsWith("5") ? "MASTERCARD" : digits.StartsWith("3") ? "AMEX" : digits.StartsWith("6") ? "DISCOVER" : "CARD";
