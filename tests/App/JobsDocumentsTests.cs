@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using System.Xml.Linq;
 using Xunit;
 
 namespace RENBEDOR.Mobile.Tech.Tests.App
@@ -41,12 +42,16 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         public void J15_CompletingAndViewingTheInvoiceOpensItsPdfDrawnByTheServer()
         {
             using var app = new AppSession();
+            // A line the customer declined is not billed.
+            app.Backend.Store.Dispatch("100101").Add(new XElement("SaleEntry", new XAttribute("ListID", Guid.NewGuid()), new XAttribute("Part", "CAP-4505"),
+                new XAttribute("Quan", "1"), new XAttribute("Price", "38"), new XAttribute("Amount", "38"), new XAttribute("SalesType", "C"), new XAttribute("Accepted", "false")));
             app.SignIn();
             Complete(app, "button: Complete and view invoice");
 
             var pdf = ViewedPdf("INVOICE INV5003");
             Assert.Contains("Dispatch 100101", pdf);
             Assert.Contains("FLT-1625", pdf);
+            Assert.DoesNotContain("CAP-4505", pdf);
         }
 
         [Fact]

@@ -46,7 +46,7 @@ namespace Backend
             if (A(src, "SalesmanName") != "") lines.Add($"Salesman {A(src, "SalesmanName")}");
             lines.Add("");
             lines.Add("Qty        Part            Description                               Price      Amount");
-            foreach (XElement s in src.Elements("SaleEntry"))
+            foreach (XElement s in src.Elements("SaleEntry").Where(e => B(e, "Accepted")))
                 lines.Add($"{D(s, "Quan"),-10:0.##} {A(s, "Part"),-15} {A(s, "Description"),-40} {Money(D(s, "Price")),10} {Money(D(s, "Amount")),10}");
             double total = D(src, "SalesTotal"), tax = D(src, "SalesTotalTax"), paid = src.Elements("Payment").Sum(p => D(p, "Amount"));
             lines.AddRange(new[] { "", $"Subtotal {Money(total)}    Tax {Money(tax)}    Total {Money(total + tax)}" });
