@@ -401,6 +401,11 @@ namespace Xamarin.Forms.Platform.Android
 			if (parts.Length > 1 && int.TryParse (parts[1], out var number) && number >= 1 && number <= targets.Count)
 				target = targets[number - 1];
 			var argument = parts.Length > 2 ? parts[2] : "";
+			if (Disabled (target) && new[] { "tap", "type", "pick" }.Contains (parts[0].ToLowerInvariant ())) {
+				// A phone ignores a touch on a disabled view.
+				Output.WriteLine ("[" + parts[1] + "] is disabled");
+				return;
+			}
 			switch (parts[0].ToLowerInvariant ()) {
 			case "quit":
 				quit = true;
@@ -426,6 +431,15 @@ namespace Xamarin.Forms.Platform.Android
 				return;
 			}
 			Output.WriteLine ("commands: tap N | type N text | pick N row | back | menu | quit");
+		}
+
+		/// <summary>True if the element, or a view or menu item holding it, is disabled.</summary>
+		static bool Disabled (Element element)
+		{
+			for (; element != null; element = element.Parent)
+				if (element is VisualElement visual && !visual.IsEnabled || element is MenuItem item && !item.IsEnabled)
+					return true;
+			return false;
 		}
 
 		static void Back ()
