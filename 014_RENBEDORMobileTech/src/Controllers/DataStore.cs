@@ -5,6 +5,7 @@ using Microsoft.AppCenter.Crashes;
 using Newtonsoft.Json;
 using RalroVo.NET;
 using RENBEDOR.Mobile.Tech.Models;
+using Xamarin.Forms;
 
 namespace RENBEDOR.Mobile.Tech.Controllers
 {
@@ -45,34 +46,40 @@ namespace RENBEDOR.Mobile.Tech.Controllers
             }
         }
 
-        static void Save(string file, object value)
+        // The models change on the UI thread, so they are read there too; only the file is
+        // written in the background.
+        static async Task Save(string file, object value)
         {
-            var json = JsonConvert.SerializeObject(value, settings);
-            lock (gate)
+            Func<string> serialize = () => JsonConvert.SerializeObject(value, settings);
+            var json = Device.IsInvokeRequired ? await Device.InvokeOnMainThreadAsync(serialize) : serialize();
+            await Task.Run(() =>
             {
-                var folder = Path.GetDirectoryName(PathOf(file));
-                if (folder != "")
-                    Directory.CreateDirectory(folder);
-                File.WriteAllText(PathOf(file), json);
-            }
+                lock (gate)
+                {
+                    var folder = Path.GetDirectoryName(PathOf(file));
+                    if (folder != "")
+                        Directory.CreateDirectory(folder);
+                    File.WriteAllText(PathOf(file), json);
+                }
+            });
         }
 
         public static Task<MobileDispatches> LoadMobileDispatches() => Task.Run(() => Load<MobileDispatches>(MobileDispatchesFile));
 
-        public static Task SaveMobileDispatchesAsync(MobileDispatches dispatches) => Task.Run(() => Save(MobileDispatchesFile, dispatches));
+        public static Task SaveMobileDispatchesAsync(MobileDispatches dispatches) => Save(MobileDispatchesFile, dispatches);
 
         public static MobileSettings LoadMobileSettings() => Load<MobileSettings>(MobileSettingsFile);
 
-        public static Task SaveMobileSettingsAsync(MobileSettings mobileSettings) => Task.Run(() => Save(MobileSettingsFile, mobileSettings));
+        public static Task SaveMobileSettingsAsync(MobileSettings mobileSettings) => Save(MobileSettingsFile, mobileSettings);
 
         // The e-mail preferences start as the defaults until some are saved.
         public static TechPreferencesModel LoadTechPreferences() => Load<TechPreferencesModel>(TechPreferencesFile) ?? new TechPreferencesModel();
 
-        public static Task SaveTechPreferencesAsync(TechPreferencesModel preferences) => Task.Run(() => Save(TechPreferencesFile, preferences));
+        public static Task SaveTechPreferencesAsync(TechPreferencesModel preferences) => Save(TechPreferencesFile, preferences);
 
         public static EquipmentSettings LoadEquipmentSettings() => Load<EquipmentSettings>(EquipmentSettingsFile);
 
-        public static Task SaveEquipmentSettingsAsync(EquipmentSettings equipmentSettings) => Task.Run(() => Save(EquipmentSettingsFile, equipmentSettings));
+        public static Task SaveEquipmentSettingsAsync(EquipmentSettings equipmentSettings) => Save(EquipmentSettingsFile, equipmentSettings);
 
         /// <summary>
         /// Removes everything this store keeps (used when the technician logs out).
