@@ -107,7 +107,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                 app.Screen.WaitFor("== Change Status ==");
                 app.Screen.Do("pick", "picker (New status)", "COMPLETE");
                 app.Screen.Do("tap", "button: Change status");
-                app.Screen.WaitFor("label: COMPLETE");
+                app.Screen.Step(() => { }, "button: Complete");
                 app.Screen.Do("tap", "button: Complete");
                 app.Screen.WaitFor("Acceptance signature");
                 Assert.Contains("collected:\n\nPayment\n", app.Screen.Text);

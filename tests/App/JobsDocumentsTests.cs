@@ -30,7 +30,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             Until(screen, "tap", "button: Change status", "", "picker (New status)");
             screen.Do("pick", "picker (New status)", "5");
             screen.Do("tap", "button: Change status");
-            screen.WaitFor("label: COMPLETE");
+            screen.Step(() => { }, "button: Complete");
             screen.Do("tap", button);
             screen.WaitFor("were not collected");
             screen.Send("OK");
@@ -115,7 +115,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             Assert.Contains("Quote Q3003.pdf", Assert.Single(app.Backend.Store.Outbox));
         }
 
-        /// <summary>Does a command again while the page is still busy loading (it ignores taps then), until text shows.</summary>
+        /// <summary>Does a command again while the page is still busy loading (it ignores taps then, and may not show label yet), until text shows.</summary>
         static void Until(Screen screen, string command, string label, string argument, string text)
         {
             int from = screen.Text.Length;
@@ -125,6 +125,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                 // The page may still be printing as it loads: act on a screen that has stopped changing.
                 for (int length = -1; length != screen.Text.Length; Thread.Sleep(500))
                     length = screen.Text.Length;
+                SpinWait.SpinUntil(() => screen.Last.Contains(label), 30000);
                 screen.Do(command, label, argument);
                 SpinWait.SpinUntil(Shown, 2000);
             }

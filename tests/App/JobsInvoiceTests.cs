@@ -30,7 +30,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             screen.Step(() => screen.Send("back"), "button: Change status");
             screen.Step(() => screen.Do("tap", "button: Change status"), "picker (New status)");
             screen.Do("pick", "picker (New status)", "COMPLETE");
-            screen.Step(() => screen.Do("tap", "button: Change status"), "label: COMPLETE");
+            screen.Step(() => screen.Do("tap", "button: Change status"), "button: Complete");
             var note = screen.Step(() => screen.Do("tap", "button: Complete"), "not collected:");
             Assert.Equal(notCollected, Regex.Match(note, @"collected:\n+(.*?)\nIf you", RegexOptions.Singleline).Groups[1].Value.Trim());
             screen.Step(() => screen.Send("OK"), "Invoice INV5003 saved");
