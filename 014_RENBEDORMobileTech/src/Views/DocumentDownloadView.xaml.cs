@@ -16,7 +16,9 @@ namespace RENBEDOR.Mobile.Tech.Views
             InitializeComponent();
             viewModel = new DocumentDownloadViewModel();
             viewModel.Init(parameters.Type, parameters.ID);
-            viewModel.DownloadDocumentCommand.Execute(null);
+            // Started once the page is pushed: the download closes the page when it ends, and a
+            // quick reply would otherwise close the page below it.
+            Device.BeginInvokeOnMainThread(() => viewModel.DownloadDocumentCommand.Execute(null));
             BindingContext = viewModel;
         }
 
