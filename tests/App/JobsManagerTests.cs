@@ -191,7 +191,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         {
             using var app = new AppSession();
             PickAcmeForANewDispatch(app);
-            After(app, () => app.Screen.Do("tap", "button: Select customer"), "label: Acme HQ");
+            Assert.Contains("label: Acme HQ", After(app, () => app.Screen.Do("tap", "button: Select customer"), "entry (PO)"));
             app.Screen.Do("type", "entry (PO)", "PO-9");
             After(app, () => app.Screen.Do("tap", "button: Create dispatch"), "== Manager ==");
             var added = app.Backend.Store.Dispatch("100107");
