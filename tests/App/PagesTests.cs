@@ -155,6 +155,8 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                         var stack = navigation.GetCurrentPage().Navigation.NavigationStack;
                         page = stack[stack.Count - 2];
                     }
+                    // The page's start (server calls failing fast, the dispatches saved) ends before the next page changes them.
+                    SpinWait.SpinUntil(() => !(page?.BindingContext is RenbedorViewModel { IsBusy: true }), 10000);
                     if (page?.BindingContext?.GetType() != vm)
                         failures.Add($"{key}: bound to {page?.BindingContext?.GetType().Name ?? "nothing"}");
                     // App restores a sleeping page from its bundle by this key.
