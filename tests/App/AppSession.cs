@@ -91,14 +91,16 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
 			return Screen.WaitFor("== Dispatches ==");
 		}
 
-		/// <summary>Quits the app and starts it again on the same device, as a new process (no sign-in in memory).</summary>
+		/// <summary>Quits the app (it sleeps) and starts it again on the same device, as a new process (no sign-in in memory); waits for its first screen.</summary>
 		public void Restart()
 		{
 			Screen.Send("quit");
 			Assert.True(ui.Join(10000), "the app did not quit");
 			global::NorlaVo.RestControllers.RestBaseController.Credentials = null;
+			var printed = Screen.Text.Length;
 			ui = new Thread(() => AndroidHost.Program.Start(Screen, Screen.Output));
 			ui.Start();
+			Assert.True(SpinWait.SpinUntil(() => Screen.Text.Length > printed, 30000), "the app did not start again");
 		}
 
 		public void Dispose()

@@ -70,6 +70,18 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
+        public void TheAppStartsAgainOnTheDispatchItSleptOn()
+        {
+            using var app = new AppSession();
+            app.SignIn();
+            Open(app, "2", "100101");
+            app.Restart();
+            var details = app.Screen.Step(() => { }, "button: Change status");
+            Assert.StartsWith("== Dispatch 100101 ==", details);
+            Assert.Contains("label: Smith Residence", details);
+        }
+
+        [Fact]
         public void J6_WorkingADispatchReachesItsContactsAndCompletesIt()
         {
             var console = Console.Out;

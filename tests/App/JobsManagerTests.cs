@@ -69,7 +69,10 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             After(app, () => app.Screen.Do("tap", "button: Log out"), "entry (Server ID)");
             app.SignIn("mboss", "boss2");
             app.Screen.WaitFor("Acme Warehouse");
-            Assert.DoesNotContain("100103", Open(app, "Timesheet", "100105 | 09:30 | 09:50 | 0.33"));
+            int from = app.Screen.Text.Length;
+            Open(app, "Timesheet", "100105 | 09:30 | 09:50 | 0.33");
+            // Not even while the server answers.
+            Assert.DoesNotContain("100103", app.Screen.Text.Substring(from));
         }
 
         [Fact]
@@ -137,6 +140,12 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             Assert.Contains("label: Office", Drawn(app, frames));
             // Mark Boss's column comes first: 100105 at 10:00.
             Assert.Contains("label: 100105", TapBoard(app, "100 920", "== Dispatch =="));
+
+            // Kept on the device: started again (on the dispatch it slept on), the manager's groups still hold it.
+            After(app, app.Restart, "label: 100105");
+            Open(app, "Manager", "canvas: board");
+            Drawn(app, 1);
+            After(app, () => app.Screen.Do("tap", "button: Tech groups"), "2) Office");
         }
 
         [Fact]

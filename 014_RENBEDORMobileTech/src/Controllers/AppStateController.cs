@@ -43,6 +43,8 @@ namespace RENBEDOR.Mobile.Tech.Controllers
                 if (folder != "")
                     Directory.CreateDirectory(folder);
                 File.WriteAllText(FilePath, JsonConvert.SerializeObject(stack));
+                // The file holds them now; the next sleep saves only its own pages.
+                stack.Clear();
             }
             DidSleep = SleptWithSavedState;
         }

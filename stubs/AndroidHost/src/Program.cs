@@ -15,7 +15,7 @@ namespace AndroidHost
 
 		public static void Main () => Start (Console.In, Console.Out);
 
-		/// <summary>Starts the app on the calling thread, which becomes its UI thread, and returns after `quit`.</summary>
+		/// <summary>Starts the app on the calling thread, which becomes its UI thread, and returns after `quit`, once the activity is paused.</summary>
 		public static void Start (TextReader input, TextWriter output)
 		{
 			// Android gives every app its own documents and data folders.
@@ -23,11 +23,15 @@ namespace AndroidHost
 			Directory.CreateDirectory (Environment.GetFolderPath (Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.DoNotVerify));
 			TextScreen.Input = input;
 			TextScreen.Output = output;
+			Activity activity = null;
 			TextScreen.Run (() => {
 				var launcher = Assembly.Load (AppAssembly).GetTypes ()
 					.First (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true);
-				var activity = (Activity) Activator.CreateInstance (launcher);
+				activity = (Activity) Activator.CreateInstance (launcher);
 				launcher.GetMethod ("OnCreate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke (activity, new object[] { null });
+			}, () => {
+				// Leaving the app pauses its activity before the process ends.
+				activity?.GetType ().GetMethod ("OnPause", BindingFlags.Instance | BindingFlags.NonPublic).Invoke (activity, null);
 			});
 		}
 	}

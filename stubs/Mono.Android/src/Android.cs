@@ -20,6 +20,7 @@ namespace Android.App
 		protected Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState) { }
+		protected virtual void OnPause () { }
 		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data) { }
 
 		/// <summary>No other activity runs here: the request is printed and answered as canceled. Only the camera

@@ -1,11 +1,13 @@
 // Stand-in for Xamarin.Forms.Platform.Android: Forms.Init sets Xamarin.Forms up for a phone whose one UI thread
 // runs the text screen (TextScreen.Run): main-thread calls, timers and await continuations are posted to it.
+// Application.Properties are kept in a file of the device's local application data.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
@@ -32,6 +34,7 @@ namespace Xamarin.Forms
 			Device.Info = new AndroidDeviceInfo ();
 			Device.SetIdiom (TargetIdiom.Phone);
 			DependencyService.Register<ResourcesProvider> ();
+			DependencyService.Register<IDeserializer, Deserializer> ();
 			Registrar.RegisterAll (new[] { typeof (ExportRendererAttribute) });
 			TextScreen.Hook ();
 			IsInitialized = true;
@@ -176,6 +179,27 @@ namespace Xamarin.Forms.Platform.Android
 		public override Size PixelScreenSize => new Size (1080, 2340);
 		public override Size ScaledScreenSize => new Size (1080 / ScalingFactor, 2340 / ScalingFactor);
 		public override double ScalingFactor => 2.75;
+	}
+
+	/// <summary>Keeps Application.Properties in one file of the app's local data, as the platform keeps them in its storage.</summary>
+	class Deserializer : IDeserializer
+	{
+		static string FilePath => Path.Combine (System.Environment.GetFolderPath (System.Environment.SpecialFolder.LocalApplicationData), "ApplicationProperties.xml");
+
+		public Task<IDictionary<string, object>> DeserializePropertiesAsync ()
+		{
+			if (!File.Exists (FilePath))
+				return Task.FromResult<IDictionary<string, object>> (null);
+			using (var stream = File.OpenRead (FilePath))
+				return Task.FromResult ((IDictionary<string, object>) new DataContractSerializer (typeof (Dictionary<string, object>)).ReadObject (stream));
+		}
+
+		public Task SerializePropertiesAsync (IDictionary<string, object> properties)
+		{
+			using (var stream = File.Create (FilePath))
+				new DataContractSerializer (typeof (Dictionary<string, object>)).WriteObject (stream, new Dictionary<string, object> (properties));
+			return Task.CompletedTask;
+		}
 	}
 
 	class ResourcesProvider : ISystemResourcesProvider

@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Forms.Platform.Android's activity and renderer bases: the activity starts the app, whose
-// pages the text screen shows; renderers keep their element and native control (nothing is laid out; the text
+// pages the text screen shows, and puts it to sleep when paused; renderers keep their element and native control (nothing is laid out; the text
 // screen draws a renderer that draws itself).
 using System;
 using System.ComponentModel;
@@ -13,7 +13,16 @@ namespace Xamarin.Forms.Platform.Android
 		public static int TabLayoutResource { get; set; }
 		public static int ToolbarResource { get; set; }
 
+		Application application;
+
 		protected override void OnCreate (Bundle savedInstanceState) => base.OnCreate (savedInstanceState);
+
+		/// <summary>Leaving the app puts it to sleep (its OnSleep, then its Properties saved).</summary>
+		protected override void OnPause ()
+		{
+			base.OnPause ();
+			application?.SendSleep ();
+		}
 
 		/// <summary>Makes the application current and starts it; its MainPage is what the text screen shows.</summary>
 		protected void LoadApplication (Application application)
@@ -21,6 +30,7 @@ namespace Xamarin.Forms.Platform.Android
 			if (application == null)
 				throw new ArgumentNullException (nameof (application));
 			Application.SetCurrentApplication (application);
+			this.application = application;
 			application.SendStart ();
 		}
 	}

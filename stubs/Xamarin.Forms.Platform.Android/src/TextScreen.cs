@@ -48,9 +48,9 @@ namespace Xamarin.Forms.Platform.Android
 
 		/// <summary>
 		/// Makes the calling thread the UI thread, runs start on it (the activity's start), then shows the app and reads
-		/// commands until `quit` or the end of Input.
+		/// commands until `quit` or the end of Input; then runs stop on it (the activity's pause).
 		/// </summary>
-		public static void Run (Action start = null)
+		public static void Run (Action start = null, Action stop = null)
 		{
 			quit = false;
 			Looper.Start ();
@@ -94,6 +94,11 @@ namespace Xamarin.Forms.Platform.Android
 					Show ();
 					lastShow = DateTime.UtcNow;
 				}
+			}
+			try {
+				stop?.Invoke ();
+			} catch (Exception e) {
+				Console.Error.WriteLine ("[error] " + e);
 			}
 			Looper.Stop ();
 		}
