@@ -11,12 +11,11 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
     [Collection("App")]
     public class JobsInvoiceTests
     {
-        /// <summary>Signs in (unless the device holds a sign-in) and opens the Smith dispatch's invoice.</summary>
-        static Screen OpenInvoice(AppSession app, bool signIn = true)
+        /// <summary>Signs in and opens the Smith dispatch's invoice.</summary>
+        static Screen OpenInvoice(AppSession app)
         {
             var screen = app.Screen;
-            if (signIn)
-                app.SignIn();
+            app.SignIn();
             screen.Step(() => { }, "Smith Residence");
             screen.Step(() => screen.Do("pick", "list:", "2"), "button: Invoice");
             screen.Step(() => screen.Do("tap", "button: Invoice"), "toolbar: Payments");
@@ -50,7 +49,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J10_ItemsFoundBySearchOrScannedJoinTheInvoice_AnEditedPriceAndQuantityShow_TheyStayAfterARestart()
+        public void J10_ItemsFoundBySearchOrScannedJoinTheInvoice_AnEditedPriceAndQuantityShow_ASerialPartSavesOnceItsSerialIsTyped_TheyStayAfterARestart()
         {
             using var app = new AppSession();
             var screen = OpenInvoice(app);
@@ -74,14 +73,23 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             screen.Step(() => screen.Do("tap", "button: Done"), "012345678903 | 2");
             screen.Step(() => screen.Do("tap", "toolbar: Done"), "CAP-4505 | 2 | $76.00");
 
-            var invoice = screen.Step(() => screen.Do("tap", "toolbar: Save"), "label: Invoice INV5003");
-            Assert.Matches(@"label: Total\n\[\d+\] label: \$134\.50\n", invoice);
+            // A serial part needs its serial: once typed, the line and the invoice are no longer flagged.
+            screen.Step(() => screen.Do("tap", "toolbar: Add item"), "== Item Search ==");
+            screen.Step(() => screen.Do("type", "entry (Search)", "furnace"), "entry (Search): furnace");
+            screen.Step(() => screen.Do("tap", "button: Search"), "1) FUR-96");
+            screen.Step(() => screen.Do("pick", "list:", "1"), "label: Serial number required");
+            Assert.DoesNotContain("Serial number required", screen.Step(() => screen.Do("type", "entry: ", "SN-1"), "entry: SN-1"));
+            Assert.DoesNotContain("require attention", screen.Step(() => screen.Do("tap", "toolbar: Save"), "FUR-96 | 1 | $4,200.00"));
 
-            // Started again on the same device, the invoice keeps its lines' prices (the scanned line's too).
+            var invoice = screen.Step(() => screen.Do("tap", "toolbar: Save"), "label: Invoice INV5003");
+            Assert.Matches(@"label: Total\n\[\d+\] label: \$4,334\.50\n", invoice);
+
+            // Started again on the same device, the invoice page shows again and keeps its lines' prices (the scanned line's too).
             app.Restart();
-            invoice = OpenInvoice(app, signIn: false).Last;
+            invoice = screen.Step(() => { }, "label: CAP-4505");
+            Assert.StartsWith("== Invoice ==", invoice);
             Assert.Matches(@"label: CAP-4505\n\[\d+\] label: 2\n\[\d+\] label: \$76\.00\n", invoice);
-            Assert.Matches(@"label: Total\n\[\d+\] label: \$134\.50\n", invoice);
+            Assert.Matches(@"label: Total\n\[\d+\] label: \$4,334\.50\n", invoice);
         }
 
         [Fact]

@@ -18,6 +18,7 @@ namespace RalroVo.NET
         private double m_dblPrice = 0;
         private string m_szRepair = "";
         private string m_szDescription = "";
+        private string m_szSerial = "";
         private double m_dblAmount = 0;
         private bool m_bAccepted;
 
@@ -29,7 +30,19 @@ namespace RalroVo.NET
             set { m_szDescription = value; RaisePropertyChanged("Description"); }
         }
         public string CustomerDescription { get; set; } = "";
-        public string Serial { get; set; } = "";
+        /// <summary>A serial typed or cleared works the line's flag out again (EvalAttention).</summary>
+        public string Serial
+        {
+            get { return m_szSerial; }
+            set
+            {
+                if (value == m_szSerial)
+                    return;
+                m_szSerial = value;
+                RaisePropertyChanged("Serial");
+                EvalAttention();
+            }
+        }
         public string SalesType { get; set; } = "";
         public string InvType { get; set; } = "";
         public string PartType { get; set; } = "";
