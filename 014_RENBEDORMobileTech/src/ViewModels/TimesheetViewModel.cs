@@ -49,6 +49,9 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 				return;
 			}
 			IsBusy = true;
+			// Only the signed-in technician's hours show, never the last one's.
+			TimesheetList = new List<WeekEntry>();
+			GrandTotalHours = 0;
 
 			try
 			{
