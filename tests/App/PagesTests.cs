@@ -151,9 +151,10 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                     if (key == "InvoiceScanBarcodeView")
                     {
                         // It opens the scanner over itself as soon as it shows.
-                        SpinWait.SpinUntil(() => navigation.GetCurrentPage() is RENBEDOR.Mobile.Tech.Views.ScannerPage, 10000);
-                        var stack = navigation.GetCurrentPage().Navigation.NavigationStack;
-                        page = stack[stack.Count - 2];
+                        IReadOnlyList<Page> stack = null;
+                        SpinWait.SpinUntil(() => navigation.GetCurrentPage() is RENBEDOR.Mobile.Tech.Views.ScannerPage scanner
+                            && (stack = scanner.Navigation.NavigationStack).Count > 1, 30000);
+                        page = stack?.Count > 1 ? stack[stack.Count - 2] : null;
                     }
                     // The page's start (server calls failing fast, the dispatches saved) ends before the next page changes them.
                     SpinWait.SpinUntil(() => !(page?.BindingContext is RenbedorViewModel { IsBusy: true }), 10000);
