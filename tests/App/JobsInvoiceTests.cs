@@ -3,6 +3,8 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Xml.Linq;
+using RENBEDOR.Mobile.Tech.Navigation;
+using RENBEDOR.Mobile.Tech.ViewModels;
 using Xunit;
 
 namespace RENBEDOR.Mobile.Tech.Tests.App
@@ -54,6 +56,8 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             using var app = new AppSession();
             var screen = OpenInvoice(app);
             screen.Step(() => screen.Do("tap", "toolbar: Edit"), "== Invoice Items ==");
+            // Its taps are ignored while it gets the invoice's number.
+            Assert.True(SpinWait.SpinUntil(() => !(IoCContainer.Resolve<INavigationService>().GetCurrentPage()?.BindingContext is RenbedorViewModel { IsBusy: true }), 30000), "the invoice stays busy");
             screen.Step(() => screen.Do("tap", "toolbar: Add item"), "== Item Search ==");
             screen.Step(() => screen.Do("type", "entry (Search)", "filter"), "entry (Search): filter");
             screen.Step(() => screen.Do("tap", "button: Search"), "2) FLT-2020");
