@@ -9,6 +9,7 @@ using RENBEDOR.Mobile.Tech.Navigation;
 using RENBEDOR.Mobile.Tech.ViewModels;
 using SolveTia.Models;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace RENBEDOR.Mobile.Tech.Tests.App
@@ -85,6 +86,38 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         [Fact]
         public async Task EveryPageKeyOpensItsPageBoundToItsViewModel()
         {
+            // The pages run on a UI thread, as on a phone: the text screen's, with nothing typed until they are done.
+            var screen = new Screen();
+            TextScreen.Input = screen;
+            TextScreen.Output = screen.Output;
+            var opened = new TaskCompletionSource<List<string>>();
+            var ui = new Thread(() => TextScreen.Run(async () =>
+            {
+                try { opened.SetResult(await OpenEveryPage()); }
+                catch (Exception e) { opened.SetException(e); }
+            }));
+            ui.Start();
+            try
+            {
+                var failures = await opened.Task.WaitAsync(TimeSpan.FromMinutes(5));
+                Assert.True(failures.Count == 0, string.Join("\n", failures));
+            }
+            finally
+            {
+                screen.Send("quit");
+                ui.Join(10000);
+            }
+        }
+
+        static async Task Until(Func<bool> condition, int milliseconds)
+        {
+            for (var waited = 0; !condition() && waited < milliseconds; waited += 50)
+                await Task.Delay(50);
+        }
+
+        /// <summary>Opens each page key in turn; gives what was wrong.</summary>
+        static async Task<List<string>> OpenEveryPage()
+        {
             // No server is reached: the server calls the pages start fail fast on a closed loopback port.
             Environment.SetEnvironmentVariable("RENBEDOR_MIDDLETIER_URL", "http://127.0.0.1:9/MiddleTier130000.ashx");
             Environment.SetEnvironmentVariable("ALVERIX_GATEWAY_URL", "http://127.0.0.1:9");
@@ -95,8 +128,8 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             var startedWith = Globals.MobileDispatches;
             new RENBEDOR.Mobile.Tech.App();
             // The app loads the device's dispatches and settings in the background: wait until they are loaded and stay.
-            SpinWait.SpinUntil(() => Globals.MobileDispatches != startedWith && Globals.MobileSettings != null, 10000);
-            for (var loaded = startedWith; loaded != Globals.MobileDispatches; Thread.Sleep(1000))
+            await Until(() => Globals.MobileDispatches != startedWith && Globals.MobileSettings != null, 10000);
+            for (var loaded = startedWith; loaded != Globals.MobileDispatches; await Task.Delay(1000))
                 loaded = Globals.MobileDispatches;
 
             // One downloaded dispatch with a quote, a payment, a sale line and a piece of equipment.
@@ -141,23 +174,26 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                 try
                 {
                     Arrange();
+                    // No one is signed in here: the sign-in page the dispatch list opens is closed first.
+                    while (Application.Current.MainPage.Navigation.ModalStack.Count > 0)
+                        await Application.Current.MainPage.Navigation.PopModalAsync();
                     if (before.TryGetValue(key, out var prepare))
                         prepare();
                     if (args == null)
                         await navigation.SwapMainDetailsPage(key);
                     else
                         await navigation.NavigateToAsync(key, args);
-                    var page = navigation.GetCurrentPage();
+                    var page = args == null ? ((NavigationPage)((MasterDetailPage)Application.Current.MainPage).Detail).CurrentPage : navigation.GetCurrentPage();
                     if (key == "InvoiceScanBarcodeView")
                     {
                         // It opens the scanner over itself as soon as it shows.
                         IReadOnlyList<Page> stack = null;
-                        SpinWait.SpinUntil(() => navigation.GetCurrentPage() is RENBEDOR.Mobile.Tech.Views.ScannerPage scanner
+                        await Until(() => navigation.GetCurrentPage() is RENBEDOR.Mobile.Tech.Views.ScannerPage scanner
                             && (stack = scanner.Navigation.NavigationStack).Count > 1, 30000);
                         page = stack?.Count > 1 ? stack[stack.Count - 2] : null;
                     }
                     // The page's start (server calls failing fast, the dispatches saved) ends before the next page changes them.
-                    SpinWait.SpinUntil(() => !(page?.BindingContext is RenbedorViewModel { IsBusy: true }), 10000);
+                    await Until(() => !(page?.BindingContext is RenbedorViewModel { IsBusy: true }), 10000);
                     if (page?.BindingContext?.GetType() != vm)
                         failures.Add($"{key}: bound to {page?.BindingContext?.GetType().Name ?? "nothing"}");
                     // App restores a sleeping page from its bundle by this key.
@@ -169,7 +205,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                     failures.Add($"{key}: {e.GetBaseException().GetType().Name} {e.GetBaseException().Message} {e.GetBaseException().StackTrace?.Split('\n')[0]}");
                 }
             }
-            Assert.True(failures.Count == 0, string.Join("\n", failures));
+            return failures;
         }
     }
 }

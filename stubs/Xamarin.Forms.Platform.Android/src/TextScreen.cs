@@ -58,6 +58,7 @@ namespace Xamarin.Forms.Platform.Android
 				Looper.Post (start);
 			lastScreen = null;
 			dialogs.Clear ();
+			dialogPrinted = false;
 			var input = Input;
 			var reader = new Thread (() => {
 				string line;
@@ -625,7 +626,8 @@ namespace Xamarin.Forms.Platform.Android
 
 		static void Answer (string line)
 		{
-			if (line == null) {
+			// Leaving the app needs no answer first.
+			if (line == null || line.Trim () == "quit") {
 				quit = true;
 				return;
 			}
