@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.Forms.Platform.Android's activity and renderer bases: the activity starts the app, whose
-// pages the text screen shows, and puts it to sleep when paused; renderers keep their element and native control (nothing is laid out; the text
-// screen draws a renderer that draws itself).
+// pages the text screen shows, and puts it to sleep when paused; renderers keep their element and native control
+// (nothing is laid out; the text screen draws a renderer that draws itself).
 using System;
 using System.ComponentModel;
 using Android.Content;
