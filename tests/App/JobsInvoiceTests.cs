@@ -19,6 +19,9 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             var screen = app.Screen;
             app.SignIn();
             screen.Step(() => { }, "Smith Residence");
+            // A pick while the list loads is ignored.
+            var list = Autofac.ResolutionExtensions.Resolve<DispatchListViewModel>(RENBEDOR.Mobile.Tech.App.Container);
+            Assert.True(SpinWait.SpinUntil(() => !list.IsBusy && !list.IsBusyReload, 30000), "the list stays busy");
             screen.Step(() => screen.Do("pick", "list:", "2"), "button: Invoice");
             screen.Step(() => screen.Do("tap", "button: Invoice"), "toolbar: Payments");
             return screen;
