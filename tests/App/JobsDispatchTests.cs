@@ -86,7 +86,10 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         {
             var console = Console.Out;
             var printed = new StringWriter();
-            Console.SetOut(TextWriter.Synchronized(printed));
+            var output = TextWriter.Synchronized(printed);
+            Console.SetOut(output);
+            // Read under the writer's lock: the app prints from its own threads.
+            string Printed() { lock (output) return printed.ToString(); }
             try
             {
                 using var app = new AppSession();
@@ -111,9 +114,9 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
                 app.Screen.Do("tap", "button: Call");
                 app.Screen.Do("tap", "button: Email");
                 app.Screen.Do("tap", "button: Map");
-                Until(() => printed.ToString().Contains("[open] https://maps.google.com/maps?q=45 Rail Ave"), "the map opened");
-                Assert.Contains("[dial] 555-0211", printed.ToString());
-                Assert.Contains("[e-mail] to dana@acme.example.com", printed.ToString());
+                Until(() => Printed().Contains("[open] https://maps.google.com/maps?q=45 Rail Ave"), "the map opened");
+                Assert.Contains("[dial] 555-0211", Printed());
+                Assert.Contains("[e-mail] to dana@acme.example.com", Printed());
 
                 app.Screen.Do("tap", "button: Change status");
                 app.Screen.WaitFor("== Change Status ==");
