@@ -417,8 +417,8 @@ namespace RENBEDOR.Mobile.Tech.Droid.Alverix
 					};
 					bleScanHandler = new Handler();
 					// If the scan is still running after SCANNING_TIMEOUT (30000 ms), it is
-					// stopped and reported as not found. If StopBLEScan already ran, isScanning is
-					// false and this does nothing.
+					// stopped and reported as not found. StopBLEScan removes it, so it never stops a
+					// later scan.
 					bleScanHandler.PostDelayed(() => { StopBLEScan(true); }, SCANNING_TIMEOUT);
 					bleScanner.FlushPendingScanResults(scanCallback);
 					bleScanner.StartScan(new List<ScanFilter> { filter }, settings, scanCallback);
@@ -451,6 +451,7 @@ namespace RENBEDOR.Mobile.Tech.Droid.Alverix
 
 				scanCallback = null;
 				isScanning = false;
+				bleScanHandler?.RemoveCallbacksAndMessages(null);
 				bleScanHandler = null;
 			}
 		}

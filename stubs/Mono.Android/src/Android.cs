@@ -619,10 +619,19 @@ namespace Android.OS
 	/// <summary>Runs posted work after its delay on the thread pool.</summary>
 	public class Handler : Java.Lang.Object
 	{
+		System.Threading.CancellationTokenSource pending = new System.Threading.CancellationTokenSource ();
+
 		public bool PostDelayed (Action action, long delayMillis)
 		{
-			Task.Delay (TimeSpan.FromMilliseconds (delayMillis)).ContinueWith (_ => action ());
+			Task.Delay (TimeSpan.FromMilliseconds (delayMillis), pending.Token).ContinueWith (_ => action (), TaskContinuationOptions.OnlyOnRanToCompletion);
 			return true;
+		}
+
+		// A null token removes every pending post.
+		public void RemoveCallbacksAndMessages (Java.Lang.Object token)
+		{
+			pending.Cancel ();
+			pending = new System.Threading.CancellationTokenSource ();
 		}
 	}
 }
