@@ -87,7 +87,7 @@ namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
                             {
                                 if (!point.StartsWith("[") || !point.EndsWith("]"))
                                 {
-                                    PointF newPoint = new PointF(float.Parse(coordinates[0]), float.Parse(coordinates[1]));
+                                    PointF newPoint = new PointF(float.Parse(coordinates[0], System.Globalization.CultureInfo.InvariantCulture), float.Parse(coordinates[1], System.Globalization.CultureInfo.InvariantCulture));
                                     // A point with either coordinate zero is dropped, treating it
                                     // as a pen lift marker.
                                     if ((newPoint.X != 0) && (newPoint.Y != 0))
