@@ -388,7 +388,7 @@ namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
 
                 // Hit-testing uses the Down position, not the Up position; the first matching
                 // rectangle wins.
-                ClickedRectangle = ClickableRectangles.FirstOrDefault(cr => cr.Rectangle.Contains(DownX, DownY));
+                ClickedRectangle = ClickableRectangles?.FirstOrDefault(cr => cr.Rectangle.Contains(DownX, DownY));
 
                 if (ClickedRectangle != null)
                 {
