@@ -40,8 +40,9 @@ namespace RENBEDOR.Mobile.Tech.Droid.Services
         /// a parameter, so it only works after TakePhoto or PickPhoto has stored IMAGE_PATH_KEY.
         /// Any exception is swallowed.
         /// </summary>
-        public void SendImageReadyMessage(bool canceled = false)
+        public async void SendImageReadyMessage(bool canceled = false)
         {
+            Task resize = null;
             int maxWidth;
             int maxHeight;
             string path = "";
@@ -79,9 +80,9 @@ namespace RENBEDOR.Mobile.Tech.Droid.Services
                                 // The limit is cleared before the resize starts, so a later
                                 // capture without limits does not reuse it.
                                 _cacheService.Set(MAX_SIZE_KEY, "");
-                                // The resize is not awaited, so the new-image message below can go
-                                // out before the file on disk has been replaced.
-                                Task.Run(async () =>
+                                // The resize runs in the background and is awaited before the
+                                // new-image message below goes out.
+                                resize = Task.Run(async () =>
                                 {
                                     await ResizeAndReplace(path, maxWidth, maxHeight);
                                 });
@@ -93,6 +94,10 @@ namespace RENBEDOR.Mobile.Tech.Droid.Services
                     }
                 }
 
+                if (resize != null)
+                {
+                    await resize;
+                }
                 RaiseNewImageMessage(_cacheService, path);
             }
             catch (Exception)
@@ -125,8 +130,9 @@ namespace RENBEDOR.Mobile.Tech.Droid.Services
         /// Result handler for URI-based results (camera on newer Android, or picker). The URI
         /// contents are written to the cached path on a background task.
         /// </summary>
-        public void SendImageReadyMessage(string uri, bool canceled = false)
+        public async void SendImageReadyMessage(string uri, bool canceled = false)
         {
+            Task copy = null;
             Android.Net.Uri _uri;
             string path = "";
             try
@@ -158,7 +164,7 @@ namespace RENBEDOR.Mobile.Tech.Droid.Services
                                 && int.TryParse(dim[1], out int maxHeight))
                             {
                                 _cacheService.Set(MAX_SIZE_KEY, "");
-                                Task.Run(async () =>
+                                copy = Task.Run(async () =>
                                 {
                                     await ResizeAndSaveFromUri(_uri, path, maxWidth, maxHeight);
                                 });
@@ -166,16 +172,27 @@ namespace RENBEDOR.Mobile.Tech.Droid.Services
                             else
                             {
                                 // Reached only when a size string is stored but does not parse as
-                                // "w:h". With no size stored at all, nothing is copied from the
-                                // URI.
-                                Task.Run(() =>
+                                // "w:h". With no size stored at all, the branch below copies the
+                                // URI content without resizing.
+                                copy = Task.Run(() =>
                                 {
                                     SaveFromUri(_uri, path);
                                 });
                             }
                         }
+                        else
+                        {
+                            copy = Task.Run(() =>
+                            {
+                                SaveFromUri(_uri, path);
+                            });
+                        }
                         _cacheService.Set(IMAGE_PATH_KEY, "");
                     }
+                }
+                if (copy != null)
+                {
+                    await copy;
                 }
                 RaiseNewImageMessage(_cacheService, path);
             }
