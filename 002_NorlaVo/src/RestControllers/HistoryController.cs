@@ -35,7 +35,8 @@ namespace NorlaVo.RestControllers
             // Paging to another block cancels the request for the previous block if it is still
             // running.
             CancelTransaction(m_CurrentTransaction);
-            m_CurrentTransaction = TransactionInstance();
+            ITransaction transaction = TransactionInstance();
+            m_CurrentTransaction = transaction;
 
             XElement xeRequest = createEscmsg("MobileHistoryListRequest");
             xeRequest.Add(new XElement("CustNo", szCustNo));
@@ -46,14 +47,16 @@ namespace NorlaVo.RestControllers
 
             try
             {
-                MiddleTierResponse xeResponse = await m_CurrentTransaction.RunTransaction(szXML, "MobileHistoryListResponse");
+                MiddleTierResponse xeResponse = await transaction.RunTransaction(szXML, "MobileHistoryListResponse");
 
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
                 return GetResponseObject<HistoryModel>(xeResponse);
             }
             catch (Exception ex)
             {
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
                 throw ex;
             }
         }
@@ -68,7 +71,8 @@ namespace NorlaVo.RestControllers
         {
             // Opening invoice details cancels a history list request still in progress.
             CancelTransaction(m_CurrentTransaction);
-            m_CurrentTransaction = TransactionInstance();
+            ITransaction transaction = TransactionInstance();
+            m_CurrentTransaction = transaction;
 
             XElement xeRequest = createEscmsg("MobileHistoryDetailsRequest");
             xeRequest.Add(new XElement("InvoiceNo", szInvoiceNo));
@@ -77,14 +81,16 @@ namespace NorlaVo.RestControllers
 
             try
             {
-                MiddleTierResponse xeResponse = await m_CurrentTransaction.RunTransaction(szXML, "MobileHistoryDetailsResponse");
+                MiddleTierResponse xeResponse = await transaction.RunTransaction(szXML, "MobileHistoryDetailsResponse");
 
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
                 return GetResponseObject<List<HistoryEntry>>(xeResponse);
             }
             catch (Exception ex)
             {
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
                 throw ex;
             }
         }
