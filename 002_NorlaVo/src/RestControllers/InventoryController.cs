@@ -32,7 +32,8 @@ namespace NorlaVo.RestControllers
             // Typing a new search term abandons the search still running, so only the latest
             // results come back.
             CancelTransaction(m_CurrentTransaction);
-            m_CurrentTransaction = TransactionInstance();
+            ITransaction transaction = TransactionInstance();
+            m_CurrentTransaction = transaction;
 
             //Build the request object
             XElement xeRequest = createEscmsg("MobileInventorySearchRequest");
@@ -45,12 +46,12 @@ namespace NorlaVo.RestControllers
                 MiddleTierResponse xeResponse = await m_CurrentTransaction.RunTransaction(szXML, "MobileInventorySearchResponse");
 
                 // Cleared before parsing, so a parse error still leaves no current transaction.
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction) m_CurrentTransaction = null;
                 return GetResponseObject<List<InventoryItemListModel>>(xeResponse);
             }
             catch (Exception ex)
             {
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction) m_CurrentTransaction = null;
                 throw ex;
             }
         }
