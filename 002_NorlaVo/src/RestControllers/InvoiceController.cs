@@ -48,7 +48,8 @@ namespace NorlaVo.RestControllers
             // be taken as its answer.
             CancelTransaction(m_CurrentTransaction);
 
-            m_CurrentTransaction = TransactionInstance();
+            ITransaction transaction = TransactionInstance();
+            m_CurrentTransaction = transaction;
 
             XElement doc = createEscmsg("MobileInvoiceInfoRequest");
             doc.Add(new XElement("Dispatch", szDispatch));
@@ -67,7 +68,8 @@ namespace NorlaVo.RestControllers
 
                 // Cleared as soon as the reply comes back, so a later CancelTransaction does not
                 // act on a call that has already finished.
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
 
                 return new InvoiceInfoResultModel
                 {
@@ -79,7 +81,8 @@ namespace NorlaVo.RestControllers
             catch (Exception e)
             {
                 // Cleared on failure too, so a failed call is never left as the current one.
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
 
                 // Rethrowing with "throw e" resets the stack trace to this line.
                 throw e;
@@ -96,7 +99,8 @@ namespace NorlaVo.RestControllers
 
             CancelTransaction(m_CurrentTransaction);
 
-            m_CurrentTransaction = TransactionInstance();
+            ITransaction transaction = TransactionInstance();
+            m_CurrentTransaction = transaction;
 
             XElement doc = createEscmsg("MobileViewInvoiceRequest");
             doc.Add(new XElement("DispatchNo", szDispatchNo));
@@ -112,7 +116,8 @@ namespace NorlaVo.RestControllers
             {
                 MiddleTierResponse response = await m_CurrentTransaction.RunTransaction(szRequest, "MobileViewInvoiceResponse");
 
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
 
                 // The cast throws if the first child is text rather than an element. It is a null
                 // reference if the reply has no children.
@@ -135,7 +140,8 @@ namespace NorlaVo.RestControllers
 
             catch (Exception e)
             {
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
 
                 throw e;
             }
@@ -151,7 +157,8 @@ namespace NorlaVo.RestControllers
 
             CancelTransaction(m_CurrentTransaction);
 
-            m_CurrentTransaction = TransactionInstance();
+            ITransaction transaction = TransactionInstance();
+            m_CurrentTransaction = transaction;
 
 
             XElement doc = createEscmsg("AssignInvoiceNumberRequest");
@@ -164,7 +171,8 @@ namespace NorlaVo.RestControllers
             {
                 MiddleTierResponse response = await m_CurrentTransaction.RunTransaction(szRequest, "AssignInvoiceNumberResponse");
 
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
 
                 return XElementToString(response.Response.Element("Invoice"));
 
@@ -172,7 +180,8 @@ namespace NorlaVo.RestControllers
 
             catch (Exception e)
             {
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
 
                 throw e;
             }
@@ -186,7 +195,8 @@ namespace NorlaVo.RestControllers
         {
             CancelTransaction(m_CurrentTransaction);
 
-            m_CurrentTransaction = TransactionInstance();
+            ITransaction transaction = TransactionInstance();
+            m_CurrentTransaction = transaction;
 
             XElement doc = createEscmsg("EmailMobileInvoiceRequest");
             doc.Add(new XElement("DispatchNo", szDispatchNo));
@@ -206,12 +216,14 @@ namespace NorlaVo.RestControllers
                 // the other calls here.
                 MiddleTierResponse response = await m_CurrentTransaction.RunTransaction(szRequest, "EmailMobileInvoiceRequestResponse");
 
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
             }
 
             catch (Exception e)
             {
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
 
                 throw e;
             }
@@ -224,7 +236,8 @@ namespace NorlaVo.RestControllers
         {
             CancelTransaction(m_CurrentTransaction);
 
-            m_CurrentTransaction = TransactionInstance();
+            ITransaction transaction = TransactionInstance();
+            m_CurrentTransaction = transaction;
 
             XElement doc = RestBaseController.createEscmsg("MobileInvoiceDetailsRequest");
             doc.Add(new XElement("InvoiceNo", szInvoiceNo));
@@ -237,7 +250,8 @@ namespace NorlaVo.RestControllers
             {
                 MiddleTierResponse response = await m_CurrentTransaction.RunTransaction(szRequest, "MobileInvoiceDetailsResponse");
 
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
 
                 return GetResponseObject<MobileInvoice>(response);
 
@@ -245,7 +259,8 @@ namespace NorlaVo.RestControllers
 
             catch (Exception e)
             {
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
 
                 throw e;
             }
@@ -259,7 +274,8 @@ namespace NorlaVo.RestControllers
         {
             CancelTransaction(m_CurrentTransaction);
 
-            m_CurrentTransaction = TransactionInstance();
+            ITransaction transaction = TransactionInstance();
+            m_CurrentTransaction = transaction;
 
             XElement doc = RestBaseController.createEscmsg("MobileBatchInventorySearchRequest");
 
@@ -292,7 +308,8 @@ namespace NorlaVo.RestControllers
             {
                 MiddleTierResponse response = await m_CurrentTransaction.RunTransaction(szRequest, "MobileBatchInventorySearchResponse");
 
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
 
                 return RestBaseController.GetResponseObject<List<SaleEntry>>(response);
 
@@ -300,7 +317,8 @@ namespace NorlaVo.RestControllers
 
             catch (Exception e)
             {
-                m_CurrentTransaction = null;
+                if (m_CurrentTransaction == transaction)
+                    m_CurrentTransaction = null;
 
                 throw e;
             }
