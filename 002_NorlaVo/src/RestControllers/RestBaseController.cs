@@ -139,7 +139,7 @@ namespace NorlaVo.RestControllers
                 }
                 else
                 {
-                    return Convert.ToDouble(szWork);
+                    return Convert.ToDouble(szWork, System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             catch
