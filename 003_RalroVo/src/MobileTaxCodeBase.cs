@@ -286,7 +286,7 @@ public class MobileTaxCodeBase
                     // zeroed.
                     if (oSLR.ProductType == "M" || oSLR.ProductType == "E" || oSLR.ProductType == "F")
                         {//taxable parts and Equipment
-                        CalculateLineItemTax(oSLR.Repair, oSLR.Cost * oSLR.Quantity, 0, oSLR.Cost * oSLR.Quantity, 0, oSLR.ProductType, ref dblt1[I], ref dblt2[I], ref dblt3[I], ref dblt4[I], ref dblt5[I], ref dblt6[I]);
+                        CalculateLineItemTax(oSLR.Repair, oSLR.Cost * oSLR.Quantity, 0, oSLR.Cost * oSLR.Quantity, 0, "M", ref dblt1[I], ref dblt2[I], ref dblt3[I], ref dblt4[I], ref dblt5[I], ref dblt6[I]);
                         dblMatBase += oSLR.Cost * oSLR.Quantity;
                         }
                     else
@@ -398,7 +398,7 @@ public class MobileTaxCodeBase
             }
 
         // Same cent adjustment as above, for tax 2.
-        dblCalcTax = CalculateTaxLow(this[1].Rate, this[1].Labor, this[1].Material, this[1].Other, this[1].Agreement, dblLaborBase, dblMatBase, dblOtherBase, dblAgreeBase, 0);
+        dblCalcTax = CalculateTaxLow(this[1].Rate, this[1].Labor, this[1].Material, this[1].Other, this[1].Agreement, dblLaborBase, dblMatBase, dblOtherBase, dblAgreeBase, dblPiggyTax);
         if ((Math.Round(dblCalcTax, 2) != Math.Round(dblTax2, 2)))
             {
             intPass = 0;
@@ -443,7 +443,7 @@ public class MobileTaxCodeBase
             }
 
         // Same cent adjustment, for tax 3.
-        dblCalcTax = CalculateTaxLow(this[2].Rate, this[2].Labor, this[2].Material, this[2].Other, this[2].Agreement, dblLaborBase, dblMatBase, dblOtherBase, dblAgreeBase, 0);
+        dblCalcTax = CalculateTaxLow(this[2].Rate, this[2].Labor, this[2].Material, this[2].Other, this[2].Agreement, dblLaborBase, dblMatBase, dblOtherBase, dblAgreeBase, dblPiggyTaxTotal);
         if ((Math.Round(dblCalcTax, 2) != Math.Round(dblTax3, 2)))
             {
             intPass = 0;
@@ -487,7 +487,7 @@ public class MobileTaxCodeBase
                 }
             }
         // Same cent adjustment, for tax 4.
-        dblCalcTax = CalculateTaxLow(this[3].Rate, this[3].Labor, this[3].Material, this[3].Other, this[3].Agreement, dblLaborBase, dblMatBase, dblOtherBase, dblAgreeBase, 0);
+        dblCalcTax = CalculateTaxLow(this[3].Rate, this[3].Labor, this[3].Material, this[3].Other, this[3].Agreement, dblLaborBase, dblMatBase, dblOtherBase, dblAgreeBase, dblPiggyInvoiceTotal);
         if ((Math.Round(dblCalcTax, 2) != Math.Round(dblTax4, 2)))
             {
             intPass = 0;
