@@ -252,6 +252,9 @@ public class MobileTender : IMobileTender, IComparable
         TransID = "";
 
 		Account = "";
+		Track2Data = "";
+		PayMethod = "";
+		Source = "";
     }
 
 	[DefaultValue("")]
