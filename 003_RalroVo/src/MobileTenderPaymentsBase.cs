@@ -26,6 +26,10 @@ public class MobileTenderPaymentsBase
 	public void SetLogonDate(DateTime dDate)
 	{
 		m_dLogonDate = dDate;
+		for (int n = 0; n <= MAX_PAYMENTS; n++)
+		{
+			mvarPayment[n].SetLogonDate(m_dLogonDate);
+		}
 	}
 
     public void Init()
