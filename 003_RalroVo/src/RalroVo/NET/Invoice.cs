@@ -1215,7 +1215,7 @@ namespace RalroVo.NET
             }
             catch (Exception e)
             {
-
+                throw;
             }
         }
     }
