@@ -993,9 +993,10 @@ namespace RalroVo.NET
         }
 
         /// <summary>
-        /// Orders calls by promised date and time, then by Priority as plain text. If either call's
-        /// date and time do not parse, or obj is not a MobileDispatch, the exception is caught and
-        /// the two compare as equal. In that case the sort order of such calls is not defined.
+        /// Orders calls by promised date and time, then by Priority as plain text. A call whose
+        /// date and time do not parse sorts as the earliest time. If obj is not a MobileDispatch,
+        /// the exception is caught and the two compare as equal. In that case the sort order of
+        /// such calls is not defined.
         /// </summary>
         public override int CompareTo( object obj )
         {
@@ -1006,8 +1007,10 @@ namespace RalroVo.NET
                 string szSelfPromSort = m_szPromDate + " " + m_szPromTime;
                 string szOtherPromSort = objOtherDispatch.PromDate + " " + objOtherDispatch.PromTime;
 
-                DateTime dtSelf = DateTime.Parse( szSelfPromSort );
-                DateTime dtOther = DateTime.Parse( szOtherPromSort );
+                DateTime dtSelf;
+                DateTime dtOther;
+                if( !DateTime.TryParse( szSelfPromSort, out dtSelf ) ) dtSelf = DateTime.MinValue;
+                if( !DateTime.TryParse( szOtherPromSort, out dtOther ) ) dtOther = DateTime.MinValue;
 
                 // The "yyyy-MM-dd HH:mm:ss" form is fixed at 19 characters, so comparing the
                 // strings follows time order. Priority is added only after that, so it only breaks
