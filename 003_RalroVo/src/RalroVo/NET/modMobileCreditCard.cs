@@ -124,12 +124,12 @@ namespace RalroVo.NET
                 if (s.StartsWith("%B"))
                 {
                     string[] arrField = s.Split('^');
-                    // Track 2 is taken as the second space-separated token. It is then wrapped in
+                    // Track 2 is taken as the last space-separated token. It is then wrapped in
                     // the ';' start and '?' end sentinels if they are missing.
                     string[] arrTrack2Data = s.Split(' ');
                     if (arrTrack2Data.Length > 1)
                     {
-                        szTrack2Data = arrTrack2Data[1];
+                        szTrack2Data = arrTrack2Data[arrTrack2Data.Length - 1];
                         if (szTrack2Data.Substring(0, 1) != ";")
                         {
                             szTrack2Data = ";" + szTrack2Data;
