@@ -641,12 +641,12 @@ public class MobileEquipmentBase : IEnumerable
     }
 
     /// <summary>
-    /// This sets the cursor to Count, one past the last index, so a field read right after this
-    /// throws until the cursor is moved back.
+    /// This sets the cursor to the last index, Count - 1, so a field read right after this
+    /// returns the last record.
     /// </summary>
     public void MoveLast()
     {
-        m_iCurRec = m_arrayEquip.Count;
+        m_iCurRec = m_arrayEquip.Count - 1;
         m_bEOF = false;
         if (m_arrayEquip.Count == 0)
         {
@@ -746,7 +746,7 @@ public class MobileEquipmentBase : IEnumerable
     }
 
     /// <summary>
-    /// Throws if the cursor is -1 or past the end, for example right after MoveLast.
+    /// Throws if the cursor is -1 or past the end, for example on an empty list.
     /// </summary>
     public MobileEquipmentItem SelectedItem()
     {
