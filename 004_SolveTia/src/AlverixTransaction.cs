@@ -167,14 +167,16 @@ namespace SolveTia
         {
             var keyValues = new System.Collections.Generic.Dictionary<string, string>();
 
-            foreach (string ss in uri.Query.Substring(1).Split('&'))
+            foreach (string ss in uri.Query.TrimStart('?').Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
             {
 
                 string[] kvp = ss.Split('=');
 
-                kvp[1] += new string('=', (4 - kvp[1].Length % 4) % 4);
+                string value = kvp.Length > 1 ? kvp[1] : string.Empty;
 
-                keyValues[kvp[0]] = kvp[1];
+                value += new string('=', (4 - value.Length % 4) % 4);
+
+                keyValues[kvp[0]] = value;
             }
 
             return keyValues;
