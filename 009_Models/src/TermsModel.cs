@@ -55,11 +55,10 @@ namespace Models
         public string Name { get; set; }
 
         /// <summary>
-        /// The constructor sets Active to true, but false is the default and is omitted when
-        /// serialized; a reader that builds through this constructor turns an omitted value back
-        /// into true.
+        /// The constructor sets Active to true, so false is always written when serialized; a
+        /// reader that builds through this constructor then keeps the stored value.
         /// </summary>
-        [DataMember(EmitDefaultValue = false)]
+        [DataMember]
         public bool Active { get; set; }
 
         /// <summary>
