@@ -190,7 +190,7 @@ namespace CyveDor.Search.Item.Core.Controllers
 
                     // A number directly followed by letters that are not a unit is rejected, so
                     // text like "3ph" falls through to the fallback STRING tokenizer.
-                    if (remainingValue.Length > 0 && !(character == ' ') && string.IsNullOrEmpty(unit))
+                    if (remainingValue.Length > 0 && !(character == ' ' || character == ')' || character == '.' || character == '@' || character == '*') && string.IsNullOrEmpty(unit))
                     {
                         return null;
                     }
