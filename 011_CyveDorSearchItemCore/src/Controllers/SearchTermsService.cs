@@ -211,7 +211,7 @@ namespace CyveDor.Search.Item.Core.Controllers
                     }
                     // "infinity" in any case becomes the largest value the fixed format below can
                     // hold, so open ranges still sort and compare as numbers.
-                    if(term.max.ToLower().Equals("infinity"))
+                    if(term.max != null && term.max.ToLower().Equals("infinity"))
                     {
                         term.max = "999999999.00000";
                     }
