@@ -22,7 +22,7 @@ namespace CyveDor.Search.Item.Core.Models
 		}
 
 		/// <summary>
-		/// Leaves aliases null, and Units.Find throws when it reaches such a unit.
+		/// Leaves aliases null, and Units.Find then matches such a unit by name or plural only.
 		/// </summary>
 		public Unit(string Name)
 		{
@@ -74,14 +74,14 @@ namespace CyveDor.Search.Item.Core.Models
 		}
 
 		/// <summary>
-		/// Matching ignores case. The name and plural are checked only inside the Any over aliases,
-		/// so a unit with an empty alias array never matches, even by name. Returns null if nothing
+		/// Matching ignores case. The name and plural are checked first, then any aliases,
+		/// so a unit with null or empty aliases still matches by name. Returns null if nothing
 		/// matches.
 		/// </summary>
 		public Unit Find(string value)
 		{
 			Unit node = Values.Where(new System.Func<Unit, bool>(
-				n => n.aliases.Any(n2 => n2.ToLower().Equals(value.ToLower()) || n.name.ToLower().Equals(value.ToLower()) || (!string.IsNullOrEmpty(n.plural) && n.plural.ToLower().Equals(value.ToLower()))))
+				n => n.name.ToLower().Equals(value.ToLower()) || (!string.IsNullOrEmpty(n.plural) && n.plural.ToLower().Equals(value.ToLower())) || (n.aliases != null && n.aliases.Any(n2 => n2.ToLower().Equals(value.ToLower()))))
 			).FirstOrDefault<Unit>();
 			return node;
 		}
