@@ -25,9 +25,9 @@ namespace CyveDor.Security.Serialization
 
 			foreach (var jsonProperty in jsonProperties)
 			{
-				// Matches on the JSON name, so a property renamed with JsonProperty is still
-				// serialized.
-				if (hiddenFields.ContainsKey(jsonProperty.PropertyName))
+				// Matches on the code name, so a property renamed with JsonProperty is still
+				// hidden.
+				if (hiddenFields.ContainsKey(jsonProperty.UnderlyingName))
 				{
 					jsonProperty.ShouldSerialize = instance => false; // do not serialize
 				}
