@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using Xamarin.Forms;
 
@@ -40,7 +41,7 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
             _editMode = true;
             // "G29" drops trailing zeros and the currency symbol. For example, 12.50 becomes
             // "12.5", so the editing text matches the input pattern.
-            Text = DecimalValue.ToString("G29");
+            Text = DecimalValue.ToString("G29", CultureInfo.InvariantCulture);
             SelectAllText();
         }
 
@@ -77,7 +78,7 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
                     _regex = new Regex(@"^-?\d{0," + MaxDigits + @"}([.]\d{0," + Precision + @"})?$");
             }
 
-            if (!_regex.IsMatch(newValue))
+            if (!_regex.IsMatch(newValue) && (string.IsNullOrEmpty(oldValue) || _regex.IsMatch(oldValue)))
             {
                 // Rejected input is replaced by the previous text. That assignment re-enters this
                 // method with the previous, valid text.
@@ -134,7 +135,7 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
         private static decimal ConvertToDecimal(string value)
         {
             decimal d;
-            if (decimal.TryParse(value, out d))
+            if (decimal.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out d))
             {
                 return d;
             }
