@@ -233,6 +233,7 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
         public static double CanvasWidth { get; set; }
 
         bool IsClicked { get; set; }
+        bool IsSlid { get; set; }
         float DownX { get; set; }
         float DownY { get; set; }
         public ClickableRectangle ClickedRectangle { get; set; }
@@ -446,6 +447,8 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
                             SKRoundRect rRound = new SKRoundRect(new SKRect(calculatedX, (float)calculatedY, calculatedRight, (float)calculatedBottom), 4);
 
 
+                            paintItemBackground.Color = StylesSheet.DISPATCH_ITEM_BACKGROUND;
+                            paintItemBackground.Style = SKPaintStyle.Fill;
                             canvas.DrawRoundRect(rRound, paintItemBackground);
                             paintItemBackground.Color = StylesSheet.DISPATCH_ITEM_OUTLINE;
                             paintItemBackground.Style = SKPaintStyle.Stroke;
@@ -501,7 +504,7 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
 
                             foreach (var p in rectPoints)
                             {
-                                itemFwdPath.MoveTo(p);
+                                if (itemFwdPath.PointCount == 0) itemFwdPath.MoveTo(p); else itemFwdPath.LineTo(p);
                             }
 
 
@@ -844,6 +847,7 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
                             canvas.DrawText(itemText, xPos, yPos, paintItemText);
 
                             var paintDropShadow = new SKPaint();
+                            paintDropShadow.Style = SKPaintStyle.Stroke;
 
                             if (ClickedRectangle != null && (ClickedRectangle.ItemID == item.ID && ClickedRectangle.EntryID == item.EntryID))
                             {
@@ -873,7 +877,7 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
 
                             foreach (var p in rectPoints)
                             {
-                                itemFwdPath.MoveTo(p);
+                                if (itemFwdPath.PointCount == 0) itemFwdPath.MoveTo(p); else itemFwdPath.LineTo(p);
                             }
 
                             canvas.DrawPath(itemFwdPath, paintDropShadow);
@@ -982,6 +986,7 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
                     DownX = e.Location.X;
                     DownY = e.Location.Y;
                     IsClicked = true;
+                    IsSlid = false;
                     e.Handled = true;
                     break;
                 case SKTouchAction.Moved:
@@ -993,31 +998,34 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
                         if (Math.Abs(DownY - e.Location.Y) < 15)
                         {
                             e.Handled = true;
+                            break;
                         }
                     }
                     // A rightward drag of more than 50 pixels (finger moving right) pages right.
                     // The opposite direction, checked below, pages left.
-                    if (Math.Abs(DownX - e.Location.X) > 50)
+                    if (!IsSlid && Math.Abs(DownX - e.Location.X) > 50)
                     {
 
                         if (DownX - e.Location.X < 0)
                         {
                             (BindingContext as ManagerViewModel).SlideToRightCommand.Execute(null);
+                            IsSlid = true;
                             IsClicked = false;
                             e.Handled = true;
                         }
                     }
-                    if (Math.Abs(DownX - e.Location.X) > 50)
+                    if (!IsSlid && Math.Abs(DownX - e.Location.X) > 50)
                     {
 
                         if (DownX - e.Location.X > 0)
                         {
                             (BindingContext as ManagerViewModel).SlideToLeftCommand.Execute(null);
+                            IsSlid = true;
                             IsClicked = false;
                             e.Handled = true;
                         }
                     }
-                    // Any move clears IsClicked, so a press followed by movement no longer counts
+                    // A larger move clears IsClicked, so a press followed by a drag no longer counts
                     // as a clean click.
                     IsClicked = false;
                     break;
@@ -1025,6 +1033,7 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
                     if (!IsClicked)
                     {
                         e.Handled = true;
+                        break;
                     }
                     // The hit test uses the press position rather than the release position, and
                     // the result becomes the highlighted card on the next repaint. A miss sets it
