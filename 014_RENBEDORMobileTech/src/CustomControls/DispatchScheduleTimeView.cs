@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using RENBEDOR.Mobile.Tech.Helpers;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
@@ -91,14 +92,14 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
 				var dateTimeNow = DateTime.Now;
 
 				// Empty input is replaced by a fixed fallback and written back to the bindable
-				// property. Convert.ToDateTime uses the current culture and throws FormatException
+				// property. Convert.ToDateTime uses the invariant culture and throws FormatException
 				// on text it cannot parse.
 				if (SelectedBoardDate == "")
 				{
 					SelectedBoardDate = "06/20/2020";
 				}
 
-				var boardDate = Convert.ToDateTime(SelectedBoardDate);
+				var boardDate = Convert.ToDateTime(SelectedBoardDate, CultureInfo.InvariantCulture);
 
 				if (dateTimeNow.Date.Equals(boardDate.Date))
 				{
