@@ -11,7 +11,7 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
     /// </summary>
     public class NavigationTabs : Grid
     {
-        BindableProperty NavigationTabItemsProperty = BindableProperty.Create(nameof(NavigationTabItems), typeof(List<NavigationTabItem>), typeof(NavigationTabs), new List<NavigationTabItem>());
+        public static readonly BindableProperty NavigationTabItemsProperty = BindableProperty.Create(nameof(NavigationTabItems), typeof(List<NavigationTabItem>), typeof(NavigationTabs), new List<NavigationTabItem>());
 
         public static readonly Color DefaultBackgroundColor = Color.FromRgb(231, 231, 231);
         public static readonly Color DefaultIconColor = Color.FromRgb(114, 114, 114);
