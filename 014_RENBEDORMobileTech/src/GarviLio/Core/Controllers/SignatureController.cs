@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using Xamarin.Forms;
 
@@ -17,13 +19,13 @@ namespace GarviLio.Core.Controllers
             {
                 // Header order is height then width, e.g. "[400,300]|" for a 300 wide, 400 tall
                 // pad.
-                stringPoints.Append("[" + SignatureControlHeight.ToString() + "," + SignatureControlWidth.ToString() + "]|");
+                stringPoints.Append("[" + SignatureControlHeight.ToString(CultureInfo.InvariantCulture) + "," + SignatureControlWidth.ToString(CultureInfo.InvariantCulture) + "]|");
                 foreach (var point in points)
                 {
-                    // Each point becomes "X,Y|" using the current culture's number format.
-                    stringPoints.Append(point.X);
+                    // Each point becomes "X,Y|" using the invariant culture's number format.
+                    stringPoints.Append(Convert.ToString(point.X, CultureInfo.InvariantCulture));
                     stringPoints.Append(",");
-                    stringPoints.Append(point.Y);
+                    stringPoints.Append(Convert.ToString(point.Y, CultureInfo.InvariantCulture));
                     stringPoints.Append("|");
                 }
             }
