@@ -94,8 +94,8 @@ namespace RENBEDOR.Mobile.Tech
         {
             get
             {
-                // Settings are not loaded before the return below, so on first access
-                // m_AppSettings can still be null when it is read.
+                // Settings are loaded before the return below, so on first access
+                // m_AppSettings has been set when it is read.
                 CheckSettings();
                 return m_AppSettings.Warehouse;
             }
@@ -105,6 +105,7 @@ namespace RENBEDOR.Mobile.Tech
         {
             if (m_AppSettings == null)
             {
+                Globals.InitSettings();
                 Task.Run(async () => await Globals.InitAsync());
             }
         }
