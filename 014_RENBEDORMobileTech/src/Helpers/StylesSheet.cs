@@ -82,7 +82,7 @@ namespace RENBEDOR.Mobile.Tech.Helpers {
 		/// density first; at density 3 that is 96 pixels.
 		/// </summary>
 		public static double CANVASWIDTH = DeviceDisplay.MainDisplayInfo.Width - (TIME_WIDTH * DENSITY);
-		public static double CANVASHEIGHT = DeviceDisplay.MainDisplayInfo.Height * DENSITY;
+		public static double CANVASHEIGHT = DeviceDisplay.MainDisplayInfo.Height;
 		public static SKColor TECHNAME_BAR_BACKGROUND = SKColor.Parse("#529BBB");
 		public static SKColor TECHNAME_BAR_FOREGROUND = SKColors.White;
 		public static SKColor TIME_BACKGROUND = SKColors.White;
