@@ -127,6 +127,7 @@ namespace RENBEDOR.Mobile.Tech.Services
     {
         private readonly JsonSerializerSettings _serializerSettings;
         private readonly SQLiteAsyncConnection _sqliteConnection;
+        private Task _tableCreated;
 
 
         public SQLiteCacheService()
@@ -173,6 +174,7 @@ namespace RENBEDOR.Mobile.Tech.Services
         {
             try
             {
+                await _tableCreated;
                 // Inserting an existing key violates the primary key; the error is swallowed and
                 // the old value stays. AddOrReplaceAsync overwrites instead.
                 var adInt = await _sqliteConnection.InsertAsync
@@ -189,6 +191,7 @@ namespace RENBEDOR.Mobile.Tech.Services
         {
             try
             {
+                await _tableCreated;
                 var dbModel = await _sqliteConnection.Table<SQLiteCacheModel>().Where(x => x.Key.Equals(key)).FirstOrDefaultAsync();
                 // An empty serialized value is treated like a missing row.
                 if (dbModel != null && !string.IsNullOrEmpty(dbModel.SerializedValue))
@@ -207,6 +210,7 @@ namespace RENBEDOR.Mobile.Tech.Services
         {
             try
             {
+                await _tableCreated;
                 // Deletes by primary key; a missing key deletes nothing.
                 var count = await _sqliteConnection.DeleteAsync<SQLiteCacheModel>(key);
             }
@@ -219,6 +223,7 @@ namespace RENBEDOR.Mobile.Tech.Services
         {
             try
             {
+                await _tableCreated;
                 var serializedValue = JsonConvert.SerializeObject(value, typeof(T), Formatting.None, _serializerSettings);
                 var count = await _sqliteConnection.InsertOrReplaceAsync(new SQLiteCacheModel(key, serializedValue));
             }
@@ -229,7 +234,7 @@ namespace RENBEDOR.Mobile.Tech.Services
 
         private void CreateTable()
         {
-            Task.Run(async () =>
+            _tableCreated = Task.Run(async () =>
             {
                 try
                 {
