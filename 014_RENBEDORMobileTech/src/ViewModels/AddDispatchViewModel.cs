@@ -512,9 +512,8 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             set
             {
                 _Task = value;
-                // A task with no Time text clears Model.Task even when a task is selected; a Time
-                // that is not an integer keeps the previous duration.
-                if (_Task != null && !string.IsNullOrEmpty(_Task.Time))
+                // A Time that is empty or not an integer keeps the previous duration.
+                if (_Task != null)
                 {
                     Model.Task = _Task.Name;
                     if (int.TryParse(_Task.Time, out int duration))
