@@ -12,7 +12,16 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
     /// </summary>
     public class AddNotesViewModel : RenbedorViewModel
     {
-        public string Notes { get; set; }
+        string m_notes;
+        public string Notes
+        {
+            get { return m_notes; }
+            set
+            {
+                m_notes = value;
+                RaisePropertyChanged(nameof(Notes));
+            }
+        }
         string _dispatchID;
 
         RalroVo.NET.MobileDispatch m_dispatch;
