@@ -93,6 +93,12 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             {
                 return new RelayCommand(async () =>
                 {
+                    if (Model == null)
+                    {
+                        CloseCommand.Execute(null);
+                        return;
+                    }
+
                     // Both sides are rounded to cents before comparing, so an entry already
                     // holding the charge amount (for example 12.499 and 12.50 both give 12.50)
                     // closes the screen instead of charging the card again.
@@ -568,9 +574,11 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                     }
                     catch (Exception ex)
                     {
-                        // Failures here are logged but not shown, so the status stays at
-                        // "Processing saved payment".
+                        // Failures here are logged, reported to the user and close the screen.
                         Crashes.TrackError(ex);
+                        await DisplayErrorAsync(ex.Message);
+
+                        CloseCommand.Execute(null);
                     }
                 });
             }
