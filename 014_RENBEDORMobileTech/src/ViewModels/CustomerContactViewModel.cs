@@ -78,7 +78,8 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                                                     OriginalModel.Name = Model.Name;
                                                     OriginalModel.Number = Model.Number;
                                                     OriginalModel.Salutation = Model.Salutation;
-				                    Globals.GetCurrentCustomerLocation().Contacts.Add(OriginalModel);
+				                    if (!Globals.GetCurrentCustomerLocation().Contacts.Contains(OriginalModel))
+				                        Globals.GetCurrentCustomerLocation().Contacts.Add(OriginalModel);
                                                 }
                                                 else
                                                 {
