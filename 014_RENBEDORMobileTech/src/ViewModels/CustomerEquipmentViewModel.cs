@@ -99,8 +99,9 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             }
             catch (RestTaskCanceledException)
             {
-                // On cancellation the method returns without clearing IsBusy. On other errors,
+                // On cancellation IsBusy is cleared and the method returns. On other errors,
                 // IsBusy is cleared after the error text is set.
+                IsBusy = false;
                 return;
             }
             catch (Exception ex)
