@@ -278,9 +278,10 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             {
                 return new RelayCommand(async () =>
                 {
-                    // The field is reset directly, without a change notification. The agreement
-                    // answer shown earlier stays on screen until the lookup below succeeds.
+                    // The field is reset directly, without a change notification. The availability
+                    // flag is reset too, so the agreement text stays blank until the lookup below succeeds.
                     m_ActiveAgreement = false;
+                    ActiveAgreementAvailable = false;
                     Bundle = Globals.GetCurrentCustomer();
                     Model = Bundle.Customer;
                     // This only sets a warning. AddDispatchCommand enforces the same restriction
@@ -627,8 +628,8 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 			quote.Discount = (double)customer.Discount;
 
 			// The first contact with a non-empty email becomes the default invoice email. If no
-			// contact has one, the field is left unset. Contacts must not be null here.
-			foreach(CustomerLocationContactModel con in location.Contacts) {
+			// contact has one, the field is left unset. A null Contacts list is treated as empty.
+			foreach(CustomerLocationContactModel con in location.Contacts ?? Enumerable.Empty<CustomerLocationContactModel>()) {
 				if (!string.IsNullOrEmpty (con.Email)) {
 					quote.DefaultInvoiceEmail = con.Email;
 					break;
