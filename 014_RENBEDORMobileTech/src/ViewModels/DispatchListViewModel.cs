@@ -278,7 +278,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                     await LoginController.Login(creds.UserName, creds.Password);
                     var techNo = RestBaseController.Credentials.TechNo;
 
-                    if (string.IsNullOrEmpty(techNo) || (RestBaseController.Credentials.TechNo != techNo))
+                    if (string.IsNullOrEmpty(techNo) || (creds.TechNo != techNo))
                     {
                         creds.TechNo = techNo;
                     }
@@ -815,6 +815,11 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                             string badResults = "";
                             string wnNextDispatchNo = "";
                             Globals.MobileDispatches.ProcessChangesResult(result, ref badResults, ref wnNextDispatchNo);
+                            if (!string.IsNullOrEmpty(badResults))
+                            {
+                                SetErrorText(badResults);
+                                return;
+                            }
                         }
                         catch (Exception e)
                         {
