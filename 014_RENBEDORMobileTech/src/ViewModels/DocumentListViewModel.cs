@@ -307,10 +307,10 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 										Device.BeginInvokeOnMainThread(async () =>
 										{
 											var status = await CrossPermissions.Current.CheckPermissionStatusAsync<StoragePermission>();
-											// The second check repeats the first; either one not
+											// The second check covers the camera; either one not
 											// granted leads to the storage request and then a
 											// camera request.
-											if (status != PermissionStatus.Granted || await CrossPermissions.Current.CheckPermissionStatusAsync<StoragePermission>() != PermissionStatus.Granted)
+											if (status != PermissionStatus.Granted || await CrossPermissions.Current.CheckPermissionStatusAsync<CameraPermission>() != PermissionStatus.Granted)
 											{
 												var status2 = await CrossPermissions.Current.RequestPermissionAsync<StoragePermission>();
 												if (status2 != PermissionStatus.Granted)
