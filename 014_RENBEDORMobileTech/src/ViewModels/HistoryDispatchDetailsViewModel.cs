@@ -42,7 +42,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
         {
             get
             {
-                return "Dispatch " + Model.DispatchNo;
+                return "Dispatch " + Model?.DispatchNo;
             }
         }
 
