@@ -89,7 +89,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             get
             {
                 // Reads the task's own Dispatch field, not the Dispatch property.
-                return "Dispatch " + Model.Dispatch;
+                return "Dispatch " + Model?.Dispatch;
             }
         }
     }
