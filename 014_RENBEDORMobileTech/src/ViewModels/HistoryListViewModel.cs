@@ -136,9 +136,8 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
         {
             get
             {
-                // Reads the field with no null check, so this throws until the first page has
-                // loaded.
-                return m_Model.Items.Count == 0;
+                // Reports false until the first page has loaded.
+                return m_Model != null && m_Model.Items.Count == 0;
             }
         }
 
@@ -146,7 +145,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
         {
             get
             {
-                return m_Model.Items.Count > 0;
+                return m_Model != null && m_Model.Items.Count > 0;
             }
         }
 
