@@ -268,8 +268,8 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 
                 // A "DISC" line with no percentage has no price; a "SUB" line has no price,
                 // amount, quantity or tax.
-                if (SaleEntry.Part.Equals("DISC") && SaleEntry.DiscountPercent == 0) { SaleEntry.Price = 0; }
-                if (SaleEntry.Part.Equals("SUB")) { SaleEntry.Price = 0; SaleEntry.Amount = 0; SaleEntry.Quan = 0; SaleEntry.Taxable = false; }
+                if ("DISC".Equals(SaleEntry.Part) && SaleEntry.DiscountPercent == 0) { SaleEntry.Price = 0; }
+                if ("SUB".Equals(SaleEntry.Part)) { SaleEntry.Price = 0; SaleEntry.Amount = 0; SaleEntry.Quan = 0; SaleEntry.Taxable = false; }
 
                 InvoicingModel.ItemsModifiedOnDevice = true;
                 // Copy edits back into the shared instance so existing references, like the Sales
@@ -293,6 +293,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             catch (Exception e)
             {
                 Crashes.TrackError(e);
+                throw;
             }
         }
 
