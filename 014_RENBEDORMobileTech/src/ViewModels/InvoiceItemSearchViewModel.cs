@@ -220,7 +220,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 
         public ICommand ItemSelectedCommand => new RelayCommand<InventoryItemListModel>(DoItemSelected);
         /// <summary>
-        /// async void: any exception here is not caught by the caller.
+        /// async void: the caller cannot catch an exception, so errors are shown here.
         /// </summary>
         public async void DoItemSelected(InventoryItemListModel item)
         {
@@ -228,6 +228,8 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 
             IsBusy = true;
 
+            try
+            {
             var saleEntry = new SaleEntry
             {
                 Accepted = true,
@@ -399,8 +401,15 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                 SaleEntry = saleEntry,
                 Source = InvoiceItemDetailsViewModel.NavigationSource.Search
             });
-
-            IsBusy = false;
+            }
+            catch (Exception ex)
+            {
+                SetErrorText(ex.Message);
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
 
         public MobileInvoicingBase Model
