@@ -173,6 +173,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 
                         IsBusy = true;
 
+                        bool dispatched = false;
                         try
                         {
                             List<SaleEntry> returnedParts = null;
@@ -180,21 +181,33 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                             try
                             {
                                 returnedParts = await InvoiceController.BatchProcessScanned(Model.CustNo, Model.LocNo, Items.ToList());
-                                // The lines are added on the main thread after IsBusy has been
-                                // reset, and errors there are not caught by the catch below.
+                                // The lines are added on the main thread; IsBusy stays set until
+                                // that work has finished.
                                 Device.BeginInvokeOnMainThread(async () => {
-                                    foreach (var newSaleEntry in returnedParts)
+                                    try
                                     {
-                                        newSaleEntry.IsQuote = !(Model is MobileDispatch);
-                                        newSaleEntry.EvalAttention();
-                                        Model.Sales.Add(newSaleEntry);
-                                    }
-                                    Model.UpdateFilteredSaleItems();
-                                    Model.CalculateSalesTotals();
-                                    await Globals.PersistMobileDispatches();
+                                        foreach (var newSaleEntry in returnedParts)
+                                        {
+                                            newSaleEntry.IsQuote = !(Model is MobileDispatch);
+                                            newSaleEntry.EvalAttention();
+                                            Model.Sales.Add(newSaleEntry);
+                                        }
+                                        Model.UpdateFilteredSaleItems();
+                                        Model.CalculateSalesTotals();
+                                        await Globals.PersistMobileDispatches();
 
-                                    await CloseView();
+                                        await CloseView();
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        await DisplayErrorAsync(ex.Message);
+                                    }
+                                    finally
+                                    {
+                                        IsBusy = false;
+                                    }
                                 });
+                                dispatched = true;
                             }
                             catch (Exception ex)
                             {
@@ -203,7 +216,10 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                         }
                         finally
                         {
-                            IsBusy = false;
+                            if (!dispatched)
+                            {
+                                IsBusy = false;
+                            }
                         }
                     }
                     else
