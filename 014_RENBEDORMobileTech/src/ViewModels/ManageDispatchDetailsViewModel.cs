@@ -859,26 +859,24 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                             && mapLocations[x].Type != LocationMarkerDetailsModel.TypeEnum.First_Available && mapLocations[y].Type != LocationMarkerDetailsModel.TypeEnum.First_Available
                             && mapLocations[x].Type != LocationMarkerDetailsModel.TypeEnum.Technician && mapLocations[y].Type != LocationMarkerDetailsModel.TypeEnum.Technician)
                         {
-                            // With existing clusters, the current pair is checked against every
-                            // one of them, so the same location can be appended to this new
-                            // cluster more than once.
+                            // With existing clusters, each location of the current pair is added
+                            // only if no existing cluster already holds it.
                             if (tempClusters.Count > 0)
                             {
-                                foreach (var tempCluster in tempClusters)
+                                bool hasX = tempClusters.Any(c => c.Contains(mapLocations[x]));
+                                bool hasY = tempClusters.Any(c => c.Contains(mapLocations[y]));
+                                if (!hasX && !hasY)
                                 {
-                                    if (!tempCluster.Contains(mapLocations[x]) && !tempCluster.Contains(mapLocations[y]))
-                                    {
-                                        cluster.Add(mapLocations[x]);
-                                        cluster.Add(mapLocations[y]);
-                                    }
-                                    else if (!tempCluster.Contains(mapLocations[x]) && tempCluster.Contains(mapLocations[y]))
-                                    {
-                                        cluster.Add(mapLocations[x]);
-                                    }
-                                    else if (tempCluster.Contains(mapLocations[x]) && !tempCluster.Contains(mapLocations[y]))
-                                    {
-                                        cluster.Add(mapLocations[y]);
-                                    }
+                                    cluster.Add(mapLocations[x]);
+                                    cluster.Add(mapLocations[y]);
+                                }
+                                else if (!hasX && hasY)
+                                {
+                                    cluster.Add(mapLocations[x]);
+                                }
+                                else if (hasX && !hasY)
+                                {
+                                    cluster.Add(mapLocations[y]);
                                 }
                             }
                             else
@@ -886,9 +884,9 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                                 cluster.Add(mapLocations[x]);
                                 cluster.Add(mapLocations[y]);
                             }
-                            // Contains on a list of lists compares references, and each hit builds
-                            // a new list, so this check never rejects a cluster; overlapping
-                            // clusters can be added.
+                            // Contains on a list of lists compares references; cluster is a new
+                            // list on each x, so this only stops the same list being added again
+                            // for another y.
                             if (cluster.Count > 0 && !tempClusters.Contains(cluster))
                             {
                                 tempClusters.Add(cluster);
