@@ -116,7 +116,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
             }
 
 
-            if (string.IsNullOrEmpty(this._date) == false)
+            if (fromReload == false && string.IsNullOrEmpty(this._date) == false)
             {
                 // Convert.ToDateTime parses with the current culture and throws if the saved text
                 // is not a date.
@@ -131,7 +131,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                     this.ScheduleForTime = time;
                 }
             }
-            else
+            else if (fromReload == false)
             { 
                 this.ScheduleForDateTime = this.DispatchTask.Scheduled;
                 
