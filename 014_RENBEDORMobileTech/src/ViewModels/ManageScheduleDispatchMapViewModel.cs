@@ -488,7 +488,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                         }
                         else
                         {
-                            tempModel.Type = GoogleMaps.Models.LocationMarkerDetailsModel.TypeEnum.Dispatch;
+                            tempModel.Type = GoogleMaps.Models.LocationMarkerDetailsModel.TypeEnum.Tech;
                         }
                         tempList.Add(tempModel);
                     }
@@ -536,7 +536,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                 this.InvalidTarget = true;
                 // This early clustering is replaced when GetMapDataAsync clusters the returned
                 // list again.
-                Clusters = SetClusters(tempList);
+                Clusters = SetClusters(new List<GoogleMaps.Models.LocationMarkerDetailsModel>(tempList));
                 return tempList;
             } else
             {
