@@ -274,7 +274,8 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                     // compared against now. If there are no calls, or the last call ends before
                     // now, the new job starts TravelTime minutes from now. Otherwise it starts
                     // TravelTime minutes after the last call.
-                    if (lastIndex < 0 || DateTime.Compare(new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, tempList[lastIndex].EndTime.Hour, tempList[lastIndex].EndTime.Minute, 0), DateTime.Now) < 0)
+                    var lastEnd = lastIndex < 0 ? DateTime.MinValue : tempList[lastIndex].StartTime.AddMinutes(tempList[lastIndex].Duration);
+                    if (lastIndex < 0 || DateTime.Compare(new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, lastEnd.Hour, lastEnd.Minute, 0), DateTime.Now) < 0)
                     {
                         marker.StartTime = DateTime.Now.AddMinutes(TravelTime);
                     }
