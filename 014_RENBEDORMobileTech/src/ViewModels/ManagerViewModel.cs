@@ -741,7 +741,10 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                             resultsGreaterDispatchRequested = true;
                         }
 
-                        index++;
+                        if (!String.Equals(column.ID, "0000"))
+                        {
+                            index++;
+                        }
                     }
                 }
             }
