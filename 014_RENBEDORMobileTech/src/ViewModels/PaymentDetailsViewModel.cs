@@ -190,7 +190,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                 if (Model.CardMonth == 0)
                     return new DateTime(Model.CardYear, DateTime.Now.Month, 1);
                 else
-                    return new DateTime(DateTime.Now.Year, Model.CardMonth, 1);
+                    return new DateTime(Model.CardYear == 0 ? DateTime.Now.Year : Model.CardYear, Model.CardMonth, 1);
             }
             set
             {
@@ -366,7 +366,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                 // The "SavedToken" option exists only when Start added "Card On File", which
                 // happens only when CurrentLocation has a future CardExpireDate, so that date is
                 // present here.
-                if (SelectedCreditCardType.Item2 == "SavedToken")
+                if (SelectedCreditCardType?.Item2 == "SavedToken")
                 {
                     var accountNum = Globals.MobileDispatches.CurrentLocation.CardMaskedNum;
                     var expDate = Globals.MobileDispatches.CurrentLocation.CardExpireDate.Value.ToString("MM/yy");
@@ -441,8 +441,8 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
         }
 
         /// <summary>
-        /// Bluetooth readers need both location permissions. Other readers need the Reminders and
-        /// LocationAlways permissions checked below. Each permission is requested only if it is not
+        /// Bluetooth readers need both location permissions. Other readers need the Microphone
+        /// permission checked below. Each permission is requested only if it is not
         /// already granted, and the check stops at the first denial.
         /// </summary>
         private async Task<bool> CheckAndroidCardReaderPermissions(AlverixDevice.AlverixDeviceTypeEnum deviceType)
@@ -470,19 +470,10 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                 return true;
             }
 
-            if (await Plugin.Permissions.CrossPermissions.Current.CheckPermissionStatusAsync(Plugin.Permissions.Abstractions.Permission.Reminders) != Plugin.Permissions.Abstractions.PermissionStatus.Granted)
+            if (await Plugin.Permissions.CrossPermissions.Current.CheckPermissionStatusAsync(Plugin.Permissions.Abstractions.Permission.Microphone) != Plugin.Permissions.Abstractions.PermissionStatus.Granted)
             {
-                var permissionResults = await Plugin.Permissions.CrossPermissions.Current.RequestPermissionsAsync(Plugin.Permissions.Abstractions.Permission.Reminders);
-                if (permissionResults[Plugin.Permissions.Abstractions.Permission.Reminders] != Plugin.Permissions.Abstractions.PermissionStatus.Granted)
-                {
-                    return false;
-                }
-            }
-
-            if (await Plugin.Permissions.CrossPermissions.Current.CheckPermissionStatusAsync(Plugin.Permissions.Abstractions.Permission.LocationAlways) != Plugin.Permissions.Abstractions.PermissionStatus.Granted)
-            {
-                var permissionResults = await Plugin.Permissions.CrossPermissions.Current.RequestPermissionsAsync(Plugin.Permissions.Abstractions.Permission.LocationAlways);
-                if (permissionResults[Plugin.Permissions.Abstractions.Permission.LocationAlways] != Plugin.Permissions.Abstractions.PermissionStatus.Granted)
+                var permissionResults = await Plugin.Permissions.CrossPermissions.Current.RequestPermissionsAsync(Plugin.Permissions.Abstractions.Permission.Microphone);
+                if (permissionResults[Plugin.Permissions.Abstractions.Permission.Microphone] != Plugin.Permissions.Abstractions.PermissionStatus.Granted)
                 {
                     return false;
                 }
