@@ -151,11 +151,11 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 
         public ICommand AddQuoteCommand => new RelayCommand(async () =>
         {
-            if (IsBusy)
+            // With no dispatch loaded there is nothing to build a quote from, so the tap does
+            // nothing.
+            if (IsBusy || Dispatch == null)
                 return;
 
-            // Dispatch is read with no null check; with no dispatch loaded this throws before
-            // IsBusy is set.
             Quote = CreateQuoteFromDispatch(Dispatch);
 
             IsBusy = true;
