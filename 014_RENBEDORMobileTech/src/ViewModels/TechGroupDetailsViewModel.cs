@@ -115,6 +115,14 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                 #region// Editing Group
                 else
                 {
+                    //check for existing name on another group
+                    if (DataStore.TechGroups.Any(x => x.Name.Equals(TechGroup.Name) && !x.Name.Equals(_groupName)))
+                    {
+                        SetErrorText("Group with this name already exist, please choose a different a name");
+                        StatusText = "Group with this name already exist, please choose a different a name";
+                        return;
+                    }
+
                     // The old name is passed so a renamed group replaces its previous entry.
                     DataStore.UpdateTechGroup(TechGroup, _groupName);
 	                Notify.RaiseRefreshTechList(new RefreshMessage { Refresh = true });
