@@ -18,7 +18,7 @@ namespace RENBEDOR.Mobile.Tech.Views
             InitializeComponent();
 
             //Workaround for ScrollView. This line should be placed right after InitializeComponent()
-            ControlTemplate = (ControlTemplate)this.Resources["NavigationTopTabTemplate"];
+            ControlTemplate = (ControlTemplate)GetStaticResource("NavigationTopTabTemplate");
             // Swaps in the application-wide dictionary after the control template is set, so the
             // page-local header, footer and item templates are no longer reachable through
             // Resources from here on.
