@@ -118,8 +118,9 @@ namespace RENBEDOR.Mobile.Tech.Views
             var separator = new BoxView { Style = (Style)GetResource("BlackSeparator") };
             AddToGrid(grid, separator, 2, 0, columnSpan: 3);
 
-            // Unlike the priced grid, this overlay has no IsEnabled binding to ShowRemovableItems.
+            // Like the priced grid, this overlay's IsEnabled follows ShowRemovableItems.
             var toggleButton = CreateToggleAcceptButton();
+            toggleButton.SetBinding(VisualElement.IsEnabledProperty, new Binding("BindingContext.ShowRemovableItems", source: MainScrollView));
             AddToGrid(grid, toggleButton, 0, 0, rowSpan: 3, columnSpan: 3);
 
             return grid;
