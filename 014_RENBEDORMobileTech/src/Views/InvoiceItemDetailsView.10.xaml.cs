@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RENBEDOR.Mobile.Tech.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class InvoiceItemDetailsView : RenbedorContentPage, IContentPage
     {
     }
