@@ -13,8 +13,8 @@ namespace RENBEDOR.Mobile.Tech.Views
         {
             /// <summary>
             /// Builds the page content in code; each call returns a new tree. Every binding path
-            /// starts with "BindingContext." because the root binds its own context to itself, so
-            /// paths resolve through the root's inherited context.
+            /// starts with "BindingContext." because the root binds its own context to the enclosing
+            /// page, so paths resolve through the page's context.
             /// </summary>
             internal object LoadDataTemplate()
             {
@@ -23,10 +23,10 @@ namespace RENBEDOR.Mobile.Tech.Views
                     HorizontalOptions = LayoutOptions.FillAndExpand,
                     VerticalOptions = LayoutOptions.FillAndExpand
                 };
-                // Binding "." to RelativeBindingSource.Self makes the root's BindingContext the
-                // layout itself, so children reach the view model through "BindingContext.X" paths
-                // rather than directly.
-                layout.SetBinding(BindableObject.BindingContextProperty, new Binding(".", source: RelativeBindingSource.Self));
+                // Binding "." to the enclosing page makes the root's BindingContext the page, so
+                // children reach the view model through "BindingContext.X" paths rather than
+                // directly.
+                layout.SetBinding(BindableObject.BindingContextProperty, new Binding(".", source: new RelativeBindingSource(RelativeBindingSourceMode.FindAncestor, typeof(PaymentDetailsView))));
 
                 var amountEntry = new Entry
                 {
