@@ -70,7 +70,7 @@ namespace RENBEDOR.Mobile.Tech.Views
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 VerticalOptions = LayoutOptions.FillAndExpand
             };
-            root.SetBinding(BindableObject.BindingContextProperty, new Binding(".", source: RelativeBindingSource.Self));
+            root.SetBinding(BindableObject.BindingContextProperty, new Binding(".", source: this));
             root.Children.Add(scrollView);
             // The overlay is added after the scroll view so it is drawn on top of it and covers
             // the whole page while busy.
