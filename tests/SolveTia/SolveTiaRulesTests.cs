@@ -52,5 +52,17 @@ namespace RENBEDOR.Mobile.Tech.Tests.SolveTia
             Assert.Equal("bill@example.com", CustomerLocationController.EmailAddressList(location, 4, true));
             Assert.Equal("", CustomerLocationController.EmailAddressList(location, 4, false));
         }
+
+        [Fact]
+        public void Card_page_return_without_query_or_with_a_bare_cancel_flag_is_not_a_payment()
+        {
+            var plain = new global::SolveTia.AlverixTransaction();
+            Assert.False(plain.Parse("https://app.example/return"));
+            Assert.False(plain.Cancelled);
+
+            var cancelled = new global::SolveTia.AlverixTransaction();
+            Assert.False(cancelled.Parse("https://app.example/return?cancel"));
+            Assert.True(cancelled.Cancelled);
+        }
     }
 }
