@@ -119,7 +119,7 @@ namespace NorlaVo.RestControllers
                 }
                 else
                 {
-                    return Convert.ToDecimal(szWork);
+                    return Convert.ToDecimal(szWork, System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             catch
