@@ -46,6 +46,21 @@ namespace RENBEDOR.Mobile.Tech.Tests.NorlaVo
 		}
 
 		[Fact]
+		public void ReadsDotRatesOnACommaDevice()
+		{
+			var culture = System.Globalization.CultureInfo.CurrentCulture;
+			System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+			try
+			{
+				Assert.Equal(75.5, RestBaseController.XElementToDouble(new XElement("LaborRate", "75.5")));
+			}
+			finally
+			{
+				System.Globalization.CultureInfo.CurrentCulture = culture;
+			}
+		}
+
+		[Fact]
 		public void ParsesDispatchListReply()
 		{
 			var list = Reply.Parse<List<MobileDispatch>>(

@@ -32,6 +32,21 @@ namespace RENBEDOR.Mobile.Tech.Tests.RalroVo
 		}
 
 		[Fact]
+		public void PiggybackedTaxKeepsTheTaxOnTax()
+		{
+			var invoice = new MobileInvoice { Piggy = true, Taxes = new ObservableCollection<TaxEntry>() };
+			invoice.Taxes.Add(new TaxEntry { Rate = 5, Material = true });
+			invoice.Taxes.Add(new TaxEntry { Rate = 10, Material = true });
+			for (int i = 0; i < 4; i++) invoice.Taxes.Add(new TaxEntry());
+			invoice.Sales = new ObservableCollection<SaleEntry> { Line("M", 1, 100) };
+
+			invoice.CalculateSalesTotals();
+
+			// 5 on the 100, then 10 percent of 100 plus the 5.
+			Assert.Equal(15.5, invoice.SalesTotalTax);
+		}
+
+		[Fact]
 		public void XmlItemOmitsEmptyAndZeroValues()
 		{
 			Assert.Equal("", clsXML.XMLItem("Counter", null, "", false, true));
