@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Linq;
 using RENBEDOR.Mobile.Tech.Converters;
 using RENBEDOR.Mobile.Tech.Helpers;
@@ -280,12 +281,12 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
                 // binding it reaches the view model as well.
                 if (SelectedBoardDate == "")
                 {
-                    SelectedBoardDate = DateTime.Now.ToString();
+                    SelectedBoardDate = DateTime.Now.ToString(CultureInfo.InvariantCulture);
                 }
 
-                // Throws FormatException if the stored string is not a date in the current
+                // Throws FormatException if the stored string is not a date in the invariant
                 // culture.
-                var selectedBoardDate = Convert.ToDateTime(SelectedBoardDate);
+                var selectedBoardDate = Convert.ToDateTime(SelectedBoardDate, CultureInfo.InvariantCulture);
 
                 // -1 is the "not today" marker. DrawSchedule only draws the time line when the
                 // position is above zero.
