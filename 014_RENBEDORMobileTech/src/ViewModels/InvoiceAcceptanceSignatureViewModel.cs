@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using System.Windows.Input;
 using RENBEDOR.Mobile.Tech.Models;
@@ -79,16 +80,16 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                 {
                     // The header records twice the pad height and width, e.g. "[400,600]|" for a
                     // 200 by 300 pad.
-                    strngbld.Append("[" + (Height * 2).ToString() + "," + (Width * 2).ToString() + "]|");
+                    strngbld.Append("[" + (Height * 2).ToString(CultureInfo.InvariantCulture) + "," + (Width * 2).ToString(CultureInfo.InvariantCulture) + "]|");
                     foreach (IEnumerable<Xamarin.Forms.Point> stroke in Strokes)
                     {
                         foreach (Point p in stroke)
                         {
                             // Each point is shifted by 200 on X and 80 on Y and written as "x,y|",
                             // e.g. (250,100) becomes "50,20|".
-                            strngbld.Append(p.X - 200);
+                            strngbld.Append((p.X - 200).ToString(CultureInfo.InvariantCulture));
                             strngbld.Append(",");
-                            strngbld.Append(p.Y - 80);
+                            strngbld.Append((p.Y - 80).ToString(CultureInfo.InvariantCulture));
                             strngbld.Append("|");
                         }
                         // "-1,-1|" marks the end of each stroke.

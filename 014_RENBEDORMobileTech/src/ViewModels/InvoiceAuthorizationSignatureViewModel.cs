@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using System.Windows.Input;
 using RENBEDOR.Mobile.Tech.Models;
@@ -82,14 +83,14 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                 {
                     // The format matches the acceptance signature: doubled height and width as a
                     // header, each point offset by 200 and 80, and strokes ended by "-1,-1|".
-                    strngbld.Append("[" + (Height * 2).ToString() + "," + (Width * 2).ToString() + "]|");
+                    strngbld.Append("[" + (Height * 2).ToString(CultureInfo.InvariantCulture) + "," + (Width * 2).ToString(CultureInfo.InvariantCulture) + "]|");
                     foreach (IEnumerable<Xamarin.Forms.Point> stroke in Strokes)
                     {
                         foreach (Point p in stroke)
                         {
-                            strngbld.Append(p.X - 200);
+                            strngbld.Append((p.X - 200).ToString(CultureInfo.InvariantCulture));
                             strngbld.Append(",");
-                            strngbld.Append(p.Y - 80);
+                            strngbld.Append((p.Y - 80).ToString(CultureInfo.InvariantCulture));
                             strngbld.Append("|");
                         }
                         strngbld.Append(-1);
