@@ -27,6 +27,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.SearchItem
 
 		[Theory]
 		[InlineData("capacitor 5/40", "STRING:capacitor | 5 mfd | 40 mfd")]        // a bare a/b in capacitance bounds is two mfd values
+		[InlineData("capacitor (5/40)", "STRING:capacitor | 5 mfd | 40 mfd")]      // a number before a closing parenthesis stays a number
 		[InlineData("1/2 volt", "1 volts | 2 volts")]                              // a unit without fractions splits the slash
 		[InlineData("1-1/2\" pipe", "1.5 inches | STRING:pipe")]                  // dashed mixed number with an inch mark
 		[InlineData("over 10 psi", "11.0..max psi")]                               // "over" opens a range above the value
