@@ -168,6 +168,18 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
+        public void J8_NotesLeftUnsentOnTheDeviceShowAgainInTheEditor()
+        {
+            using var app = new AppSession();
+            app.SignIn();
+            Open(app, "2", "100101");
+            // What an earlier save that could not reach the server kept on the device.
+            app.Screen.Step(() => Globals.MobileDispatches.Dispatches.Single(d => d.Dispatch == "100101").UnsentNotes = "Replaced igniter", "button: Add notes");
+            app.Screen.Do("tap", "button: Add notes");
+            app.Screen.WaitFor("editor (New notes): Replaced igniter");
+        }
+
+        [Fact]
         public void J9_ATextToTheOfficeGoesOut()
         {
             using var app = new AppSession();
