@@ -51,9 +51,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
         {
             get
             {
-                // Reads Model without a null check, so the title must not be bound before
-                // StartCommand has set a record.
-                return "Dispatch " + Model.DispatchNo;
+                return "Dispatch " + Model?.DispatchNo;
             }
         }
 
