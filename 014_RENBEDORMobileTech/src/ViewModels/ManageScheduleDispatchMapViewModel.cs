@@ -394,23 +394,22 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                         {
                             if (clusterList.Count > 0)
                             {
-                                // tempLocations gets entries for each existing cluster that lacks
-                                // the pair, so one item can be added several times.
-                                foreach (var cluster in clusterList)
+                                // Each item of the pair is added only if no existing cluster
+                                // holds it yet.
+                                bool hasI = clusterList.Any(cluster => cluster.Contains(mapLocations[i]));
+                                bool hasJ = clusterList.Any(cluster => cluster.Contains(mapLocations[j]));
+                                if (!hasI && !hasJ)
                                 {
-                                    if (!cluster.Contains(mapLocations[i]) && !cluster.Contains(mapLocations[j]))
-                                    {
-                                        tempLocations.Add(mapLocations[i]);
-                                        tempLocations.Add(mapLocations[j]);
-                                    }
-                                    else if (!cluster.Contains(mapLocations[i]) && cluster.Contains(mapLocations[j]))
-                                    {
-                                        tempLocations.Add(mapLocations[i]);
-                                    }
-                                    else if (cluster.Contains(mapLocations[i]) && !cluster.Contains(mapLocations[j]))
-                                    {
-                                        tempLocations.Add(mapLocations[j]);
-                                    }
+                                    tempLocations.Add(mapLocations[i]);
+                                    tempLocations.Add(mapLocations[j]);
+                                }
+                                else if (!hasI && hasJ)
+                                {
+                                    tempLocations.Add(mapLocations[i]);
+                                }
+                                else if (hasI && !hasJ)
+                                {
+                                    tempLocations.Add(mapLocations[j]);
                                 }
                             }
                             else
