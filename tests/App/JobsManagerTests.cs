@@ -169,6 +169,20 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             Assert.Contains("label: Travel time", day);
         }
 
+        [Fact]
+        public void J28_ARescheduleBeingEditedSurvivesARestart()
+        {
+            using var app = new AppSession();
+            Board(app);
+            TapBoard(app, "100 700", "label: Agreement");
+            After(app, () => app.Screen.Do("tap", "button: Edit"), "button: Update Dispatch");
+            app.Screen.Do("type", "time:", "15:45");
+            // Started again on the edit it slept on, the new time is still there and is what is sent.
+            Assert.Contains("time: 15:45", After(app, app.Restart, "button: Update Dispatch"));
+            After(app, () => app.Screen.Do("tap", "button: Update Dispatch"), "== Dispatches ==");
+            Assert.EndsWith("T15:45:00", Backend.Store.A(app.Backend.Store.Line(app.Backend.Store.Dispatch("100103"), "1"), "Scheduled"));
+        }
+
         /// <summary>From the board, starts a new dispatch and finds customer Acme (C1002) for it.</summary>
         static void PickAcmeForANewDispatch(AppSession app)
         {
