@@ -149,6 +149,24 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
+        public void J27_AGroupIsNotRenamedToAnotherGroupsName()
+        {
+            using var app = new AppSession();
+            Board(app);
+            After(app, () => app.Screen.Do("tap", "button: Tech groups"), "button: Add group");
+            foreach (var name in new[] { "Office", "Field" })
+            {
+                After(app, () => app.Screen.Do("tap", "button: Add group"), "Mark Boss");
+                app.Screen.Do("type", "entry (Group name)", name);
+                After(app, () => app.Screen.Do("tap", "button: Save"), ") " + name);
+            }
+            After(app, () => app.Screen.Do("tap", "button: Edit"), "button: Delete");
+            After(app, () => app.Screen.Do("pick", "list:", "3"), "Mark Boss");
+            app.Screen.Do("type", "entry (Group name)", "Office");
+            After(app, () => app.Screen.Do("tap", "button: Save"), "Group with this name already exist");
+        }
+
+        [Fact]
         public void J28_AManagerReassignsAndReschedulesADispatch()
         {
             using var app = new AppSession();
