@@ -311,9 +311,9 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                 {
                     await LoginController.Login(temp.UserName, temp.Password);
                     var actualTechNo = RestBaseController.Credentials.TechNo;
-                    // Copies the server's TechNo into the saved credentials whenever it is empty.
-                    // An empty value is then persisted too.
-                    if (string.IsNullOrEmpty(actualTechNo) || RestBaseController.Credentials.TechNo != actualTechNo)
+                    // Copies the server's TechNo into the saved credentials when it is empty or
+                    // differs from the stored one. An empty value is then persisted too.
+                    if (string.IsNullOrEmpty(actualTechNo) || temp.TechNo != actualTechNo)
                     {
                         temp.TechNo = actualTechNo;
                     }
