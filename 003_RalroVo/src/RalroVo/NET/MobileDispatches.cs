@@ -272,22 +272,22 @@ namespace RalroVo.NET
                         // has not modified are dropped and rebuilt from the server. Entries with
                         // no Counter (added on the device) or with Modified set are kept, so
                         // unsent edits are not lost on refresh.
-                        foreach (var muloq in od.Equipment)
+                        foreach (var equipmentEntry in od.Equipment)
                         {
-                            if (!string.IsNullOrEmpty(muloq.Counter))
+                            if (!string.IsNullOrEmpty(equipmentEntry.Counter))
                             {
-                                if (!muloq.Modified)
+                                if (!equipmentEntry.Modified)
                                 {
-                                    delequip.Add(muloq);
+                                    delequip.Add(equipmentEntry);
                                 }
                             }
                         }
                         // Removal happens in a second pass because removing from od.Equipment
                         // while enumerating it in the foreach above would throw
                         // InvalidOperationException.
-                        foreach (var muloq in delequip)
+                        foreach (var equipmentEntry in delequip)
                         {
-                            od.Equipment.Remove(muloq);
+                            od.Equipment.Remove(equipmentEntry);
                         }
                         // A server record is skipped when an entry with the same Counter is still
                         // in the list. That entry can only be a kept local one, so the local edit
