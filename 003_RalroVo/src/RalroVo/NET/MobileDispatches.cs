@@ -342,20 +342,20 @@ namespace RalroVo.NET
 
                         //add service agreements
                         od.ServiceAgreements.Clear();
-                        foreach (var jk in xd.Descendants("Agr"))
+                        foreach (var agreementElement in xd.Descendants("Agr"))
                         {
                             var agr = new ServiceAgreementEntry();
-                            agr.ContractPeriod = clsXML.XElementToString(jk.Element("ContrPer"));
-                            agr.ExpireDate = clsXML.XElementToString(jk.Element("ExpireDate"));
-                            agr.LastInvoiced = clsXML.XElementToString(jk.Element("LastInv"));
-                            agr.LastPaid = clsXML.XElementToString(jk.Element("LastPaid"));
-                            agr.LastServiced = clsXML.XElementToString(jk.Element("LastSrvc"));
-                            agr.NextService = clsXML.XElementToString(jk.Element("NextService"));
-                            agr.Number = clsXML.XElementToString(jk.Element("AgrmtNo"));
-                            agr.OriginalContract = clsXML.XElementToString(jk.Element("OrigContr"));
-                            agr.RenewDate = clsXML.XElementToString(jk.Element("RenewDate"));
-                            agr.Type = clsXML.XElementToString(jk.Element("AgrmtType"));
-                            agr.Notes = clsXML.XElementToString(jk.Element("Notes"));
+                            agr.ContractPeriod = clsXML.XElementToString(agreementElement.Element("ContrPer"));
+                            agr.ExpireDate = clsXML.XElementToString(agreementElement.Element("ExpireDate"));
+                            agr.LastInvoiced = clsXML.XElementToString(agreementElement.Element("LastInv"));
+                            agr.LastPaid = clsXML.XElementToString(agreementElement.Element("LastPaid"));
+                            agr.LastServiced = clsXML.XElementToString(agreementElement.Element("LastSrvc"));
+                            agr.NextService = clsXML.XElementToString(agreementElement.Element("NextService"));
+                            agr.Number = clsXML.XElementToString(agreementElement.Element("AgrmtNo"));
+                            agr.OriginalContract = clsXML.XElementToString(agreementElement.Element("OrigContr"));
+                            agr.RenewDate = clsXML.XElementToString(agreementElement.Element("RenewDate"));
+                            agr.Type = clsXML.XElementToString(agreementElement.Element("AgrmtType"));
+                            agr.Notes = clsXML.XElementToString(agreementElement.Element("Notes"));
                             od.ServiceAgreements.Add(agr);
 
                         }
