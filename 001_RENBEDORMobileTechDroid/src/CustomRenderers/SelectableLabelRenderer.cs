@@ -23,7 +23,7 @@ namespace RENBEDOR.Mobile.Tech.Droid.CustomRenderers
         {
             base.OnElementChanged(e);
 
-            var label = (SelectableLabel)Element;
+            var label = Element;
 
             if (label == null)
                 return;
