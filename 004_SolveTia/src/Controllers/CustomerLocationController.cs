@@ -22,7 +22,7 @@ namespace SolveTia.Controllers
 
             foreach (var contact in location.Contacts)
             {
-                if (((int)contact.EmailTasks & includeTaskFlags) != 0 && !string.IsNullOrEmpty(contact.Email))
+                if ((contact.EmailTasks & includeTaskFlags) != 0 && !string.IsNullOrEmpty(contact.Email))
                 {
                     if (sb.Length > 0) sb.Append(";");
                     sb.Append(contact.Email);
