@@ -62,7 +62,7 @@ namespace SolveTia.Controllers
 
             foreach (DispatchScheduleColumnModel col in model.Columns)
             {
-                col.ColumnWidth = (decimal)(columnWidth);
+                col.ColumnWidth = columnWidth;
             }
         }
 
