@@ -205,7 +205,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                     // base before navigation, because the edit screen reads it from Globals rather
                     // than from its parameters.
                     var quote = await QuoteController.Load(quoteID, RestBaseController.Credentials.UserName);
-                    Globals.MobileDispatches.CurrentMobileInvoicingBaseObject = (MobileInvoicingBase)quote;
+                    Globals.MobileDispatches.CurrentMobileInvoicingBaseObject = quote;
                     await Globals.PersistMobileDispatches();
 
                     await IoCContainer.Resolve<Navigation.INavigationService>().NavigateToAsync(nameof(QuoteEditDetailsView),
