@@ -916,7 +916,7 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
 
                 // The integers are in units of 1e-5 degrees. For example lat 3850000 gives 38.5
                 // degrees.
-                list.Add(new Position(((double)lat / (double)100000), ((double)lng / (double)100000)));
+                list.Add(new Position(((double)lat / 100000), ((double)lng / 100000)));
             }
             return list;
         }
