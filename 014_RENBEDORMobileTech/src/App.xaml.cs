@@ -150,9 +150,9 @@ namespace RENBEDOR.Mobile.Tech
                 bool results = await AndroidPermissions.RequestPermission(Plugin.Permissions.Abstractions.Permission.Storage);
                 if (results == true)
                 {
-                    // Restoration runs only when DidSleep equals exactly 6. For any other value,
+                    // Restoration runs only when DidSleep equals SleptWithSavedState. For any other value,
                     // the app starts on MainPage's default detail.
-                    if (AppStateController.DidSleep == 6)
+                    if (AppStateController.DidSleep == AppStateController.SleptWithSavedState)
                     {
                         var bundle = AppStateController.RestoreState();
                         // The saved stack is emptied right after being read, before any page is
