@@ -98,8 +98,7 @@ namespace CyveDor.Security
 				MaskLength = plaintextString.Length
 			};
 
-			var result = JsonConvert.SerializeObject(encryptionPackage);
-			return result;
+			return JsonConvert.SerializeObject(encryptionPackage);
 		}
 
 		public string Decrypt(CipherData cipherData)
