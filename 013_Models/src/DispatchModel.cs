@@ -662,8 +662,7 @@ namespace Models
         {
             // Revenue comes from invoice lines on all tasks, while cost comes from FirstTask only.
             // Example: subtotal 1000 with cost 500 gives profit 500.
-            decimal profit = SubtotalByLineType(Enums.eLineType.Invoice) - InvoiceCost(laborBase);
-            return profit;
+            return SubtotalByLineType(Enums.eLineType.Invoice) - InvoiceCost(laborBase);
         }
 
         /// <summary>
@@ -708,8 +707,7 @@ namespace Models
         /// </summary>
         public decimal QuoteProfit()
         {
-            decimal profit = SubtotalByLineType(Enums.eLineType.Quote) - QuoteCost();
-            return profit;
+            return SubtotalByLineType(Enums.eLineType.Quote) - QuoteCost();
         }
 
         /// <summary>
