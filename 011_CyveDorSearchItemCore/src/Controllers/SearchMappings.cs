@@ -21,8 +21,7 @@ namespace CyveDor.Search.Item.Core.Controllers
             using (var reader = new StreamReader(stream))
             {
                 jsonString = reader.ReadToEnd();
-                var data = JsonConvert.DeserializeObject<List<SearchMapping>>(jsonString);
-                return data;
+                return JsonConvert.DeserializeObject<List<SearchMapping>>(jsonString);
             }
         }
     }

@@ -20,8 +20,7 @@ namespace CyveDor.Search.Item.Core.Controllers
             using (StreamReader reader = new StreamReader(stream))
             {
                 json = reader.ReadToEnd();
-                var list = JsonConvert.DeserializeObject<System.Collections.Generic.List<Unit>>(json);
-                return list;
+                return JsonConvert.DeserializeObject<System.Collections.Generic.List<Unit>>(json);
             }
         }
     }
