@@ -40,7 +40,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             var list = Assert.IsType<DispatchListView>(Assert.IsType<NavigationPage>(shell.Detail).RootPage);
             Assert.Same(RENBEDOR.Mobile.Tech.App.Container.Resolve<DispatchListViewModel>(), list.BindingContext);
 
-            // J2: a menu entry swaps the detail page for its page.
+            // A menu entry swaps the detail page for its page.
             var menu = (MainPageViewModel)shell.BindingContext;
             Assert.Equal(new[] { "DispatchListView", "CustomersView", "TimesheetView" }, menu.MasterPageItems.Take(3).Select(i => i.Locator));
             menu.SelectedMenuItem = menu.MasterPageItems.First(i => i.Locator == "SettingsView");

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace RENBEDOR.Mobile.Tech.Tests.App
 {
-    /// <summary>J13 card payment (reader, hosted card page) and J14 ACH payment, through the text screen against the back end.</summary>
+    /// <summary>Card payment (reader, hosted card page) and ACH payment, through the text screen against the back end.</summary>
     [Collection("App")]
     public class JobsCardTests
     {
@@ -54,7 +54,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J13_NoCardReaderIsSaidPlainly_TheHostedCardPagePaysTheInvoice()
+        public void NoCardReaderIsSaidPlainly_TheHostedCardPagePaysTheInvoice()
         {
             using var app = new AppSession();
             var screen = OpenPayments(app);
@@ -83,7 +83,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J14_AnAchCheckIsSentToTheGatewayAndRecordedWithItsAuthorization()
+        public void AnAchCheckIsSentToTheGatewayAndRecordedWithItsAuthorization()
         {
             using var app = new AppSession();
             var screen = OpenPayments(app);

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace RENBEDOR.Mobile.Tech.Tests.App
 {
-    /// <summary>J18 equipment, J19 agreements, J20 documents and photos, J21 customers, J22 service history,
+    /// <summary>Equipment, agreements, documents and photos, customers, service history,
     /// through the text screen against the back end.</summary>
     [Collection("App")]
     public class JobsCustomerTests
@@ -34,7 +34,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J18_EquipmentIsListedViewedAddedAndEdited()
+        public void EquipmentIsListedViewedAddedAndEdited()
         {
             using var app = new AppSession();
             var screen = OpenFromDispatch(app, "Equipment", "Carrier 58STA");
@@ -58,7 +58,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J19_TheDispatchsAgreementOpensWithItsTerms()
+        public void TheDispatchsAgreementOpensWithItsTerms()
         {
             using var app = new AppSession();
             var screen = OpenFromDispatch(app, "Agreements", "AG-100");
@@ -67,7 +67,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J20_ADocumentOpensAndATakenPhotoIsUploadedToTheDispatch()
+        public void ADocumentOpensAndATakenPhotoIsUploadedToTheDispatch()
         {
             var picture = Path.Combine(Path.GetTempPath(), "renbedor-camera-" + Guid.NewGuid().ToString("N") + ".png");
             // A 1x1 PNG: the camera's picture.
@@ -97,7 +97,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J21_ACustomerIsAddedThenFoundBySearchAndOpened()
+        public void ACustomerIsAddedThenFoundBySearchAndOpened()
         {
             using var app = new AppSession();
             var screen = app.Screen;
@@ -122,7 +122,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J21_AnAddressTheMapsCannotFindIsSavedOnlyWhenConfirmed()
+        public void AnAddressTheMapsCannotFindIsSavedOnlyWhenConfirmed()
         {
             using var app = new AppSession();
             var screen = app.Screen;
@@ -146,7 +146,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J22_TheLocationsHistoryOpensAPastDispatchAndItsInvoice()
+        public void TheLocationsHistoryOpensAPastDispatchAndItsInvoice()
         {
             using var app = new AppSession();
             var screen = OpenFromDispatch(app, "History", "100090");
@@ -160,7 +160,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J22_ShowMoreAppendsTheNextBlockOfHistory()
+        public void ShowMoreAppendsTheNextBlockOfHistory()
         {
             using var app = new AppSession();
             // Ten more quotes at the location: its history no longer fits one block of ten.

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace RENBEDOR.Mobile.Tech.Tests.App
 {
-    /// <summary>J3-J9: a technician's dispatch list and the work on one dispatch, through the text screen against the back end.</summary>
+    /// <summary>A technician's dispatch list and the work on one dispatch, through the text screen against the back end.</summary>
     [Collection("App")]
     public class JobsDispatchTests
     {
@@ -37,7 +37,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J3_TheListShowsTheTechniciansOpenDispatchesAndRefreshesFromTheServer()
+        public void TheListShowsTheTechniciansOpenDispatchesAndRefreshesFromTheServer()
         {
             using var app = new AppSession();
             app.SignIn();
@@ -51,7 +51,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J4_J5_OpeningADispatchDownloadsItAndRemovingItFromTheDeviceHandsItBack()
+        public void OpeningADispatchDownloadsItAndRemovingItFromTheDeviceHandsItBack()
         {
             using var app = new AppSession();
             app.SignIn();
@@ -82,7 +82,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J6_WorkingADispatchReachesItsContactsAndCompletesIt()
+        public void WorkingADispatchReachesItsContactsAndCompletesIt()
         {
             var console = Console.Out;
             var printed = new StringWriter();
@@ -139,7 +139,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J7_AStatusChangeReachesTheServerAndTheDispatch()
+        public void AStatusChangeReachesTheServerAndTheDispatch()
         {
             using var app = new AppSession();
             app.SignIn();
@@ -154,7 +154,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J8_NotesAreAddedToTheDispatchOnTheServer()
+        public void NotesAreAddedToTheDispatchOnTheServer()
         {
             using var app = new AppSession();
             app.SignIn();
@@ -168,7 +168,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J8_NotesLeftUnsentOnTheDeviceShowAgainInTheEditor()
+        public void NotesLeftUnsentOnTheDeviceShowAgainInTheEditor()
         {
             using var app = new AppSession();
             app.SignIn();
@@ -180,7 +180,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J9_ATextToTheOfficeGoesOut()
+        public void ATextToTheOfficeGoesOut()
         {
             using var app = new AppSession();
             app.SignIn();

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace RENBEDOR.Mobile.Tech.Tests.App
 {
-    /// <summary>J15 invoice/quote PDF, J16 e-mail an invoice, J17 quotes, through the text screen against the back end.</summary>
+    /// <summary>Invoice/quote PDF, e-mail an invoice, quotes, through the text screen against the back end.</summary>
     [Collection("App")]
     public class JobsDocumentsTests
     {
@@ -39,7 +39,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J15_CompletingAndViewingTheInvoiceOpensItsPdfDrawnByTheServer()
+        public void CompletingAndViewingTheInvoiceOpensItsPdfDrawnByTheServer()
         {
             using var app = new AppSession();
             // A line the customer declined is not billed.
@@ -55,7 +55,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J16_TheInvoiceIsEmailedWithTheSubjectAndMessageTyped()
+        public void TheInvoiceIsEmailedWithTheSubjectAndMessageTyped()
         {
             using var app = new AppSession();
             app.SignIn();
@@ -74,7 +74,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J17_AQuoteIsCreatedListedViewedEditedAndEmailed()
+        public void AQuoteIsCreatedListedViewedEditedAndEmailed()
         {
             using var app = new AppSession();
             var screen = app.Screen;

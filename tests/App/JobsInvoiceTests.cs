@@ -9,7 +9,7 @@ using Xunit;
 
 namespace RENBEDOR.Mobile.Tech.Tests.App
 {
-    /// <summary>J10 invoice items, J11 signatures, J12 cash/check payments, through the text screen against the back end.</summary>
+    /// <summary>Invoice items, signatures, cash/check payments, through the text screen against the back end.</summary>
     [Collection("App")]
     public class JobsInvoiceTests
     {
@@ -54,7 +54,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J10_ItemsFoundBySearchOrScannedJoinTheInvoice_AnEditedPriceAndQuantityShow_ASerialPartSavesOnceItsSerialIsTyped_TheyStayAfterARestart()
+        public void ItemsFoundBySearchOrScannedJoinTheInvoice_AnEditedPriceAndQuantityShow_ASerialPartSavesOnceItsSerialIsTyped_TheyStayAfterARestart()
         {
             using var app = new AppSession();
             var screen = OpenInvoice(app);
@@ -100,7 +100,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J11_TheCustomersAuthorizationAndAcceptanceSignaturesReachTheServerWithTheInvoice()
+        public void TheCustomersAuthorizationAndAcceptanceSignaturesReachTheServerWithTheInvoice()
         {
             using var app = new AppSession();
             var screen = OpenInvoice(app);
@@ -113,7 +113,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J12_CashAndCheckPaymentsAreRecordedAndReachTheServer_ACheckNeedsItsNumber_APaidInvoiceIsNotEdited()
+        public void CashAndCheckPaymentsAreRecordedAndReachTheServer_ACheckNeedsItsNumber_APaidInvoiceIsNotEdited()
         {
             using var app = new AppSession();
             var screen = OpenInvoice(app);

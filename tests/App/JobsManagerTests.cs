@@ -6,7 +6,7 @@ using Xunit;
 
 namespace RENBEDOR.Mobile.Tech.Tests.App
 {
-    /// <summary>J23-J30 through the text screen: timesheet, settings and log out, feedback, and the manager's board, tech groups,
+    /// <summary>Through the text screen: timesheet, settings and log out, feedback, and the manager's board, tech groups,
     /// dispatch details and edit, maps and new dispatches.</summary>
     [Collection("App")]
     public class JobsManagerTests
@@ -55,7 +55,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         static string TapBoard(AppSession app, string point, string shows) => After(app, () => app.Screen.Do("tap", "canvas: board", point), shows);
 
         [Fact]
-        public void J23_TimesheetShowsTheTechsClockedHoursByWeek()
+        public void TimesheetShowsTheTechsClockedHoursByWeek()
         {
             using var app = new AppSession();
             app.SignIn();
@@ -76,7 +76,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J24_SettingsAreSavedAndLoggingOutLetsAManagerSignIn()
+        public void SettingsAreSavedAndLoggingOutLetsAManagerSignIn()
         {
             using var app = new AppSession();
             app.SignIn();
@@ -97,7 +97,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J25_FeedbackReachesTheFeedbackService()
+        public void FeedbackReachesTheFeedbackService()
         {
             using var app = new AppSession();
             app.SignIn();
@@ -112,7 +112,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J26_TheBoardShowsEachTechsDayPageByPage()
+        public void TheBoardShowsEachTechsDayPageByPage()
         {
             using var app = new AppSession();
             Board(app);
@@ -126,7 +126,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J27_ATechGroupNarrowsTheBoard()
+        public void ATechGroupNarrowsTheBoard()
         {
             using var app = new AppSession();
             Board(app);
@@ -149,7 +149,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J27_AGroupIsNotRenamedToAnotherGroupsName()
+        public void AGroupIsNotRenamedToAnotherGroupsName()
         {
             using var app = new AppSession();
             Board(app);
@@ -167,7 +167,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J28_AManagerReassignsAndReschedulesADispatch()
+        public void AManagerReassignsAndReschedulesADispatch()
         {
             using var app = new AppSession();
             Board(app);
@@ -188,7 +188,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J28_ARescheduleBeingEditedSurvivesARestart()
+        public void ARescheduleBeingEditedSurvivesARestart()
         {
             using var app = new AppSession();
             Board(app);
@@ -213,7 +213,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J29_ANewDispatchIsScheduledOnTheMapForATech()
+        public void ANewDispatchIsScheduledOnTheMapForATech()
         {
             using var app = new AppSession();
             PickAcmeForANewDispatch(app);
@@ -228,7 +228,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         }
 
         [Fact]
-        public void J30_AManagerAddsADispatchForACustomer()
+        public void AManagerAddsADispatchForACustomer()
         {
             using var app = new AppSession();
             PickAcmeForANewDispatch(app);

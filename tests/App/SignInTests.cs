@@ -2,7 +2,7 @@ using Xunit;
 
 namespace RENBEDOR.Mobile.Tech.Tests.App
 {
-	/// <summary>J1 through the program's start: AndroidHost's launcher activity (Forms.Init, new App()), the app's
+	/// <summary>Sign-in through the program's start: AndroidHost's launcher activity (Forms.Init, new App()), the app's
 	/// navigation and the text screen, against the back-end stand-in on a free loopback port.</summary>
 	[Collection("App")]
 	public class SignInTests
