@@ -8,7 +8,7 @@ using Models;
 
 namespace Examples
 {
-	// L4: queue commands, stream and restore the queue, inject current data into the commands.
+	// Queue commands, stream and restore the queue, inject current data into the commands.
 	public static class CommandUpdateExample
 	{
 		// The device side: hands out the current local data, keeps the saved queue, "sends" by printing.
@@ -35,7 +35,7 @@ namespace Examples
 
 		public static void Run()
 		{
-			Console.WriteLine("== L4 CyveDor.CommandUpdate.Core");
+			Console.WriteLine("== CyveDor.CommandUpdate.Core");
 			RunAsync().GetAwaiter().GetResult();
 		}
 

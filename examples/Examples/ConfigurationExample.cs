@@ -5,7 +5,7 @@ using CyveDor.Configuration.Core;
 
 namespace Examples
 {
-	// L2: populate a configuration model from a provider (the caller hands the provider in).
+	// Populate a configuration model from a provider (the caller hands the provider in).
 	public static class ConfigurationExample
 	{
 		private class DictionaryProvider : IConfigurationProvider, IConfigurationProviderFactory
@@ -23,7 +23,7 @@ namespace Examples
 
 		public static void Run()
 		{
-			Console.WriteLine("== L2 CyveDor.Configuration.Core");
+			Console.WriteLine("== CyveDor.Configuration.Core");
 			var model = new GenericActivator(new DictionaryProvider()).Activate<ConfigurationModel>();
 			Console.WriteLine($"slot: {model.Slot}  server: {model.ServerURL}  web api: {model.WebAPIUrl}");
 			var common = new GenericActivator(new DictionaryProvider()).Activate<CommonConfigurationModel>();

@@ -5,12 +5,12 @@ using Models;
 
 namespace Examples
 {
-	// L5: a dispatch's invoice and quote figures in DispatchModel, with the deposit rule of PropertiesSystemModel.
+	// A dispatch's invoice and quote figures in DispatchModel, with the deposit rule of PropertiesSystemModel.
 	public static class ModelsExample
 	{
 		public static void Run()
 		{
-			Console.WriteLine("== L5 Models");
+			Console.WriteLine("== Models");
 			var properties = new PropertiesSystemModel { DepositPercent = 25 };
 			var task = new DispatchTaskModel();
 			task.TaskItems.Add(new DispatchTaskItemModel { Name = "Labor", LineType = Enums.eLineType.Invoice, CostType = Enums.eCostType.Labor, Price = 50, Quantity = 2, Cost = 30, Accepted = true });

@@ -5,12 +5,12 @@ using CyveDor.Search.Item.Core.Models;
 
 namespace Examples
 {
-	// L3: parse item search terms into measurements, ranges and units (units from the embedded units.json).
+	// Parse item search terms into measurements, ranges and units (units from the embedded units.json).
 	public static class SearchExample
 	{
 		public static void Run()
 		{
-			Console.WriteLine("== L3 CyveDor.Search.Item.Core");
+			Console.WriteLine("== CyveDor.Search.Item.Core");
 			var units = new Units { Values = UnitMappings.GetUnits() };
 			foreach (var term in new[] { "1/2 hp motor 10 to 20 mfd", "capacitor 5/40", "3 ton condenser, over 10 psi" })
 			{

@@ -10,12 +10,12 @@ using Newtonsoft.Json;
 
 namespace Examples
 {
-	// L1: encrypt and decrypt, hash and check, hide sensitive members in JSON, parse authentication.
+	// Encrypt and decrypt, hash and check, hide sensitive members in JSON, parse authentication.
 	public static class SecurityExample
 	{
 		public static void Run()
 		{
-			Console.WriteLine("== L1 CyveDor.Security");
+			Console.WriteLine("== CyveDor.Security");
 			SensitiveDataManager.Instance.SetEncryptionKeys(new List<Secret>
 			{
 				new Secret { Name = "example", Version = Guid.NewGuid(), Value = Convert.ToBase64String(RandomNumberGenerator.GetBytes(32)), Active = true }

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace RENBEDOR.Mobile.Tech.Tests.CommandUpdate
 {
-	// L4: 005 queues commands, streams and restores the queue, and injects current data into the commands.
+	// 005 queues commands, streams and restores the queue, and injects current data into the commands.
 	public class CommandQueueTests
 	{
 		class Injector : ICommandInjector

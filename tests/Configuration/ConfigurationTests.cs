@@ -5,7 +5,7 @@ using Xunit;
 
 namespace RENBEDOR.Mobile.Tech.Tests.Configuration
 {
-	// L2: 015 populates configuration models from a provider that its caller hands in.
+	// 015 populates configuration models from a provider that its caller hands in.
 	public class ConfigurationTests
 	{
 		private class DictionaryProvider : IConfigurationProvider, IConfigurationProviderFactory

@@ -6,7 +6,7 @@ using static Models.Enums;
 
 namespace RENBEDOR.Mobile.Tech.Tests.ModelsPart
 {
-	// L5: 013 DispatchModel figures a dispatch's invoice and quote, with 008's PropertiesSystemModel.
+	// 013 DispatchModel figures a dispatch's invoice and quote, with 008's PropertiesSystemModel.
 	public class DispatchModelTests
 	{
 		static DispatchTaskItemModel Line(eLineType type, decimal price, decimal qty, decimal cost, eCostType costType = eCostType.Material) =>

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace RENBEDOR.Mobile.Tech.Tests.SearchItem
 {
-	// L3: 011 parses item search terms, with the units of its embedded units.json.
+	// 011 parses item search terms, with the units of its embedded units.json.
 	public class SearchItemTests
 	{
 		static readonly Units units = new Units { Values = UnitMappings.GetUnits() };

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace RENBEDOR.Mobile.Tech.Tests.Security
 {
-	// L1: 012 encrypts and decrypts, hashes and checks, hides sensitive members, parses authentication.
+	// 012 encrypts and decrypts, hashes and checks, hides sensitive members, parses authentication.
 	public class SecurityTests
 	{
 		static SecurityTests()
