@@ -180,41 +180,29 @@ namespace Com.Alverix.Idtech.Android.Domain {
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.CryptogramTypeIncorrect")]
 		CryptogramTypeIncorrect = 50,
 
-		/// <summary>
-		/// Shares the value 51 with CtlsTerminateTryAnother. A switch therefore cannot have case
-		/// labels for both, and converting 51 to text may yield either name.
-		/// </summary>
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.CtlsTerminate")]
 		CtlsTerminate = 51,
 
-		/// <summary>
-		/// Equal to CtlsTerminate (51), so comparisons cannot tell the two apart; branch on the
-		/// value, not the name.
-		/// </summary>
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.CtlsTerminateTryAnother")]
-		CtlsTerminateTryAnother = 51,
+		CtlsTerminateTryAnother = 52,
 
-		/// <summary>
-		/// Numbering continues at 52 after the shared 51, so the values from here to the end run
-		/// one behind the member count.
-		/// </summary>
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.CtlsTwoCards")]
-		CtlsTwoCards = 52,
+		CtlsTwoCards = 53,
 
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.CvmAipNotSupported")]
-		CvmAipNotSupported = 53,
+		CvmAipNotSupported = 54,
 
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.CvmCodeIsNotSupported")]
-		CvmCodeIsNotSupported = 54,
+		CvmCodeIsNotSupported = 55,
 
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.CvmCondCodeIsNotSupported")]
-		CvmCondCodeIsNotSupported = 55,
+		CvmCondCodeIsNotSupported = 56,
 
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.BadSwipe")]
-		BadSwipe = 56,
+		BadSwipe = 57,
 
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.TscNotIncreased")]
-		TscNotIncreased = 57,
+		TscNotIncreased = 58,
 
 		/// <summary>
 		/// Card status reports: a chip card was detected, inserted or removed, or could not be
@@ -222,16 +210,16 @@ namespace Com.Alverix.Idtech.Android.Domain {
 		/// each of them.
 		/// </summary>
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.ChipCardDetected")]
-		ChipCardDetected = 58,
+		ChipCardDetected = 59,
 
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.CardInserted")]
-		CardInserted = 59,
+		CardInserted = 60,
 
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.CardRemoved")]
-		CardRemoved = 60,
+		CardRemoved = 61,
 
 		[IntDefinition (null, JniField = "com/alverix/idtech/android/domain/CardProcessingResponse.CardProcessingResponse.CardReadErrorRemoveAndSwipeOrScanOtherCard")]
-		CardReadErrorRemoveAndSwipeOrScanOtherCard = 61,
+		CardReadErrorRemoveAndSwipeOrScanOtherCard = 62,
 
 		/// <summary>
 		/// The same four under the Java constant names (CHIP_CARD_DETECTED ...), as the reader code
