@@ -23,6 +23,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.SearchItem
 			Assert.Equal(0.5m, tokens[0].valueMeasurement.Value);
 			Assert.Equal("horsepower", tokens[0].valueMeasurement.Unit.name);
 			Assert.Equal((10m, 20m, "mfd"), (tokens[2].valueMeasurementRange.Min, tokens[2].valueMeasurementRange.Max, tokens[2].valueMeasurementRange.Unit.name));
+			Assert.False(Token.isEqual(Parser.Parse("2 ton", units)[0], Parser.Parse("3 ton", units)[0]));
 		}
 
 		[Theory]
@@ -35,6 +36,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.SearchItem
 		[InlineData("3 ton condenser unit", "3 tons | STRING:condenser | STRING:unit")] // other words leave the measurement
 		[InlineData("5-10 tons", "5..10 tons")]                                    // hyphen range takes the unit of its upper end
 		[InlineData("filter 24 3ph", "STRING:filter | STRING:24 | STRING:3ph")]    // no unit: a number stays text
+		[InlineData("3-way valve", "NUMBER:3 | STRING:way | STRING:valve")]        // a number that ends no measurement keeps the rest of its word once
 		public void ParserBranches(string term, string expected)
 		{
 			Assert.Equal(expected, Parse(term));

@@ -188,6 +188,8 @@ namespace CyveDor.Search.Item.Core.Models
 			if (val1.type != val2.type || val1.TokenType != val2.TokenType ||
 				val1.value != val2.value) return false;
 
+			if (val1.TokenType == eTokenType.Measurement && !val1.valueMeasurement.equals(val2.valueMeasurement)) return false;
+
 			return true;
 		}
 

@@ -54,7 +54,7 @@ namespace CyveDor.Search.Item.Core.Controllers.Parsers {
                     updated.Add(tokens.First());
                     tokens.RemoveAt(0);
                 }
-                // parseMeasurement returns the untouched tokens when it cannot build a
+                // parseMeasurement returns the consumed tokens untouched when it cannot build a
                 // measurement, so a non-empty result does not always mean a measurement was made.
                 List<Token> newTokens = parseMeasurement(tokens, kb);
                 if (newTokens != null && newTokens.Any()) {
@@ -101,7 +101,7 @@ namespace CyveDor.Search.Item.Core.Controllers.Parsers {
 
         /// <summary>
         /// Consumes the tokens of one measurement from the front of the list. On failure it returns
-        /// a copy of every token it was given, which the caller then emits unchanged.
+        /// the tokens it consumed, unchanged, which the caller then emits before the rest.
         /// </summary>
         static List<Token> parseMeasurement(List<Token> tokens, IIsUnit kb) {
             var updated = new List<Token>();
@@ -188,7 +188,7 @@ namespace CyveDor.Search.Item.Core.Controllers.Parsers {
                 ok = false;
             }
             if (!ok) {
-                return oldTokens;
+                return src;
             }
             updated = new List<Token>();
             updated.Add(new Token(found, src));
