@@ -174,8 +174,8 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
 
         public DispatchItemCounter ItemCounter
         {
-            // In list mode ItemCounter must not be null, because its counts are read straight
-            // after it is stored.
+            // In list mode a null ItemCounter, as when the binding context is cleared, keeps the
+            // last height.
             set
             {
                 SetValue(ItemCounterProperty, value);
@@ -183,7 +183,7 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
                 {
                     DESIRED_CANVAS_HEIGHT = (int)(Math.Ceiling((24 * StyleSheet.DISPATCH_BOARD_HOUR_SPACING + 2 * StyleSheet.DISPATCH_BOARD_TOP_BOTTOM_MARGIN) * StylesSheet.DENSITY));
                 }
-                else
+                else if (ItemCounter != null)
                 {
 
                     // List height is one card row plus a spacer for each item, then a single

@@ -54,7 +54,9 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
                 // Each slot is rounded up to whole pixels before it is multiplied, and the final
                 // spacer is not scaled by density. Example with width 100, spacer 10 and density
                 // 2.5: a slot is ceil(275) = 275, so 3 dispatch items give 825 + 10 = 835. A null
-                // value throws here.
+                // value, as when the binding context is cleared, keeps the last width.
+                if (value == null)
+                    return;
                 DESIRED_CANVAS_WIDTH = (value.DispatchItemsCount
                         * (int)Math.Ceiling((StylesSheet.UNASSIGNED_WIDTH + StylesSheet.UNASSIGNED_LIST_SPACER)
                         * StylesSheet.DENSITY)) + StylesSheet.UNASSIGNED_LIST_SPACER;
@@ -74,7 +76,6 @@ namespace RENBEDOR.Mobile.Tech.CustomControls
         private static void NotifyItemCounter(BindableObject bindable, object oldvalue, object newvalue)
         {
             UnassignedDispatchListView unassignedControl = bindable as UnassignedDispatchListView;
-            // A null new value reaches the ItemCounter setter, which dereferences it.
             unassignedControl.ItemCounter = (DispatchItemCounter)newvalue;
 
         }
