@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Xml.Linq;
 using RENBEDOR.Mobile.Tech.ViewModels;
@@ -37,9 +38,12 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
         public void EquipmentIsListedViewedAddedAndEdited()
         {
             using var app = new AppSession();
+            // Custom fields the server gives no title do not show, once its settings have come.
+            app.Backend.Store.Db.Element("EquipmentInfo").Element("Fields").Add(new XElement("Field", new XElement("FldNum", 4), new XElement("FldLabel", "")));
             var screen = OpenFromDispatch(app, "Equipment", "Carrier 58STA");
 
             screen.Step(() => screen.Do("tap", "button: Add equipment"), "entry (Enter Manufacturer)");
+            Assert.True(SpinWait.SpinUntil(() => Regex.IsMatch(screen.Last, @"label: Tonnage\n\[\d+\] entry: \n\[\d+\] label: Custom 5"), 30000), screen.Last);
             screen.Step(() => screen.Do("tap", "toolbar: Save"), "Manufacturer is required");
             screen.Send("OK");
             screen.Do("type", "entry (Enter Manufacturer)", "Lennox");

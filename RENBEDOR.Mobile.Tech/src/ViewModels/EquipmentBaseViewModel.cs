@@ -156,6 +156,10 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
                             {
                                 var equ = await NorlaVo.RestControllers.EquipmentController.LoadEquipmentAddSettings();
                                 EquipmentSettings.FillFromEquipmentSettingsModel(equ);
+                                // The titles change in place, so which custom fields show is
+                                // raised again.
+                                for (int number = 1; number <= 8; number++)
+                                    RaisePropertyChanged("ShowCustom" + number);
                                 await DataStore.SaveEquipmentSettingsAsync(EquipmentSettings);
                                 // The flag is set only after both load and save succeed, so a
                                 // failure makes the next call try again.
