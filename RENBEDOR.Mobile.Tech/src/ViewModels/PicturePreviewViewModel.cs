@@ -118,15 +118,16 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 
         public ICommand UploadCommand => new RelayCommand(async () =>
         {
+            // The IsBusy check blocks a second tap from uploading the same image twice while
+            // the first upload is still running. It stands before the try, so its return does
+            // not run the finally that clears IsBusy.
+            if (IsBusy)
+            {
+                return;
+            }
+
             try
             {
-                // The IsBusy check blocks a second tap from uploading the same image twice while
-                // the first upload is still running.
-                if (IsBusy)
-                {
-                    return;
-                }
-
                 IsBusy = true;
 
                 if (string.IsNullOrEmpty(ImageName))
