@@ -27,7 +27,7 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             return screen;
         }
 
-        /// <summary>From the invoice: sets the dispatch COMPLETE, completes it past the note of what was not collected, and gives the invoice the server stored.</summary>
+        /// <summary>From the invoice: sets the dispatch COMPLETE, declines, then accepts, the note of what was not collected, and gives the invoice the server stored.</summary>
         static XElement Complete(AppSession app, string notCollected)
         {
             var screen = app.Screen;
@@ -37,6 +37,12 @@ namespace RENBEDOR.Mobile.Tech.Tests.App
             screen.Step(() => screen.Do("tap", "button: Change status"), "button: Complete");
             var note = screen.Step(() => screen.Do("tap", "button: Complete"), "not collected:");
             Assert.Equal(notCollected, Regex.Match(note, @"collected:\n+(.*?)\nIf you", RegexOptions.Singleline).Groups[1].Value.Trim());
+            // Declined, the note uploads nothing and the dispatch can still be completed.
+            Assert.Contains("answer: 1) OK 2) Cancel", note);
+            screen.Send("Cancel");
+            screen.Step(() => screen.Do("tap", "button: Complete"), "not collected:");
+            Assert.DoesNotContain("saved", screen.Text);
+            Assert.DoesNotContain(app.Backend.Store.All("Invoice"), i => (string)i.Attribute("Dispatch") == "100101");
             screen.Step(() => screen.Send("OK"), "Invoice INV5003 saved");
             screen.Send("OK");
             return app.Backend.Store.All("Invoice").Single(i => (string)i.Attribute("Dispatch") == "100101");

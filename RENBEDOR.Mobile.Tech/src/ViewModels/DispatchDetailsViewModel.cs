@@ -324,15 +324,15 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 		}
 
 		/// <summary>
-		/// Copies the first location's contacts into the six dispatch slots in order. Contacts past
-		/// the sixth are ignored. Slots beyond the contact count keep their old values, so with 2
-		/// contacts, slots 3 to 6 are left unchanged. Needs Model to be loaded and to have at least
-		/// one location.
+		/// Copies the contacts of the dispatch's location (LocationModel, which the contact editor
+		/// edits) into the six dispatch slots in order. Contacts past the sixth are ignored. Slots
+		/// beyond the contact count keep their old values, so with 2 contacts, slots 3 to 6 are left
+		/// unchanged. Needs LocationModel to be loaded.
 		/// </summary>
 		async Task RefreshDispatchContacts()
 		{
 			int nCnt = 1;
-			foreach (var ctc in Model.Locations[0].Contacts)
+			foreach (var ctc in LocationModel.Contacts)
 			{
 				switch (nCnt)
 				{
@@ -378,7 +378,7 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 
 			// The invoice email is rebuilt from the location's contacts so that later invoice
 			// emailing uses the edited addresses.
-			Dispatch.DefaultInvoiceEmail = SolveTia.Controllers.CustomerLocationController.EmailAddressList(Model.Locations[0], 2, true);
+			Dispatch.DefaultInvoiceEmail = SolveTia.Controllers.CustomerLocationController.EmailAddressList(LocationModel, 2, true);
 		
 			// Persist before rebuilding, so the stored dispatches match what is shown.
 			await Globals.PersistMobileDispatches();
@@ -537,7 +537,8 @@ namespace RENBEDOR.Mobile.Tech.ViewModels
 
 					// The technician's confirmation runs DoFinish. Declining leaves the dispatch
 					// editable and uploads nothing.
-					await DisplayMessageAsync("Note", msg.ToString(), DoFinish);
+					if (await DisplayConfirmationAsync("Note", msg.ToString(), "OK", "Cancel"))
+						DoFinish();
 				}
 				else
 					DoFinish();
